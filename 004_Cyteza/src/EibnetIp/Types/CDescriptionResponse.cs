@@ -1,0 +1,103 @@
+using System;
+using System.Collections;
+
+namespace Cyteza.EibnetIp.Types
+{
+	/// <summary>
+	/// This class implements the KNXnet/IP description response message.
+	/// </summary>
+	public class CDescriptionResponse : CEibnetIpMsg
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Creates an empty response with the header service type taken from the body, keeping the
+		/// two consistent.
+		/// </summary>
+		public CDescriptionResponse()
+		{
+			m_MsgHeader = new CEibnetIpMsgHeader10();
+			m_MsgBody = new CDescriptionResponseBody();
+			this.Header.ServiceType = this.Body.ServiceType;
+		}
+		/// <summary>
+		/// Builds the message from a received packet via the inherited Initialize.
+		/// </summary>
+		public CDescriptionResponse(byte [] abyPacket)
+		{
+			this.Initialize(abyPacket);
+		}
+		/// <summary>
+		/// Accepts only a generic message whose body is a description response; it is round-tripped
+		/// through its byte form, otherwise ApplicationException is thrown.
+		/// </summary>
+		public CDescriptionResponse(CEibnetIpMsg GenericMsg)
+		{
+			if (GenericMsg.Body.ServiceType == SvcType.ServiceTypeDescriptionResponse)
+			{
+				this.Initialize(GenericMsg.ToProtocolRep());
+			}
+			else
+			{
+				throw new System.ApplicationException("CDescriptionResponse cannot be instantiated by generic message that is no description request");
+			}
+		}
+		#endregion
+
+		#region Methods
+		#region Overrides
+
+		public override CoreResult ToProtocolRep(ref ArrayList Packet)
+		{
+			CoreResult ret = CoreResult.CoreResultNoError;
+
+			base.ToProtocolRep(ref Packet);
+			return ret;
+		}
+
+		public override CoreResult Initialize(ref ArrayList Packet)
+		{
+			CoreResult ret = CoreResult.CoreResultNoError;
+
+			base.Initialize(ref Packet);
+
+			return ret;
+		}
+
+		/// <summary>
+		/// Passes zero because this class contributes no size of its own.
+		/// </summary>
+		public override int GetSize(int nDerivedTotalSize)
+		{
+			return base.GetSize(0);
+		}
+		#endregion
+		#endregion
+
+		#region Accessors
+		public CEibnetIpMsgHeader10 Header
+		{
+			set
+			{
+				m_MsgHeader = value;
+			}
+			get
+			{
+				return (CEibnetIpMsgHeader10)m_MsgHeader;
+			}
+		}
+
+		public CDescriptionResponseBody Body
+		{
+			set
+			{
+				m_MsgBody = value;
+			}
+			get
+			{
+				return (CDescriptionResponseBody)m_MsgBody;
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Collections;
+
+namespace Cyteza.EibnetIp.Types
+{
+	/// <summary>
+	/// This class implements the KNXnet/IP routing indication message.
+	/// </summary>
+	public class CRoutingIndication : CEibnetIpMsg
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Creates an empty indication with the header service type taken from the body, keeping
+		/// the two consistent.
+		/// </summary>
+		public CRoutingIndication()
+		{
+			m_MsgHeader = new CEibnetIpMsgHeader10();
+			m_MsgBody = new CRoutingIndicationBody();
+			this.Header.ServiceType = this.Body.ServiceType;
+		}
+
+		/// <summary>
+		/// Builds the message from a received packet via the inherited Initialize.
+		/// </summary>
+		public CRoutingIndication(byte [] abyPacket)
+		{
+			this.Initialize(abyPacket);
+		}
+		/// <summary>
+		/// Accepts only a generic message whose body is a routing indication; it is round-tripped
+		/// through its byte form, otherwise ApplicationException is thrown.
+		/// </summary>
+		public CRoutingIndication(CEibnetIpMsg GenericMsg)
+		{
+			if (GenericMsg.Body.ServiceType == SvcType.ServiceTypeRoutingIndication)
+			{
+				this.Initialize(GenericMsg.ToProtocolRep());
+			}
+			else
+			{
+				throw new System.ApplicationException("CRoutingIndication cannot be instantiated by generic message that is no routing indication");
+			}
+		}
+		#endregion
+
+		#region Methods
+		#region Overrides
+
+		public override CoreResult ToProtocolRep(ref ArrayList Packet)
+		{
+			CoreResult ret = CoreResult.CoreResultNoError;
+
+			base.ToProtocolRep(ref Packet);
+			return ret;
+		}
+
+		public override CoreResult Initialize(ref ArrayList Packet)
+		{
+			CoreResult ret = CoreResult.CoreResultNoError;
+
+			base.Initialize(ref Packet);
+
+			return ret;
+		}
+
+		/// <summary>
+		/// Passes zero because this class contributes no size of its own.
+		/// </summary>
+		public override int GetSize(int nDerivedTotalSize)
+		{
+			return base.GetSize(0);
+		}
+		#endregion
+		#endregion
+
+		#region Accessors
+		public CEibnetIpMsgHeader10 Header
+		{
+			set
+			{
+				m_MsgHeader = value;
+			}
+			get
+			{
+				return (CEibnetIpMsgHeader10)m_MsgHeader;
+			}
+		}
+
+		public CRoutingIndicationBody Body
+		{
+			set
+			{
+				m_MsgBody = value;
+			}
+			get
+			{
+				return (CRoutingIndicationBody)m_MsgBody;
+			}
+		}
+		#endregion
+	}
+}

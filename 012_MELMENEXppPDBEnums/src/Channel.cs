@@ -1,0 +1,2 @@
+namespace MELMENEX.pp.PDBEnums {
+}
