@@ -33,10 +33,11 @@ namespace MELMENEX.pp.DeviceImage
 		void IImageFormatter.InitSegments(Device device, CreateImageContext ctxt, CreateImageData data,
 			ChangeHint hint)
 		{
-			if (hint.Event == ChangeHint.EventType.CompleteUpdate ||
+			if (hint.Event == ChangeHint.EventType.None ||
+				hint.Event == ChangeHint.EventType.CompleteUpdate ||
 				hint.Event == ChangeHint.EventType.UserForced) {
-				// The whole layout is rebuilt only on a complete update or a forced update; for
-				// any other change hint the existing segments are kept.
+				// The whole layout is rebuilt for a complete image (no hint), a complete update or a
+				// forced update; for any other change hint the existing segments are kept.
 				ctxt.MemResources = new CreateImageContext.MemoryResource[5];
 				int rix = 0;
 

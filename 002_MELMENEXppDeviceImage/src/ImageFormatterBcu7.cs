@@ -25,9 +25,11 @@ namespace MELMENEX.pp.DeviceImage
 
 		void IImageFormatter.InitSegments(Device device, CreateImageContext ctxt, CreateImageData data, ChangeHint hint)
 		{
-			// The layout is rebuilt only when creating or first updating an image; later updates
+			// The layout is rebuilt for a complete image (no hint) or when creating or first
+			// updating an image; later updates
 			// reuse the existing segments and only refresh the properties below.
-			if (hint.Event == ChangeHint.EventType.CreateImage ||
+			if (hint.Event == ChangeHint.EventType.None ||
+				hint.Event == ChangeHint.EventType.CreateImage ||
 				hint.Event == ChangeHint.EventType.FirstUpdateImage)
 			{
 				ctxt.MemResources = new CreateImageContext.MemoryResource[9];

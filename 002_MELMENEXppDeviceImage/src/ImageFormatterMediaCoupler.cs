@@ -19,7 +19,8 @@ namespace MELMENEX.pp.DeviceImage
 
 		void IImageFormatter.InitSegments(Device device, CreateImageContext ctxt, CreateImageData data, ChangeHint hint)
 		{
-			if (hint.Event == ChangeHint.EventType.CreateImage ||
+			if (hint.Event == ChangeHint.EventType.None ||
+				hint.Event == ChangeHint.EventType.CreateImage ||
 				hint.Event == ChangeHint.EventType.FirstUpdateImage)
 			{
 				// Nine slots, one per MemoryResourceIndex; slots not set here stay null, and later

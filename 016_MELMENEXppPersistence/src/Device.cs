@@ -1034,9 +1034,10 @@ namespace MELMENEX.pp.Persistence
       // products.
       if (imageDataProduct.Product.BCU == MELMENEX.pp.PDBEnums.BCUType.BCU1) downloadableChannel = true;
 
-      // The repeater flag is set only for these two events; a repeater product always sets it,
+      // The repeater flag is set only for a complete image (no hint) and these two events; a repeater product always sets it,
       // otherwise the domain decides.
-      if ((hint.Event == ProductData.ChangeHint.EventType.SetDeviceWholePhysicalAddress) ||
+      if ((hint.Event == ProductData.ChangeHint.EventType.None) ||
+          (hint.Event == ProductData.ChangeHint.EventType.SetDeviceWholePhysicalAddress) ||
           (hint.Event == ProductData.ChangeHint.EventType.DeviceParameterChanged))
       {
         // firstly check if the product is a repeater an set the flag to true
@@ -1046,9 +1047,11 @@ namespace MELMENEX.pp.Persistence
           imageDataProduct.RepeaterPresent = ((Domain)dom).IsRepeaterPresent;
       }
 
-      // Parameters, channels and the inner project are gathered only for these events; any other
+      // Parameters, channels and the inner project are gathered for a complete image (no hint) and
+      // these events; any other
       // event returns just the product and address header.
-      if ((hint.Event == ProductData.ChangeHint.EventType.SetDeviceWholePhysicalAddress) ||
+      if ((hint.Event == ProductData.ChangeHint.EventType.None) ||
+           (hint.Event == ProductData.ChangeHint.EventType.SetDeviceWholePhysicalAddress) ||
            (hint.Event == ProductData.ChangeHint.EventType.DeviceChannelParameterChanged) ||
            (hint.Event == ProductData.ChangeHint.EventType.ChannelParameterChanged) ||
            (hint.Event == ProductData.ChangeHint.EventType.ParameterChanged) ||
