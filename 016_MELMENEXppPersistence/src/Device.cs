@@ -724,7 +724,7 @@ namespace MELMENEX.pp.Persistence
             // channel.
             if (prjChannels.Count == 0)
             {
-              MELMENEX.pp.ProductData.Channels channels = pf.GetChannels(this);
+              Channels channels = pf.GetChannels(this);
               foreach (Channel channel in channels)
               {
                 int i;

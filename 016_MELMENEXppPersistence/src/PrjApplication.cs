@@ -443,7 +443,7 @@ namespace MELMENEX.pp.Persistence
 					// product communication object.
 					if (communicationObjects.Count == 0)
 					{
-						MELMENEX.pp.ProductData.ProdObjects products = factory.GetProdObjects(this);
+						ProdObjects products = factory.GetProdObjects(this);
             
 						System.Collections.IEnumerator enumerator = ((System.Collections.ArrayList) products).GetEnumerator();
 						ProdObject productCommunicationObject;
