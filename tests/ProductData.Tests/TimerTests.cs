@@ -1,0 +1,43 @@
+using System;
+using MELMENEX.pp.PDBEnums;
+using Xunit;
+
+public class TimerTests
+{
+	class TestTimer : MELMENEX.pp.ProductData.Timer { }
+
+	static OptionStruct Options()
+	{
+		OptionStruct options = new OptionStruct();
+		options[60000] = "min";
+		options[1000] = "s";
+		return options;
+	}
+
+	[Fact]
+	public void CalculateTimeTakesTheLargestFactorInRangeAndRoundsDown()
+	{
+		ulong time = 120500, range, factor;
+		new TestTimer().CalculateTime(ref time, Options(), 1, 255, out range, out factor);
+		Assert.Equal(120000UL, time);
+		Assert.Equal(1UL, range);
+		Assert.Equal(120UL, factor);
+
+		time = 20000000;
+		Assert.Throws<InvalidOperationException>(() => new TestTimer().CalculateTime(ref time, Options(), 1, 255, out range, out factor));
+	}
+
+	[Fact]
+	public void StepsSkipValuesThatRoundBackToTheStart()
+	{
+		ulong time = 300000, delta, range, factor;
+		new TestTimer().NextStep(ref time, out delta, Options(), 1, 255, out range, out factor, 1000, 0, 1000000);
+		Assert.Equal(360000UL, time);
+		Assert.Equal(60000UL, delta);
+		Assert.Equal(6UL, factor);
+
+		new TestTimer().PreviousStep(ref time, out delta, Options(), 1, 255, out range, out factor, 1000, 0, 1000000);
+		Assert.Equal(300000UL, time);
+		Assert.Equal(60000UL, delta);
+	}
+}
