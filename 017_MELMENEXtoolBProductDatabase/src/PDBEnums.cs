@@ -1,0 +1,7 @@
+namespace MELMENEX.toolB.PDBEnums
+{
+    public enum AppType
+    {
+        TextDisplay
+    }
+}
