@@ -1,4 +1,10 @@
 namespace MELMENEX.pp.PDBEnums {
+	/// <summary>
+	/// The values are the EIBA object type codes 0 to 14 that the image writes. This enum takes no
+	/// other names: ImExport matches objects by these names (ToString), which a second name for a
+	/// value would make ambiguous. Callers name the size they mean: n bits UINTn, 1 byte UINT8,
+	/// 2 bytes UINT16, more bytes ByteN, an indefinite size (None, INDEFINITE, 255 bits) NOSIZE.
+	/// </summary>
 	public enum ObjectSize : uint {
 		UINT1 = 0,
 		UINT2,
