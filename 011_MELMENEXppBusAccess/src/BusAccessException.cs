@@ -79,7 +79,8 @@ namespace MELMENEX.pp.BusAccess
                 // Nun muss noch die Fehlermeldung entschluesselt werden. Die Standardmethode (im Fehlerobjekt)
                 // versagte leerdings immer und immer wieder aus Sicherheitsgruenden. So wird die Ressource
                 // des Falcon-Servers manuell gesammelt
-                IntPtr InstHandle = LoadLibrary(dllPath);
+                // kernel32 exists only on Windows; elsewhere the exception's message is taken
+                IntPtr InstHandle = (Environment.OSVersion.Platform == PlatformID.Win32NT) ? LoadLibrary(dllPath) : IntPtr.Zero;
                 if (InstHandle != IntPtr.Zero)
                 {
                     StringBuilder sb = new StringBuilder(1024);
@@ -106,8 +107,8 @@ namespace MELMENEX.pp.BusAccess
             }
             // An empty lookup, whether from a failed load or an empty resource, falls back to the
             // exception's message.
-            if (sMsg == "")
-                sMsg = e.Message;
+            if (sMsg == "" || sMsg.EndsWith("##"))
+                sMsg += e.Message;
             // Trim must be assigned; this trim also removes whitespace left after the control
             // block.
             sMsg = sMsg.Trim();

@@ -32,7 +32,7 @@ namespace MELMENEX.pp.BusAccess
 
 		/// <summary>
 		/// This is a process-wide instance used by the static release helpers. It is set
-		/// externally.
+		/// by Open and cleared by Close.
 		/// </summary>
 		public static BusConnection Instance
 		{
@@ -248,13 +248,15 @@ namespace MELMENEX.pp.BusAccess
 				// On failure the COM object is released before the exception is rethrown, so no
 				// half-opened connection is kept. A COMException is wrapped, and other exceptions
 				// pass through unchanged.
-				Marshal.ReleaseComObject(conn);
+				if (Marshal.IsComObject(conn))
+					Marshal.ReleaseComObject(conn);
 				throw new BusAccessException(e);
 			}
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IConnection.Open2(\"{0}\", \"{1}\") failed: {2}", strGuid, ediParameters, e.ToString()));
-				Marshal.ReleaseComObject(conn);
+				if (Marshal.IsComObject(conn))
+					Marshal.ReleaseComObject(conn);
 				throw;
 			}
 
@@ -278,7 +280,7 @@ namespace MELMENEX.pp.BusAccess
 				Trace.WriteLine("ReleaseFalconConnection()");
 				try
 				{
-					int refCount = Marshal.ReleaseComObject(conn);
+					int refCount = Marshal.IsComObject(conn) ? Marshal.ReleaseComObject(conn) : 0;
 					Trace.Assert(refCount == 0);
 					// Releasing repeats until the reference count reaches zero, so the object is
 					// freed even if extra references remain.
@@ -322,7 +324,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IMemoryAccess2.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -334,7 +337,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine("ReleaseFalconMgmtObject(IMemoryAccess2)");
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;
@@ -352,7 +355,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IPropertyManagement.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -364,7 +368,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine("ReleaseFalconMgmtObject(IPropertyManagement)");
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;
@@ -382,7 +386,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IPropertyAccess2.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -394,7 +399,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine("ReleaseFalconMgmtObject(IPropertyAccess2)");
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;
@@ -412,7 +417,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IDevice.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -424,7 +430,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine("ReleaseFalconMgmtObject(IDevice)");
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;
@@ -442,7 +448,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("INetworkManagement4.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -454,7 +461,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine("ReleaseFalconMgmtObject(INetworkManagement4)");
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;
@@ -472,7 +479,8 @@ namespace MELMENEX.pp.BusAccess
 			catch (Exception e)
 			{
 				Trace.WriteLine(String.Format("IGroupDataTransfer.Connection failed: {0}", e.ToString()));
-				Marshal.ReleaseComObject(mgmt);
+				if (Marshal.IsComObject(mgmt))
+					Marshal.ReleaseComObject(mgmt);
 				throw;
 			}
 
@@ -484,7 +492,7 @@ namespace MELMENEX.pp.BusAccess
 			if (mgmt != null)
 			{
 				Trace.WriteLine(string.Format("{0} ReleaseFalconMgmtObject(IGroupDataTransfer)", DateTime.Now.ToString("hh:mm.ss.fff")));
-				int refCount = Marshal.ReleaseComObject(mgmt);
+				int refCount = Marshal.IsComObject(mgmt) ? Marshal.ReleaseComObject(mgmt) : 0;
 				while (refCount > 0)
 					refCount = Marshal.ReleaseComObject(mgmt);
 				mgmt = null;

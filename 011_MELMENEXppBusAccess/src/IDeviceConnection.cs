@@ -18,7 +18,12 @@ namespace MELMENEX.pp.BusAccess
 		/// <summary>
 		/// User memory
 		/// </summary>
-		User = 1
+		User = 1,
+
+		/// <summary>
+		/// EEPROM, the standard memory (used by DeviceManagement)
+		/// </summary>
+		EE = Standard
 	}
 
 	/// <summary>
@@ -34,7 +39,12 @@ namespace MELMENEX.pp.BusAccess
 		/// <summary>
 		/// Verify the new data
 		/// </summary>
-		Verify = 1
+		Verify = 1,
+
+		/// <summary>
+		/// Plain write without read-back (used by DeviceManagement)
+		/// </summary>
+		woHardWrite = NoVerify
 	}
 
 	/// <summary>
