@@ -517,7 +517,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 							#region frame_and_svc_type_checking_decoding
 							// Get from header which IP frame we can expect
 							EibnetIpMsg = new CEibnetIpMsg(abyReceiveBuffer);
-							if (EibnetIpMsg.Body.ServiceType == eSvcType.SEARCH_RES)
+							if (EibnetIpMsg.Body.ServiceType == SvcType.ServiceTypeSearchResponse)
 							{
 								// Receiving a search response service type
 								// Try to convert with concrete body representation

@@ -1117,7 +1117,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 
                             try
                             {
-                                if ((body.ChannelId == m_byCommunicationChannelId) && (body.Status == Convert.ToByte(CDisconnectResponse.StatusCode.NoError)))
+                                if ((body.ChannelId == m_byCommunicationChannelId) && (body.Status == Convert.ToByte(CDisconnectResponse.StatusCode.E_NO_ERROR)))
                                 {
                                     m_bConnected = false;
                                     m_DisconnectedEvent.Set();
@@ -1298,7 +1298,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                 switch (hdr10.ServiceType)
                 {
                     // Tunneling request
-                    case SvcType.TunnelingRequest:
+                    case SvcType.ServiceTypeTunnelingRequest:
                         {
                             Log.InfoLog("(DataReceiveThread) Received tunneling request");
 
@@ -1433,7 +1433,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Received tunneling ACK
-                    case SvcType.TunnelingAck:
+                    case SvcType.ServiceTypeTunnelingAck:
                         {
                             CTunnelingAckBody tack = (CTunnelingAckBody)msg.Body;
 
@@ -1467,7 +1467,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Device configuration request
-                    case SvcType.DeviceConfigurationRequest:
+                    case SvcType.ServiceTypeDeviceConfigurationRequest:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration request");
 
@@ -1560,7 +1560,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Device configuration ACK
-                    case SvcType.DeviceConfigurationAck:
+                    case SvcType.ServiceTypeDeviceConfigurationAck:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration ACK");
                             CDeviceConfigurationAckBody cba = (CDeviceConfigurationAckBody)msg.Body;
@@ -1700,7 +1700,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                             }
                             break;
 
-                        case ConnType.DeviceManagementConnection:
+                        case ConnType.ConnTypeDeviceMgmtConnection:
                             {
                                 CDeviceConfigurationRequest devreq = new CDeviceConfigurationRequest();
                                 devreq.Body.ConnectionHeader.CommunicationChannelId = m_byCommunicationChannelId;
@@ -1841,8 +1841,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 						else
 						{
 							// Connection is OK if neither no error, device busy nor key lost... no further errors may be ignored (as per EIBne/IP ist03, section 2.4.3.4. Maintaining a connection, Note 7)
-							if(bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.DataConnectionError)
-								|| bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.CytezaConnectionError)
+							if(bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.E_DATA_CONNECTION)
+								|| bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.E_CYTEZA_CONNECTION)
 								|| bConnStateResp ==  Convert.ToByte(CConnectionStateResponse.StatusCode.NoError))
 							{
 								Log.InfoLog("Heartbeat response indicates no or no severe error concerning the connection. Keep connection alive.");

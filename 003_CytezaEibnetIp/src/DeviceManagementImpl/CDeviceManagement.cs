@@ -352,7 +352,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			// OverflowException for more than 255 elements, and Convert.ToUInt16 throws for a
 			// start index that is negative or above 65535.
 			cEmiTelegram Tl		= new cEmiTelegram(7);
-			Tl.Service			= cEmiTelegram.cEmiService.PropertyValueReadRequest;
+			Tl.Service			= cEmiTelegram.cEmiService.MPropReadReq;
 			Tl.IOT				= (ushort) usObjectId;
 			Tl.OI				= (byte)0x01;
 			Tl.PID				= byPropertyId;
@@ -429,7 +429,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 
 			// A null aData throws NullReferenceException here, before anything is sent.
 			byte[] abyData		= new byte[7 + aData.Length];
-			abyData[0]			= Convert.ToByte(cEmiTelegram.cEmiService.PropertyValueWriteRequest);  
+			abyData[0]			= Convert.ToByte(cEmiTelegram.cEmiService.MPropWriteReq);  
 			abyData[1]			= Convert.ToByte(usObjectId/256);
 			abyData[2]			= Convert.ToByte(usObjectId%256);
 			abyData[3]			= (byte) 0x01;
@@ -557,7 +557,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 		public	void ResetDevice() {
 			// The request is a single service byte. The method returns as soon as it is written;
 			// nothing resets the event, waits for a reply or checks one.
-			byte[]		abyData	=	new byte[] {Convert.ToByte(cEmiTelegram.cEmiService.Reset)};
+			byte[]		abyData	=	new byte[] {Convert.ToByte(cEmiTelegram.cEmiService.MResetReq)};
 			Write(abyData);
 			// NO RESPONSE
 		}

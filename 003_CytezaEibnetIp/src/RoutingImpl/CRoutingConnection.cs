@@ -170,7 +170,7 @@ namespace Cyteza.EibnetIp.RoutingImpl
 						CEibnetIpMsgHeader10 eipm10 = null;
 						switch (eipm.Header.MsgHeaderVersion)
 						{
-							case EibnetIpMsgHeaderVersion.Version10:
+							case EibnetIpMsgHeaderVersion.EibnetIpMsgHeaderS06V10:
 								eipm10 = (CEibnetIpMsgHeader10) eipm.Header;
 								break;
 						}
@@ -182,12 +182,12 @@ namespace Cyteza.EibnetIp.RoutingImpl
 							Debug.WriteLine("Received routing message: " + (eipm10.ServiceType).ToString());
 							switch (eipm10.ServiceType)
 							{
-								case SvcType.ROUTING_INDICATION:
+								case SvcType.ServiceTypeRoutingIndication:
 									CRoutingIndication ri = new CRoutingIndication(abyLocalBuffer2);
 									if (OnRoutingInd != null)
 										OnRoutingInd((IPEndPoint)remoteEP, ri.Body.cEMIData.cEmiTel);
 									break;
-								case SvcType.ROUTING_LOST_MESSAGE:
+								case SvcType.ServiceTypeRoutingLostMessage:
 									CRoutingLostMessage rlm = new CRoutingLostMessage(abyLocalBuffer2);
 									if (OnRoutingLostMessageInd != null)
 										OnRoutingLostMessageInd((IPEndPoint)remoteEP, rlm.Body.LostMessageInfo.DeviceState, rlm.Body.LostMessageInfo.LostMessageCount);

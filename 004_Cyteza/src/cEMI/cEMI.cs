@@ -19,7 +19,9 @@ namespace Cyteza.cEMI
             RfMediumInformation = 0x2,
             BusmonStatusInfo = 0x3,
             TimestampRelative = 0x4,
-            TimeDelayUntilSending = 0x5
+            TimeDelayUntilSending = 0x5,
+            BusMonitoringInfo = BusmonStatusInfo,
+            RelativeTimestamp = TimestampRelative
         }
 
         /// <summary>
@@ -127,7 +129,16 @@ namespace Cyteza.cEMI
             PcGetValueReq = 0xAC, // Read value                         
             PcGetValueConf = 0xAB, // Read value response 
             LSysBroadcastReq = 0x4C, // cemi calling systembroadcast.req
-            LSysBroadcastCon = 0x15 // cemi calling systembroadcast confirm.
+            LSysBroadcastCon = 0x15, // cemi calling systembroadcast confirm.
+            M_FuncPropCommand_Req = 0xF8, // function property command			          down
+            // Names used by the EDI connectors (FalconEibnetEdi)
+            L_Data_Req = LDataReq,
+            L_Data_Con = LDataCon,
+            L_Busmon_Ind = LBusmonInd,
+            M_PropRead_Req = MPropReadReq,
+            M_PropRead_Con = MPropReadCon,
+            M_PropWrite_Req = MPropWriteReq,
+            M_PropWrite_Con = MPropWriteCon
         }
 
         public enum MgmtErrorCodeSet

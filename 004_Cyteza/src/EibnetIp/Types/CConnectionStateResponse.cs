@@ -17,7 +17,9 @@ namespace Cyteza.EibnetIp.Types
 			E_NO_ERROR				= 0x00,
 			E_CONNECTION_ID			= 0x21,
 			E_DATA_CONNECTION		= 0x26,
-			E_CYTEZA_CONNECTION		= 0x27
+			E_CYTEZA_CONNECTION		= 0x27,
+			NoError					= E_NO_ERROR,
+			ConnectionIdError		= E_CONNECTION_ID
 		}
 		#region Constructors
 

@@ -50,6 +50,11 @@ namespace Cyteza.EibnetIp.Types
         ServiceTypeTunnelingAck				            = 0x0421,
         ServiceTypeRoutingIndication = 0x0530,
         ServiceTypeRoutingLostMessage = 0x0531,
+        // Names used by the connection receive threads (Cyteza.EibnetIp)
+        ConnectResponse = ServiceTypeConnectResponse,
+        ConnectionstateResponse = ServiceTypeConnectionStateResponse,
+        DisconnectRequest = ServiceTypeDisconnectRequest,
+        DisconnectResponse = ServiceTypeDisconnectResponse,
     }; 
 
 
@@ -70,7 +75,8 @@ namespace Cyteza.EibnetIp.Types
         /// </summary>
         ConnTypeRemlogConnection		= ConnTypeDeviceMgmtConnection+3, // 6
         ConnTypeRemconfConnection		= ConnTypeDeviceMgmtConnection+4, // 7
-        ConnTypeObjsvrConnection			= ConnTypeDeviceMgmtConnection+5  // 8
+        ConnTypeObjsvrConnection			= ConnTypeDeviceMgmtConnection+5, // 8
+        TunnelingConnection			= ConnTypeTunnelConnection
     };
 
 
@@ -85,7 +91,12 @@ namespace Cyteza.EibnetIp.Types
         /// </summary>
         TunnelLinkLayer	= 0x02,
         TunnelRaw		= 0x04,
-        TunnelBusmon	= 0x80
+        TunnelBusmon	= 0x80,
+        // Names used by the EDI connectors (FalconEibnetEdi)
+        Undefined		= TunnelUndefined,
+        Link			= TunnelLinkLayer,
+        TunnelingLinkLayer	= TunnelLinkLayer,
+        Busmonitor		= TunnelBusmon
     };
 
 
@@ -116,7 +127,8 @@ namespace Cyteza.EibnetIp.Types
         ServiceFamilyRouting			= 0x05,
         ServiceFamilyRemoteLogging		= 0x06,
         ServiceFamilyRemoteConfiguration	= 0x07,
-        ServiceFamilyObjectServer		= 0x08
+        ServiceFamilyObjectServer		= 0x08,
+        Undefined				= ServiceFamilyUndefined
     };
 
 
@@ -196,6 +208,10 @@ namespace Cyteza.EibnetIp.Types
         Undefined	= 0x00,
         A		= 0x01,
         B		= 0x02,
-        C		= 0x03
+        C		= 0x03,
+        // Classes of the device management property table (Cyteza.EibnetIp)
+        CoreClassDevice,
+        RoutingDevice,
+        OptionalDevice
     };  
 }//end namespace

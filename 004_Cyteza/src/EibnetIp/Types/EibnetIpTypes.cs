@@ -581,11 +581,13 @@ namespace Cyteza.EibnetIp.Types
         }
 
         /// <summary>
-        /// Reads nothing, so the packet is left unchanged.
+        /// Reads the length and the connection type.
         /// </summary>
         public override CoreResult Initialize(ref ArrayList Packet)
         {
             CoreResult result = CoreResult.CoreResultNoError;
+            this.m_nStructureLength = CProtocolRep.GetSize(ref Packet);
+            this.m_eConnectionType = (ConnType) CProtocolRep.GetInt(ref Packet, 1);
             return result;
         }
 
@@ -652,11 +654,14 @@ namespace Cyteza.EibnetIp.Types
         }
 
         /// <summary>
-        /// Reads nothing, so the packet is left unchanged.
+        /// Reads the header, the layer byte and the reserved byte.
         /// </summary>
         public override CoreResult Initialize(ref ArrayList Packet)
         {
             CoreResult result = CoreResult.CoreResultNoError;
+            base.Initialize(ref Packet);
+            this.m_eTunnelingLayer = (TunnelingCytezaLayer) CProtocolRep.GetInt(ref Packet, 1);
+            this.m_byReserved = CProtocolRep.GetByte(ref Packet);
             return result;
         }
 
@@ -1046,7 +1051,7 @@ namespace Cyteza.EibnetIp.Types
     public class CDeviceInformationDib : CDib
     {
         private const int DEVICE_FRIENDLY_NAME_LENGTH = 30;
-        private const int m_ConstStructureLength = 54;
+        private const int m_ConstStructureLength = 52;
         protected CDevSerNum m_DeviceSerialNumber;
         protected byte m_devstatDeviceStatus;
         protected IPAddress m_ipaddrDeviceRoutingMcAddress;
@@ -1072,7 +1077,8 @@ namespace Cyteza.EibnetIp.Types
         public override int GetSize(int nDerivedTotalSize)
         {
             int size = 0;
-            size = base.GetSize(nDerivedTotalSize + 54);
+            // The fields sum to 52 bytes; with the 2-byte header the DIB is 54 (0x36) long.
+            size = base.GetSize(nDerivedTotalSize + m_ConstStructureLength);
             return size;
         }
 
