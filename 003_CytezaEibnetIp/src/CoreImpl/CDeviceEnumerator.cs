@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Net;
 using System.Net.Sockets;
+using System.Net.NetworkInformation;
 using System.Collections;
 using System.Runtime.InteropServices;
 
@@ -268,19 +269,14 @@ namespace Cyteza.EibnetIp.CoreImpl
 				}
 				else
 				{
-                    // running on Win2000/XP and higher
-                    Load();
-                    // FindNext reports through its flag whether an address was returned; the loop
-                    // ends on the first call that finds none.
-                    bool bNextOneFound = true;
-                    while (bNextOneFound)
+                    // running on Win2000/XP and higher: the IPv4 addresses of the network adapters
+                    foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
 					{
-                        string strAddress, strName;
-                        FindNext(out strAddress, out strName, out bNextOneFound);
-                        if (bNextOneFound)
+                        foreach (UnicastIPAddressInformation ua in ni.GetIPProperties().UnicastAddresses)
                         {
-                            _log.LogInfo("adapter addr = " + strAddress + ", name = " + strName);
-                            m_AddressList.Add(strAddress);
+                            if (ua.Address.AddressFamily != AddressFamily.InterNetwork) continue;
+                            _log.LogInfo("adapter addr = " + ua.Address + ", name = " + ni.Name);
+                            m_AddressList.Add(ua.Address.ToString());
 						}
 					}
 				}
@@ -354,7 +350,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 					if (null != tmpSocket)
 					{
 						try {
-							tmpSocket.Shutdown(SocketShutdown.Both);
+							// Shutdown throws on a socket that was never connected (these are only bound).
+							if (tmpSocket.Connected) tmpSocket.Shutdown(SocketShutdown.Both);
 							tmpSocket.Close();
 						} catch (System.ObjectDisposedException) { ; }
 					}
@@ -432,7 +429,9 @@ namespace Cyteza.EibnetIp.CoreImpl
 					MulticastOption mcastOption = new MulticastOption(Constants.EibnetMCAddr, LocalInterfaceAddr);
 					try
 					{
-						s.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
+						// A search pointed at a unicast address (Constants) joins no group.
+						if (IpFam.IsMulticast(Constants.EibnetMCAddr))
+							s.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, mcastOption);
 					}
 					catch (System.Exception e)
 					{
@@ -592,7 +591,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                     {
                         if (s != null)
                         {
-                            s.Shutdown(SocketShutdown.Both);
+                            if (s.Connected) s.Shutdown(SocketShutdown.Both);
                             s.Close();
                             s = null;
                         }

@@ -859,7 +859,10 @@ namespace Cyteza.EibnetIp.CoreImpl
 			}
 			if(m_localDataSocket != null)
 			{
-                m_localDataSocket.Shutdown(SocketShutdown.Both);
+                // In NAT mode the data socket made by the constructor is never connected, and
+                // Shutdown throws on an unconnected socket.
+                if (m_localDataSocket.Connected)
+                    m_localDataSocket.Shutdown(SocketShutdown.Both);
                 m_localDataSocket.Close();
                 m_localDataSocket = null;
 			}
@@ -1342,7 +1345,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// second time. With the expected counter at 5, a telegram
 									// numbered 4 is ACKed and dropped; one numbered 5 is ACKed and
 									// delivered, and the expected counter becomes 6.
-									if (treqb.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (treqb.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										Log.ErrorLog("(DataReceiveThread) Telegram is ACKed and discarded, as sequence counter is too small by 1");
 										bSendAckAndAddToBuffer = true;
@@ -1501,7 +1504,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// For device configuration, a counter off by more than one is
 									// dropped without an ACK, and unlike tunneling the connection
 									// stays up.
-									if (body.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (body.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										bSendAckAndAddToBuffer = true;
 									}

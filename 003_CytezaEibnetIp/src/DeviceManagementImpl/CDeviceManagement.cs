@@ -304,6 +304,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 		public	CDeviceManagementConnection(IPAddress LocalInterfaceAddressParam)
 		{
 			LocalInterfaceAddress	=	LocalInterfaceAddressParam;
+			Initialize();
 		}
 
 		// ***************************************************************************************
@@ -378,11 +379,10 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
                 if (abyData.Length < 7) {
                     return null;
                 }
-                // The value starts after seven fixed bytes plus the count held in byte 1. For an
-                // 11-byte reply with byte 1 = 0 the offset is 7 and four value bytes are returned.
-                // An offset equal to the length gives an empty array; an offset past the end gives
-                // null.
-                int nDataOffset         =   7 + abyData[1];
+                // The value starts after the seven fixed bytes of an M_PropRead.con (no additional
+                // info): an 11-byte reply gives four value bytes. An offset equal to the length
+                // gives an empty array.
+                int nDataOffset         =   7;
                 if (nDataOffset > abyData.Length) {
                     return null;
                 }
@@ -397,9 +397,9 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
         }
 		//
 		public void ReadProperty(ref byte byData, byte byPropertyId, int nNumberOfElements, int nStartIndex) {
-			// This uses the byte-id overload, which returns the full reply. byData is left
-			// unchanged unless that reply is exactly one byte long.
-			byte[] abyData = ReadProperty(byPropertyId, nNumberOfElements, nStartIndex);
+			// Takes the property data of the reply. byData is left unchanged unless it is exactly
+			// one byte long.
+			byte[] abyData = ReadPropertyData(byPropertyId, nNumberOfElements, nStartIndex);
 			if (abyData != null && abyData.Length == 1) {
 				byData	=	abyData[0];
 			}
@@ -864,12 +864,12 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			if (dpi != null) {
 				// Always reads one element at start index 1. On timeout Data stays null, so the
 				// typed getters return 0 or null.
-				byte[] abyData				=	Connection.ReadProperty(Convert.ToUInt16(InterfaceObjType), 
+				byte[] abyData				=	Connection.ReadPropertyValues(Convert.ToUInt16(InterfaceObjType), 
 																			Convert.ToByte(PropId), 
 																			1,
 																			1);
 				if (abyData != null) {
-					// Data receives the whole reply exactly as the connection returns it.
+					// Data receives the property value of the reply.
 					resultPd.Data			=	abyData;
 				}
 			}

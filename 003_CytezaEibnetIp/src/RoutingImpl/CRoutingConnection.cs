@@ -64,12 +64,22 @@ namespace Cyteza.EibnetIp.RoutingImpl
 			// create routing socket
 			m_RoutingSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
-			// bind to a local UDP port
-			m_RoutingSocket.Bind(new IPEndPoint(m_LocalInterfaceAddress, Constants.EibnetMCPort));
+			// A group that is a unicast address (Constants, for runs on this machine) is sent to
+			// and received from like a peer, without joining.
+			bool bMulticast = IpFam.IsMulticast(m_RoutingMulticastAddress);
+
+			// bind to a local UDP port; a socket bound to a unicast address receives no multicast
+			// on Linux, so a group is received on the any-address and sent from the interface
+			m_RoutingSocket.Bind(new IPEndPoint(bMulticast ? IPAddress.Any : m_LocalInterfaceAddress, Constants.EibnetMCPort));
 
 			// set multicast options
-			m_RoutingSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership,
-				new MulticastOption(m_RoutingMulticastAddress, localIPAddress));
+			if (bMulticast)
+			{
+				m_RoutingSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership,
+					new MulticastOption(m_RoutingMulticastAddress, localIPAddress));
+				m_RoutingSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastInterface,
+					localIPAddress.GetAddressBytes());
+			}
 
 			// set the TTL of the packets to 4, so the packets aren't forwarded too far if there
 			// are more than one network interface, e.g. LAN and WLAN
@@ -95,7 +105,9 @@ namespace Cyteza.EibnetIp.RoutingImpl
 				m_ReceiveThread.Abort();
 				m_ReceiveThread = null;
 
-				m_RoutingSocket.Shutdown(SocketShutdown.Both);
+				// The routing socket is only bound; Shutdown throws on an unconnected socket.
+				if (m_RoutingSocket.Connected)
+					m_RoutingSocket.Shutdown(SocketShutdown.Both);
 				m_RoutingSocket.Close();
 				m_RoutingSocket = null;
 			}

@@ -16,13 +16,14 @@ namespace Cyteza.EibnetIp.Types
     #endregion
     #region Public constants
     /// <summary>
-		/// Multicast IP address of EIBnet/IP 
+		/// Multicast IP address of EIBnet/IP. A setting: search and routing send here, so a
+		/// unicast address of this machine (e.g. 127.0.0.1) keeps them on loopback.
 		/// </summary>
-		public static readonly IPAddress EibnetMCAddr = IPAddress.Parse( "224.0.23.12" );
+		public static IPAddress EibnetMCAddr = IPAddress.Parse( "224.0.23.12" );
 		/// <summary>
-		/// Multicast port number of EIBnet/IP
+		/// Multicast port number of EIBnet/IP. A setting, like EibnetMCAddr.
 		/// </summary>
-		public static readonly int EibnetMCPort = 3671;
+		public static int EibnetMCPort = 3671;
     /// <summary>
     /// Max. number of connectionstate retransmit retries
     /// </summary>

@@ -32,6 +32,15 @@ namespace Cyteza.EibnetIp.Types {
           return false;
       }
       /// <summary>
+      /// tests for an IPv4 multicast (class D) address
+      /// </summary>
+      /// <param name="addr">the address to test</param>
+      /// <returns>true if address is in 224.0.0.0/4</returns>
+      public static bool IsMulticast( IPAddress addr ) {
+        byte[] bytes = addr.GetAddressBytes();
+        return ( bytes.Length == 4 && ( bytes[0] & 0xF0 ) == 0xE0 );
+      }
+      /// <summary>
       /// Converts the last four bytes of the address to a long value. Zero is returned if 
       /// the address holds fewer than four bytes.
       /// </summary>
