@@ -26,7 +26,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 		/// <summary>
 		/// States of an individual connection
 		/// </summary>
-		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected};
+		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected,
+			Valid = Connected, ErrHeartbeat = AutoDisconnected};	// names used by the EDI connector (FalconEibnetEdi)
 
 		/// <summary>
 		/// Default socket type for raw data event information (normally used for logging)
