@@ -22,7 +22,9 @@ namespace MELMENEX.pp.PersistenceDataTypes
     //Enums---------------------------------------
     public enum CancelDescription
     {
-        ParametersChanged = 1
+        ParametersChanged = 1,
+        // Zuordnungen neu laden: Factory.PopSnapshot sendet Remove, Associations wartet auf Associations
+        Associations = 2, Remove = Associations
     };
     //Ende Enums-----------------------------------
 
@@ -464,12 +466,22 @@ namespace MELMENEX.pp.PersistenceDataTypes
     public class ChangeDescription : System.EventArgs
     {
         /// <summary>
-        /// chgNone means nothing changed. The meaning of chgDeleteNew is not spelled out by this
-        /// code.
+        /// chgNone means nothing changed. chgDeleteNew drops unsaved (new) items from the lists.
+        /// The persistence collections raise and wait for the further names below; each is an
+        /// alias of one of the five kinds, so a sender and its listeners always agree.
         /// </summary>
         public enum ChangeType
         {
-            chgAdded,chgDeleted,chgProperty,chgNone, chgDeleteNew
+            chgAdded,chgDeleted,chgProperty,chgNone, chgDeleteNew,
+
+            // eingefügt (Collection.Update, NewChannel/NewParameter/NewObject)
+            ADD = chgAdded, Add = chgAdded, Added = chgAdded, Create = chgAdded, Insert = chgAdded,
+            Inserted = chgAdded, New = chgAdded, NewItem = chgAdded, ObjectAppended = chgAdded,
+            // gelöscht (Collection.DeleteData)
+            DELETE = chgDeleted, Delete = chgDeleted, DeleteItem = chgDeleted, Deleted = chgDeleted,
+            Removed = chgDeleted, ObjectRemoved = chgDeleted,
+            // nicht gespeicherte Einträge entfernt (Collection.ClearNewAssociations)
+            REMOVE = chgDeleteNew, Ancestor = chgDeleteNew
         };
 
         /// <summary>
