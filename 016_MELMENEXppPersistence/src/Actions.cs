@@ -8,6 +8,7 @@ using System.Security.Permissions;
 using MELMENEX.pp.PDBEnums;
 using MELMENEX.pp.PersistenceDataTypes;
 using Event = MELMENEX.pp.PersistenceDataTypes.Event;
+using SortOrder = MELMENEX.pp.PDBEnums.SortOrder;
 
 namespace MELMENEX.pp.Persistence
 {

@@ -348,6 +348,28 @@ namespace MELMENEX.pp.Persistence
             return ienum.GetEnumerator();
         }
 
+        #region ICollection
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            ar.CopyTo(array, index);
+        }
+
+        object ICollection.SyncRoot
+        {
+            get { return ar.SyncRoot; }
+        }
+
+        bool ICollection.IsSynchronized
+        {
+            get { return ar.IsSynchronized; }
+        }
+        #endregion
+
         //Statische Methoden und Membervariablen
         public static bool InterfaceFilterForCollections(Type typeObj, Collection criteriaObj)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Text;
-using Utilities;
 using System.Security.Principal;
 using System.Runtime.InteropServices;
 

@@ -11,7 +11,7 @@ namespace MELMENEX.pp.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class Controllers : Collection, IControllers
+	public class Controllers : Collection, IControllers, IDomainObjectChangeNotification
 	{
 
 		#region Serialization

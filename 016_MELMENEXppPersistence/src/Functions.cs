@@ -11,7 +11,7 @@ namespace MELMENEX.pp.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class Functions : Collection , IFunctions
+	public class Functions : Collection , IFunctions, IDomainObjectChangeNotification
 	{
 		#region Serialization
 

@@ -1,9 +1,7 @@
 using System;
 using System.ServiceProcess;
-using MELMENEX.pp.Base;
 using MELMENEX.pp.Utilities;
 using MELMENEX.pp.PersistenceDataTypes;
-using MELMENEX.pp.PERSInterface;
 using System.Collections;
 using MELMENEX.pp.ProductData;
 

@@ -8,7 +8,6 @@ namespace MELMENEX.pp.Persistence
 	using MELMENEX.pp.PDBEnums;
 	using MELMENEX.pp.PersistenceDataTypes;
 	using MELMENEX.pp.Persistence;
-	using Util;
 	using System.Runtime.Serialization ;
 
   /// <summary>

@@ -8,7 +8,7 @@ namespace MELMENEX.pp.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class SceneCommand : Data, ISceneCommand
+	public class SceneCommand : Data, ISceneCommand, IComparable
 	{
 		private IScene scene;
 		private IAction action;

@@ -11,7 +11,7 @@ namespace MELMENEX.pp.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class SceneCommands : Collection, ISceneCommands
+	public class SceneCommands : Collection, ISceneCommands, IDomainObjectChangeNotification
 	{
 
 		#region Serialization

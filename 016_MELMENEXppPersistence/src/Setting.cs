@@ -8,7 +8,7 @@ namespace MELMENEX.pp.Persistence
 	/// </summary>
 	[Serializable]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class Setting : Data, ISetting
+	public class Setting : Data, ISetting, IComparable
 	{
 		private string type;
 		private string settingValue;

@@ -10,7 +10,7 @@ namespace MELMENEX.pp.Persistence
     /// </summary>
     [Serializable]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SpecialDay : Data, ISpecialDay
+    public class SpecialDay : Data, ISpecialDay, IComparable
     {
         private ISpecialDayName specialDayName;
         private int month;

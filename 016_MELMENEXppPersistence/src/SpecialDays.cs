@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
+using SortOrder = MELMENEX.pp.PDBEnums.SortOrder;
 
 namespace MELMENEX.pp.Persistence
 {

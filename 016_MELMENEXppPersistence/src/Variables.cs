@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using MELMENEX.pp.ProductData;
-using PersistenceDataTypes;
 using MELMENEX.pp.PDBEnums;
 
 namespace MELMENEX.pp.Persistence
