@@ -238,7 +238,7 @@ namespace MELMENEX.pp.Persistence
 		protected override void InitData(Connection cn, SqlDataReader reader, IData data)
 		{
 			IController controller = (Controller) data;
-			data.SetItemID(reader.GetGuid(0));
+			((Data)data).SetItemID(reader.GetGuid(0));
 			if (!reader.IsDBNull(1))
 				controller.Device = TopObject.Factory.GetDevice(this, cn, reader.GetGuid(1));
 			if (!reader.IsDBNull(2))

@@ -142,6 +142,13 @@ namespace MELMENEX.pp.Persistence
 			isDeleted = false;
 		}
 
+		/// <summary>
+		/// Deserialisierungskonstruktor; die abgeleitete Klasse liest alle Felder selbst.
+		/// </summary>
+		protected Data(SerializationInfo info, StreamingContext context) : this()
+		{
+		}
+
 		#endregion
 
 		#region helpers
@@ -1270,14 +1277,14 @@ namespace MELMENEX.pp.Persistence
 			get
 			{
 				// Worked out once and then cached: the executing assembly's folder plus
-				// "\\Products\\" plus productDatabasePath, for example "C:\\App\\Products\\db". A
+				// "Products" plus productDatabasePath, for example "C:\\App\\Products\\db". A
 				// later change to productDatabasePath is not picked up.
 				if (productDatabaseCompletePath == null)
 				{
 					string path = System.Reflection.Assembly.GetExecutingAssembly().Location;
-					path = path.Substring(0,path.LastIndexOf ("\\"));
-					productDatabaseCompletePath = path
-						+ "\\Products\\" + productDatabasePath;
+					path = Path.GetDirectoryName(path);
+					productDatabaseCompletePath = Path.Combine(path, "Products")
+						+ Path.DirectorySeparatorChar + productDatabasePath;
 				}
 				return productDatabaseCompletePath;
 			}

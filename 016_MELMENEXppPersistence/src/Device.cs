@@ -820,7 +820,7 @@ namespace MELMENEX.pp.Persistence
             if (prjParameters.Count == 0)
             {
               // neue Parameter erzeugen entsprechend Parametern des Geräts
-              foreach (ProductData.Parameter prodParam in prodParams)
+              foreach (Parameter prodParam in prodParams)
               {
                 IPrjParameter prjParam;
                 int i;

@@ -266,7 +266,7 @@ namespace MELMENEX.pp.Persistence
 		protected override void InitData(Connection cn, SqlDataReader reader, IData data)
 		{
 			IFunction function = (IFunction) data;
-			data.SetItemID(reader.GetGuid(0));
+			((Data)data).SetItemID(reader.GetGuid(0));
 			if (!reader.IsDBNull(1))
 				((Function) function).SetProject(TopObject.Factory.GetProject(this, cn, reader.GetGuid(1)));
 			if (!reader.IsDBNull(2))

@@ -164,9 +164,9 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			string apppath = Assembly.GetExecutingAssembly().Location;
 			// The scripts live beside the folder holding this assembly: <parent of the bin
 			// folder>\Projects\SQLScripts.
-			apppath = apppath.Substring(0,apppath.LastIndexOf("\\"));
+			apppath = Path.GetDirectoryName(apppath);
 			DirectoryInfo parent = Directory.GetParent(apppath);
-			return parent.FullName +"\\Projects\\SQLScripts";
+			return Path.Combine(parent.FullName, "Projects", "SQLScripts");
 		}
 	}
 	protected internal override Connection DBConnection

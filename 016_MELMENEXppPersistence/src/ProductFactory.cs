@@ -367,7 +367,7 @@ namespace MELMENEX.pp.Persistence
                         return null;
                 try
                 {
-                    Element element = (Element)type.InvokeMember("Create",BindingFlags.InvokeMethod,null,null,new object[0]);
+                    MELMENEX.pp.ProductData.Element element = (MELMENEX.pp.ProductData.Element)type.InvokeMember("Create",BindingFlags.InvokeMethod,null,null,new object[0]);
                     Element persObj = CreatePersObject(element);
                     // Elements that use a super-global parameter are never cached, so each request
                     // builds a new instance.
@@ -427,7 +427,7 @@ namespace MELMENEX.pp.Persistence
 
                 try
                 {
-                    Element element = (Element)type.InvokeMember("Create",BindingFlags.InvokeMethod,null,null,new object[0]);
+                    MELMENEX.pp.ProductData.Element element = (MELMENEX.pp.ProductData.Element)type.InvokeMember("Create",BindingFlags.InvokeMethod,null,null,new object[0]);
                     Element persObj = CreatePersObject(element);
                     if(!UsesSuperGlobalParameter(persObj))
                     {

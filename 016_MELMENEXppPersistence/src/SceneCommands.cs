@@ -220,7 +220,7 @@ namespace MELMENEX.pp.Persistence
 		protected override void InitData(Connection cn, SqlDataReader reader, IData data)
 		{
 			ISceneCommand sceneCmd = (ISceneCommand) data;
-			data.SetItemID(reader.GetGuid(0));
+			((Data)data).SetItemID(reader.GetGuid(0));
 			if (!reader.IsDBNull(1))
 				((SceneCommand)sceneCmd).SetScene(TopObject.Factory.GetScene(this, cn, reader.GetGuid(1)));
 			if (!reader.IsDBNull(2))
