@@ -995,7 +995,7 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			{
 				// Muß von hinten sonst bekommt man fehler bei delete
 				IAssociation ass = co.Associations.Item(i-1);
-				if(((Action)ass.Action).ObjectSize == ObjectSize.Size1Bit && ((CommunicationObject)ass.CommunicationObject).Size == ObjectSize.Size255Bit)
+				if(((Action)ass.Action).ObjectSize == ObjectSize.UINT1 && ((CommunicationObject)ass.CommunicationObject).Size == ObjectSize.NOSIZE)
 				{
 					IAction action = ass.Action;
 					co.Associations.Delete(ass);
@@ -1003,7 +1003,7 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 					Utilities.Utilities.WriteLine(str);
 					if (!((Action)action).IsInUse)
 					{
-						action.ObjectType = ObjectType.None ;
+						action.ObjectType = (int)ObjectType.None ;
 						// Objekte, die nicht in Singleselect waren, muessen mit Update wieder zurückgeschrieben werden.
 						if(!this.PlugIn)
 						{
