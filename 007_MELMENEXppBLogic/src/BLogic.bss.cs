@@ -228,6 +228,18 @@ namespace MELMENEX.pp.BLogic
             }
         }
 
+        void IControllers.SortByDisplayOrder(SortOrder sortOrder)
+        {
+            try
+            {
+                ((Persistence.Collection)this.PersControllers).Sort(sortOrder);
+            }
+            catch (Exception ex)
+            {
+                throw BLogicException.Translate("0B32DA38-95FF-409C-B6F5-451196EC4D9F", ex);
+            }
+        }
+
         #endregion
 
         #endregion

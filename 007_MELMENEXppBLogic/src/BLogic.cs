@@ -1060,6 +1060,18 @@ namespace MELMENEX.pp.BLogic
 			}
 		}
 
+		void ISceneCommands.SortByDisplayOrder(SortOrder sortOrder)
+		{
+			try
+			{
+				((ThisPersistence.Collection)this.PersSceneComs).Sort(sortOrder);
+			}
+			catch (Exception ex)
+			{
+				throw BLogicException.Translate("C08FFA3B-E550-49C5-A28C-4B37BD57BAE5", ex);
+			}
+		}
+
 		#endregion
 	}
 #endregion

@@ -131,6 +131,18 @@ namespace MELMENEX.pp.BLogic
                 throw BLogicException.Translate("66107BD0-D64D-482e-AD2F-82F7C5119BAE", e);
             }
         }
+
+        void ICommunicationObjectsList.SortByDisplayOrder(SortOrder sortOrder)
+        {
+            try
+            {
+                ((Persistence.Collection)PerscomObjs).Sort(sortOrder);
+            }
+            catch (System.Exception e)
+            {
+                throw BLogicException.Translate("01512AC8-7A55-4682-A9BD-15FDC62E48F8", e);
+            }
+        }
         #endregion
     }
 }

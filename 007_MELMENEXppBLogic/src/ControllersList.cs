@@ -79,5 +79,17 @@ namespace MELMENEX.pp.BLogic
 				throw BLogicException.Translate("790EF507-D31F-4AD1-A0D6-5A43BA81DFF1", exception);
 			}
 		}
+
+		void IControllersList.SortByDisplayOrder(SortOrder sortOrder)
+		{
+			try
+			{
+				((MELMENEX.pp.Persistence.Collection)this.PersControllers).Sort(sortOrder);
+			}
+			catch (Exception exception)
+			{
+				throw BLogicException.Translate("182A0DE7-B1B3-4EEC-9E14-0A8C7E7407AC", exception);
+			}
+		}
 	}
 }

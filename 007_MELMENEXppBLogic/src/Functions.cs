@@ -199,6 +199,22 @@ namespace MELMENEX.pp.BLogic
 			}
 		}
 
+		/// <summary>
+		/// Sortiert die Funktionen nach dem Wert im Property "DisplayOrder".
+		/// </summary>
+		/// <param name="sortOrder">Sortierreihenfolge</param>
+		void IFunctions.SortByDisplayOrder(MELMENEX.pp.PDBEnums.SortOrder sortOrder)
+		{
+			try
+			{
+				((PersObjects.Collection) this.PersFunctions).Sort(sortOrder);
+			}
+			catch(Exception ex)
+			{
+				throw BLogicException.Translate("F2DC4512-F335-4FE6-BE16-51B45AC5ADE4", ex);
+			}
+		}
+
         #endregion
 	}
 }

@@ -65,6 +65,18 @@ public class SceneCommandsList : Collection, ISceneCommandsList, IEnumerable
 			throw BLogicException.Translate("CB60EB56-A64F-478F-AF20-E60BB39586AA", e);
 		}
 	}
+
+	void ISceneCommandsList.SortByDisplayOrder(MELMENEX.pp.PDBEnums.SortOrder sortOrder)
+	{
+		try
+		{
+			((MELMENEX.pp.Persistence.Collection)PersSceneComs).Sort(sortOrder);
+		}
+		catch (Exception e)
+		{
+			throw BLogicException.Translate("2DEF8D4C-01AE-405C-9EE0-3E9B447F559B", e);
+		}
+	}
 	#endregion
 }
 #endregion
