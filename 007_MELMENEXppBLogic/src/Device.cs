@@ -1464,7 +1464,7 @@ namespace MELMENEX.pp.BLogic
                     {
                         if (project != null)
                         {
-                            room = ((RoomsList)this.Project.Rooms).Item(PersDevice.Room);
+                            room = (IRoom)((RoomsList)this.Project.Rooms).Item(PersDevice.Room);
                         }
                         else
                         {

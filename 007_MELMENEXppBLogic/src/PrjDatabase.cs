@@ -278,8 +278,8 @@ namespace MELMENEX.pp.BLogic
 			MELMENEX.pp.Persistence.Collection coll = (MELMENEX.pp.Persistence.Collection)sender;
 			// The persistence events are static and shared by all open databases, so notices from
 			// another database's collections are ignored with false.
-			Guid database1 = this.PersDatabase.ItemID;
-			if (!database1.Equals(coll.TopObject.ItemID)) return false;
+			Guid database1 = ((MELMENEX.pp.Persistence.IData)this.PersDatabase).ItemID;
+			if (!database1.Equals(((MELMENEX.pp.Persistence.IData)coll.TopObject).ItemID)) return false;
 
 			IData data = null;
 			IDescription desc = new Description();
