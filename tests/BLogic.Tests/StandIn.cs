@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using MELMENEX.pp.BLogic;
+
+// The SQL Server stand-in for the BLogic tests, started once in-process, and the project
+// databases the tests work on: each one in its own folder, created and opened the way the main
+// window does it, with one project.
+static class StandIn
+{
+	public static readonly string Root = Path.Combine(Path.GetTempPath(), "blogic-tests-" + Guid.NewGuid().ToString("N"));
+	private static readonly Stubs.SqlServer.Server server = Start();
+
+	private static Stubs.SqlServer.Server Start()
+	{
+		// 016 starts osql by name: the launcher comes with the Osql stand-in into path/.
+		string launcher = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "path");
+		Environment.SetEnvironmentVariable("PATH", launcher + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+		Stubs.SqlServer.Server s = new Stubs.SqlServer.Server(Path.Combine(Root, "server"));
+		s.Start();
+		return s;
+	}
+
+	/// <summary>
+	/// The template database that ships with 016 beside its scripts.
+	/// </summary>
+	public static string Template
+	{
+		get
+		{
+			string bin = Path.GetDirectoryName(typeof(MELMENEX.pp.Persistence.PrjDatabase).Assembly.Location);
+			return Path.Combine(Directory.GetParent(bin).FullName, "Projects", "Template");
+		}
+	}
+
+	public static string NewFolder()
+	{
+		GC.KeepAlive(server);
+		string folder = Path.Combine(Root, Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+		Directory.CreateDirectory(folder);
+		return folder;
+	}
+
+	/// <summary>
+	/// Creates and opens a project database with one project of the given name.
+	/// </summary>
+	public static IPrjDatabase NewDatabase(string projectName, string folder, out string name)
+	{
+		IPrjDatabase db = new PrjDatabase();
+		name = db.Create(projectName, folder, Template);
+		db.Open(name, folder);
+		IProject project;
+		int index;
+		db.Projects.AddNew(out project, out index);
+		project.Name = projectName;
+		project.Created = DateTime.Now;
+		project.Changed = DateTime.Now;
+		db.Projects.Update(project);
+		return db;
+	}
+
+	/// <summary>
+	/// Opens a project database again, as a new session of the main window.
+	/// </summary>
+	public static IPrjDatabase Reopen(string name, string folder)
+	{
+		IPrjDatabase db = new PrjDatabase();
+		db.Open(name, folder);
+		return db;
+	}
+}
