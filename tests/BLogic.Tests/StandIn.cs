@@ -21,14 +21,14 @@ static class StandIn
 	}
 
 	/// <summary>
-	/// The template database that ships with 016 beside its scripts.
+	/// The template of a new project database, which ships with 016's scripts.
 	/// </summary>
 	public static string Template
 	{
 		get
 		{
 			string bin = Path.GetDirectoryName(typeof(MELMENEX.pp.Persistence.PrjDatabase).Assembly.Location);
-			return Path.Combine(Directory.GetParent(bin).FullName, "Projects", "Template");
+			return Path.Combine(Directory.GetParent(bin).FullName, "Projects", "SQLScripts", "Template", "Project.sql");
 		}
 	}
 
