@@ -160,7 +160,7 @@ namespace Stubs.SqlServer
 				for (int i = 0; i < args.Count; i++)
 				{
 					if (args[i].Output)
-						Out.ReturnValue(i, args[i].Name, args[i].ClientType, args[i].ClientType.SqlName == "nvarchar" ? Value.ToStr(args[i].Value) : args[i].Value);
+						Out.ReturnValue(i, args[i].Name, args[i].ClientType, args[i].Value);
 				}
 			}
 			catch (SqlError e)
@@ -179,6 +179,25 @@ namespace Stubs.SqlServer
 		// ---- statements ----
 
 		private void Exec(Stmt st, Frame f)
+		{
+			try
+			{
+				Run(st, f);
+			}
+			catch (SqliteException e)
+			{
+				SqlError m = Map(e);
+				m.Line = st.Line;
+				throw m;
+			}
+			catch (SqlError e) when (e.Line == 0)
+			{
+				e.Line = st.Line;
+				throw;
+			}
+		}
+
+		private void Run(Stmt st, Frame f)
 		{
 			if (st is SqlStmt) { RunSql((SqlStmt)st, f); return; }
 			if (st is BlockStmt) { foreach (Stmt b in ((BlockStmt)st).Body) Exec(b, f); return; }
@@ -201,11 +220,14 @@ namespace Stubs.SqlServer
 			}
 			if (st is DeclareStmt)
 			{
+				// As in T-SQL, a DECLARE run again (in a loop) keeps the value unless it has an initializer.
 				foreach (Tuple<string, SqlType, List<Token>> d in ((DeclareStmt)st).Vars)
 				{
-					if (f.Vars.ContainsKey(d.Item1))
-						throw new SqlError(134, "The variable name '" + d.Item1 + "' has already been declared. Variable names must be unique within a query batch or stored procedure.");
-					f.Vars[d.Item1] = new Var { Type = d.Item2, Value = d.Item3 == null ? null : d.Item2.Coerce(Eval(d.Item3, f)) };
+					Var v;
+					if (!f.Vars.TryGetValue(d.Item1, out v))
+						f.Vars[d.Item1] = v = new Var { Type = d.Item2 };
+					if (d.Item3 != null)
+						v.Value = d.Item2.Coerce(Eval(d.Item3, f));
 				}
 				return;
 			}
@@ -363,10 +385,17 @@ namespace Stubs.SqlServer
 
 		private object Scalar(Translation tr, Frame f)
 		{
-			using (SqliteCommand cmd = Command(tr.Sql[0], tr.Vars, f))
-			using (SqliteDataReader r = cmd.ExecuteReader())
+			try
 			{
-				return r.Read() ? Read(r, 0) : null;
+				using (SqliteCommand cmd = Command(tr.Sql[0], tr.Vars, f))
+				using (SqliteDataReader r = cmd.ExecuteReader())
+				{
+					return r.Read() ? Read(r, 0) : null;
+				}
+			}
+			catch (SqliteException e)
+			{
+				throw Map(e, tr.Sql[0]);
 			}
 		}
 
@@ -432,24 +461,36 @@ namespace Stubs.SqlServer
 			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.InMaster);
 			foreach (string sql in tr.Sql)
 			{
-				using (SqliteCommand cmd = Command(sql, tr.Vars, f))
+				try
 				{
-					if (tr.IsQuery)
-						ResultSet(cmd, tr, f);
-					else if (tr.Assign != null)
-						Assign(cmd, tr, f);
-					else
-					{
-						int n = cmd.ExecuteNonQuery();
-						bool dml = st.Kind == "INSERT" || st.Kind == "UPDATE" || st.Kind == "DELETE" || st.Kind == "TRUNCATE";
-						s.RowCount = dml ? Math.Max(n, 0) : 0;
-						if (dml && !s.NoCount)
-							Out.Done(f.InProc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone, TdsWriter.DoneMore | TdsWriter.DoneCount, s.RowCount, st.Kind == "INSERT" ? 0xC3 : st.Kind == "UPDATE" ? 0xC5 : 0xC4);
-					}
+					RunOne(sql, st, tr, f);
+				}
+				catch (SqliteException e)
+				{
+					throw Map(e, sql);
 				}
 			}
 			if (tr.CreatedTemp != null && f.InProc)
 				f.Temps.Add(tr.CreatedTemp);
+		}
+
+		private void RunOne(string sql, SqlStmt st, Translation tr, Frame f)
+		{
+			using (SqliteCommand cmd = Command(sql, tr.Vars, f))
+			{
+				if (tr.IsQuery)
+					ResultSet(cmd, tr, f);
+				else if (tr.Assign != null)
+					Assign(cmd, tr, f);
+				else
+				{
+					int n = cmd.ExecuteNonQuery();
+					bool dml = st.Kind == "INSERT" || st.Kind == "UPDATE" || st.Kind == "DELETE" || st.Kind == "TRUNCATE";
+					s.RowCount = dml ? Math.Max(n, 0) : 0;
+					if (dml && !s.NoCount)
+						Out.Done(f.InProc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone, TdsWriter.DoneMore | TdsWriter.DoneCount, s.RowCount, st.Kind == "INSERT" ? 0xC3 : st.Kind == "UPDATE" ? 0xC5 : 0xC4);
+				}
+			}
 		}
 
 		private void ResultSet(SqliteCommand cmd, Translation tr, Frame f)
@@ -525,20 +566,20 @@ namespace Stubs.SqlServer
 		}
 
 		/// <summary>A SQLite error as the SQL Server error that means the same.</summary>
-		internal static SqlError Map(SqliteException e)
+		internal static SqlError Map(SqliteException e, string sql = null)
 		{
 			string m = e.Message.Replace("SQLite error", "").Replace("\r", "").Replace("\n", " ").Trim();
 			string detail = m.Substring(m.IndexOf(':') + 1).Trim();
 			if (m.Contains("no such table")) return new SqlError(208, "Invalid object name '" + detail + "'.");
 			if (m.Contains("no such column")) return new SqlError(207, "Invalid column name '" + detail + "'.");
-			if (m.Contains("syntax error") || m.Contains("incomplete input")) return new SqlError(102, "Incorrect syntax (" + m + ").", 15, 1);
+			if (m.Contains("syntax error") || m.Contains("incomplete input")) return new SqlError(102, "Incorrect syntax (" + m + ") in the statement as SQLite got it: " + sql, 15, 1);
 			if (m.Contains("UNIQUE constraint") || m.Contains("PRIMARY KEY")) return new SqlError(2627, "Violation of PRIMARY KEY or UNIQUE constraint. Cannot insert duplicate key (" + detail + ").", 14, 1);
 			if (m.Contains("NOT NULL constraint")) return new SqlError(515, "Cannot insert the value NULL into column '" + detail + "'; column does not allow nulls.");
 			if (m.Contains("FOREIGN KEY constraint")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
 			if (m.Contains("CHECK constraint")) return new SqlError(547, "The statement conflicted with the CHECK constraint (" + detail + ").");
 			if (m.Contains("already exists")) return new SqlError(2714, "There is already an object named '" + detail + "' in the database.");
 			if (m.Contains("duplicate column name")) return new SqlError(2705, "Column names in each table must be unique (" + detail + ").");
-			return new SqlError(40000, m);
+			return new SqlError(40000, sql == null ? m : m + " (SQLite statement: " + sql + ")");
 		}
 
 		// ---- procedures ----
@@ -656,6 +697,19 @@ namespace Stubs.SqlServer
 			if (caller.Depth >= 32)
 				throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).");
 			CreateProcStmt def = LoadProc(name);
+			try
+			{
+				return Call(def, args, caller);
+			}
+			catch (SqlError e) when (e.Proc == null)
+			{
+				e.Proc = def.Name;
+				throw;
+			}
+		}
+
+		private int Call(CreateProcStmt def, List<ProcArg> args, Frame caller)
+		{
 			Frame pf = new Frame { InProc = true, Depth = caller.Depth + 1 };
 			Dictionary<ProcParam, ProcArg> map = new Dictionary<ProcParam, ProcArg>();
 			int positional = 0;

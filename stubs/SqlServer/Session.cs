@@ -74,7 +74,7 @@ namespace Stubs.SqlServer
 
 		public void WriteError(SqlError e)
 		{
-			Out.Message(true, e.Number, e.State, e.Class, e.Message, "", 1);
+			Out.Message(true, e.Number, e.State, e.Class, e.Message, e.Proc ?? "", Math.Max(e.Line, 1));
 		}
 
 		/// <summary>Runs a T-SQL script (batches split on GO) in the current database; errors are thrown.</summary>

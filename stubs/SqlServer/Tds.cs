@@ -280,28 +280,6 @@ namespace Stubs.SqlServer
 
 		private static readonly System.DateTime Epoch = new System.DateTime(1900, 1, 1);
 
-		/// <summary>The engine's SQL type name that a value of this TDS type takes when bound to a parameter.</summary>
-		public string SqlName
-		{
-			get
-			{
-				switch (Code)
-				{
-					case GuidN: return "uniqueidentifier";
-					case IntN: return Length == 1 ? "tinyint" : Length == 2 ? "smallint" : Length == 8 ? "bigint" : "int";
-					case Int1: return "tinyint";
-					case Int2: return "smallint";
-					case Int4: return "int";
-					case Int8: return "bigint";
-					case BitN: case Bit: return "bit";
-					case DateTimeN: case DateTime: return "datetime";
-					case FloatN: case Float8: case Real4: case DecimalN: case NumericN: return "float";
-					case VarBinary: case Binary: case Image: return "varbinary";
-					default: return "nvarchar";
-				}
-			}
-		}
-
 		/// <summary>The TDS type that a result column of the given SQL type is sent as.</summary>
 		public static TdsType ForSql(SqlType t)
 		{

@@ -387,6 +387,12 @@ namespace Stubs.SqlServer
 			Token a = t[i];
 			string up = a.Text.ToUpperInvariant();
 			bool call = next != null && next.Kind == Tk.LParen;
+			if (up == "WITH" && call && i + 2 < to && TableHints.Contains(t[i + 2].Text))
+			{
+				// Table hints: WITH (NOLOCK) and the like are dropped.
+				i = Match(t, i + 1);
+				return null;
+			}
 			if (call)
 			{
 				int close = Match(t, i + 1);
@@ -451,14 +457,6 @@ namespace Stubs.SqlServer
 				case "COLLATE":
 					i++;
 					return "COLLATE NOCASE";
-				case "WITH":
-					// Table hints: WITH (NOLOCK) and the like are dropped.
-					if (next != null && next.Kind == Tk.LParen && i + 2 < to && TableHints.Contains(t[i + 2].Text))
-					{
-						i = Match(t, i + 1);
-						return null;
-					}
-					break;
 				case "DEFAULT":
 					// DEFAULT getdate() -> DEFAULT (getdate())
 					if (next != null && next.Kind == Tk.Word && i + 2 < to && t[i + 2].Kind == Tk.LParen)

@@ -11,6 +11,9 @@ namespace Stubs.SqlServer
 		public readonly int Number;
 		public readonly byte Class;
 		public readonly byte State;
+		/// <summary>Where it happened: the procedure and the line of the statement (in the batch or the procedure text).</summary>
+		public string Proc;
+		public int Line;
 
 		public SqlError(int number, string message) : this(number, message, 16, 1) { }
 
@@ -139,7 +142,7 @@ namespace Stubs.SqlServer
 		{
 			if (v == null) return null;
 			if (v is string) return (string)v;
-			if (v is Guid) return ((Guid)v).ToString().ToUpperInvariant();
+			if (v is Guid) return ((Guid)v).ToString();
 			if (v is DateTime) return ((DateTime)v).ToString(DateFormat, CultureInfo.InvariantCulture);
 			if (v is bool) return (bool)v ? "1" : "0";
 			if (v is byte[]) return "0x" + BitConverter.ToString((byte[])v).Replace("-", "");
