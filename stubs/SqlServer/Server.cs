@@ -31,6 +31,7 @@ namespace Stubs.SqlServer
 		private Socket browser;
 		private volatile bool stopped;
 		private int nextSpid = 51;
+		private static readonly List<int> browsersHere = new List<int>();
 
 		static Server()
 		{
@@ -45,24 +46,39 @@ namespace Stubs.SqlServer
 		public void Start()
 		{
 			Directory.CreateDirectory(DataFolder);
-			Catalog = new Catalog(this);
-			browser = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-			DateTime until = DateTime.Now + BrowserWait;
-			while (true)
+			lock (browsersHere)
 			{
-				try
-				{
-					browser.Bind(new IPEndPoint(IPAddress.Loopback, BrowserPort));
-					break;
-				}
-				catch (SocketException e) when (e.SocketErrorCode == SocketError.AddressAlreadyInUse && DateTime.Now < until)
-				{
-					// Another server (another test run) answers for the instance; wait for it to stop.
-					Thread.Sleep(250);
-				}
+				// Waiting for the port would never end while this process holds it itself.
+				if (browsersHere.Contains(BrowserPort))
+					throw new InvalidOperationException("A server of this process already answers on the browser port " + BrowserPort + "; use one server per process.");
+				browsersHere.Add(BrowserPort);
 			}
-			listener = new TcpListener(IPAddress.Loopback, Port);
-			listener.Start();
+			try
+			{
+				browser = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+				DateTime until = DateTime.Now + BrowserWait;
+				while (true)
+				{
+					try
+					{
+						browser.Bind(new IPEndPoint(IPAddress.Loopback, BrowserPort));
+						break;
+					}
+					catch (SocketException e) when (e.SocketErrorCode == SocketError.AddressAlreadyInUse && DateTime.Now < until)
+					{
+						// Another server (another test run) answers for the instance; wait for it to stop.
+						Thread.Sleep(250);
+					}
+				}
+				Catalog = new Catalog(this);
+				listener = new TcpListener(IPAddress.Loopback, Port);
+				listener.Start();
+			}
+			catch (Exception)
+			{
+				Stop();
+				throw;
+			}
 			Port = ((IPEndPoint)listener.LocalEndpoint).Port;
 			new Thread(Accept) { IsBackground = true, Name = "tds-accept" }.Start();
 			new Thread(Browse) { IsBackground = true, Name = "ssrp" }.Start();
@@ -74,6 +90,7 @@ namespace Stubs.SqlServer
 			stopped = true;
 			if (listener != null) listener.Stop();
 			if (browser != null) browser.Close();
+			lock (browsersHere) browsersHere.Remove(BrowserPort);
 			lock (Gate)
 			{
 				foreach (Session s in Sessions.ToArray()) s.Close();
