@@ -48,7 +48,9 @@
 //   - Functions: ISNULL, COALESCE, NULLIF, LEN, SUBSTRING, LEFT, RIGHT, CHARINDEX, REPLACE, UPPER,
 //     LOWER, LTRIM, RTRIM, CONCAT, DATALENGTH, ABS, ROUND, CEILING, FLOOR, NEWID(), GETDATE(),
 //     GETUTCDATE(), CAST, CONVERT(type, x), COUNT/SUM/MIN/MAX/AVG, CASE, EXISTS, IN, LIKE, BETWEEN.
-//   - Strings are joined with CONCAT(...) (or ||); + adds numbers only.
+//   - Strings are joined with CONCAT(...), || or + (+ joins when a string literal or a text
+//     variable stands on either side of it; between columns + adds numbers).
+//   - ROW_NUMBER() OVER (...) and the other window functions of SQLite.
 //   - Not in the subset: triggers, user functions, cursors, table variables, SELECT ... INTO,
 //     UPDATE/DELETE with the target table repeated in FROM, TRY/CATCH, GOTO.
 // Server-level statements (master procedures)
@@ -359,7 +361,12 @@ namespace Stubs.SqlServer
 			}
 			if (e.Count == 2 && e[0].Kind == Tk.Op && e[0].Text == "-" && e[1].Kind == Tk.Num)
 				return Number(e[1].Text, true);
-			return Scalar(Translator.Expression(e, false, s.InMaster), f);
+			return Scalar(Translator.Expression(e, false, s.InMaster, VarType(f)), f);
+		}
+
+		private static Func<string, SqlType> VarType(Frame f)
+		{
+			return name => { Var v; return f.Vars.TryGetValue(name, out v) ? v.Type : null; };
 		}
 
 		private static object Number(string text, bool negative)
@@ -380,7 +387,7 @@ namespace Stubs.SqlServer
 
 		private bool Condition(List<Token> e, Frame f)
 		{
-			return Value.ToLong(Scalar(Translator.Expression(e, true, s.InMaster), f)) != 0;
+			return Value.ToLong(Scalar(Translator.Expression(e, true, s.InMaster, VarType(f)), f)) != 0;
 		}
 
 		private object Scalar(Translation tr, Frame f)
@@ -458,7 +465,7 @@ namespace Stubs.SqlServer
 				}
 				return;
 			}
-			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.InMaster);
+			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.InMaster, VarType(f));
 			foreach (string sql in tr.Sql)
 			{
 				try
@@ -742,6 +749,8 @@ namespace Stubs.SqlServer
 				pf.Vars[p.Name] = new Var { Type = p.Type, Value = p.Type.Coerce(v) };
 			}
 			int rc = 0;
+			// SET options made in a procedure end with it.
+			bool noCount = s.NoCount;
 			try
 			{
 				foreach (Stmt st in def.Body) Exec(st, pf);
@@ -753,6 +762,7 @@ namespace Stubs.SqlServer
 			catch (BreakSignal) { }
 			finally
 			{
+				s.NoCount = noCount;
 				foreach (string t in pf.Temps)
 				{
 					try { using (SqliteCommand cmd = new SqliteCommand("DROP TABLE IF EXISTS temp.\"" + t + "\"", s.Db())) cmd.ExecuteNonQuery(); }

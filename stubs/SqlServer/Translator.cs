@@ -25,6 +25,7 @@ namespace Stubs.SqlServer
 	{
 		private readonly Translation tr = new Translation();
 		private readonly bool inMaster;
+		private readonly Func<string, SqlType> varType;
 
 		private static readonly HashSet<string> TableHints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{ "NOLOCK", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "TABLOCK", "TABLOCKX", "READPAST", "PAGLOCK", "XLOCK", "READCOMMITTED", "READUNCOMMITTED", "SERIALIZABLE", "REPEATABLEREAD", "NOWAIT" };
@@ -37,15 +38,16 @@ namespace Stubs.SqlServer
 			{ "CONCAT", "CONCAT" }, { "CHARINDEX", "CHARINDEX" }, { "DATALENGTH", "DATALENGTH" }, { "CEILING", "CEIL" }
 		};
 
-		private Translator(bool inMaster)
+		private Translator(bool inMaster, Func<string, SqlType> varType)
 		{
 			this.inMaster = inMaster;
+			this.varType = varType;
 		}
 
 		/// <summary>Translates a data statement (SqlStmt) into one or more SQLite statements.</summary>
-		public static Translation Statement(List<Token> tokens, string kind, bool inMaster)
+		public static Translation Statement(List<Token> tokens, string kind, bool inMaster, Func<string, SqlType> varType)
 		{
-			Translator x = new Translator(inMaster);
+			Translator x = new Translator(inMaster, varType);
 			List<Token> t = new List<Token>(tokens);
 			string k = kind;
 			if (k == "TRUNCATE")
@@ -122,9 +124,9 @@ namespace Stubs.SqlServer
 		}
 
 		/// <summary>Translates an expression for "SELECT expr"; a condition comes back as 1/0.</summary>
-		public static Translation Expression(List<Token> tokens, bool condition, bool inMaster)
+		public static Translation Expression(List<Token> tokens, bool condition, bool inMaster, Func<string, SqlType> varType)
 		{
-			Translator x = new Translator(inMaster);
+			Translator x = new Translator(inMaster, varType);
 			string e = x.Emit(tokens, 0, tokens.Count);
 			x.tr.Sql.Add(condition ? "SELECT CASE WHEN (" + e + ") THEN 1 ELSE 0 END" : "SELECT " + e);
 			return x.tr;
@@ -320,6 +322,13 @@ namespace Stubs.SqlServer
 			return ParamName(var);
 		}
 
+		private bool IsText(Token a)
+		{
+			if (a.Kind == Tk.Str) return true;
+			SqlType st = a.Kind == Tk.Var && varType != null ? varType(a.Text) : null;
+			return st != null && st.IsText;
+		}
+
 		/// <summary>Emits tokens [from, to) as SQLite SQL.</summary>
 		private string Emit(List<Token> t, int from, int to)
 		{
@@ -348,6 +357,9 @@ namespace Stubs.SqlServer
 						break;
 					case Tk.Op:
 						s = a.Text == "!<" ? ">=" : a.Text == "!>" ? "<=" : a.Text;
+						// + next to a string literal or a text variable joins strings, as in T-SQL.
+						if (a.Text == "+" && (i > from && IsText(t[i - 1]) || next != null && IsText(next)))
+							s = "||";
 						break;
 					case Tk.Ident:
 					case Tk.Word:

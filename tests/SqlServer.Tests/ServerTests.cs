@@ -7,18 +7,35 @@ using System.IO;
 using Stubs.SqlServer;
 using Xunit;
 
-// Round trips through Mono's SqlClient against the SQL Server stand-in, with the connection string 016 builds.
-public class ServerTests
+/// <summary>One stand-in server for the tests of this class, in a data folder of its own.</summary>
+public sealed class ServerFixture : IDisposable
 {
-	private static readonly string Data = Path.Combine(Path.GetTempPath(), "sqlserver-tests-" + Guid.NewGuid().ToString("N"));
-	private static readonly Server server = StartServer();
+	public readonly string Data = Path.Combine(Path.GetTempPath(), "sqlserver-tests-" + Guid.NewGuid().ToString("N"));
+	private readonly Server server;
+
+	public ServerFixture()
+	{
+		server = new Server(Data);
+		server.Start();
+	}
+
+	public void Dispose()
+	{
+		SqlConnection.ClearAllPools();
+		server.Stop();
+		Directory.Delete(Data, true);
+	}
+}
+
+// Round trips through Mono's SqlClient against the SQL Server stand-in, with the connection string 016 builds.
+public class ServerTests : IClassFixture<ServerFixture>
+{
+	private readonly string Data;
 	private const string ConnectionString = "Server=.\\pp40; Initial Catalog=master; user id=sa; password=<password>; Persist Security Info=False;";
 
-	private static Server StartServer()
+	public ServerTests(ServerFixture fixture)
 	{
-		Server s = new Server(Data);
-		s.Start();
-		return s;
+		Data = fixture.Data;
 	}
 
 	private static SqlConnection Open()
