@@ -55,10 +55,12 @@ namespace Stubs.SqlServer
 			}
 			try
 			{
-				browser = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 				DateTime until = DateTime.Now + BrowserWait;
 				while (true)
 				{
+					browser = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+					// Mono sets SO_REUSEADDR by default; then a second server would bind too and take the requests.
+					browser.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
 					try
 					{
 						browser.Bind(new IPEndPoint(IPAddress.Loopback, BrowserPort));
@@ -67,6 +69,7 @@ namespace Stubs.SqlServer
 					catch (SocketException e) when (e.SocketErrorCode == SocketError.AddressAlreadyInUse && DateTime.Now < until)
 					{
 						// Another server (another test run) answers for the instance; wait for it to stop.
+						browser.Close();
 						Thread.Sleep(250);
 					}
 				}
