@@ -308,6 +308,15 @@ namespace MELMENEX.pp.Persistence
 			get { return Owner.DBConnection; }
 		}
 
+		/// <summary>
+		/// Plug-In, wenn der Raum (sonst die Funktion) es ist; ohne beide gilt der eigene Wert.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return Owner != null ? Owner.PlugIn : base.PlugIn; }
+			set { base.PlugIn = value; }
+		}
+
 		public override PrjDatabase TopObject
 		{
 			get { return Owner.TopObject; }

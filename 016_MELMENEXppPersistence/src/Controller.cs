@@ -198,6 +198,15 @@ namespace MELMENEX.pp.Persistence
 			get { return ((Device)((IController)this).Device).DBConnection; }
 		}
 
+		/// <summary>
+		/// Plug-In, wenn das Gerät es ist; ohne Gerät gilt der eigene Wert.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return device != null ? ((Data)device).PlugIn : base.PlugIn; }
+			set { base.PlugIn = value; }
+		}
+
 		public override PrjDatabase TopObject
 		{
 			get { return ((Device)((IController)this).Device).TopObject; }

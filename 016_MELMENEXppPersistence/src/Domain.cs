@@ -276,6 +276,15 @@ namespace MELMENEX.pp.Persistence
 			get { return ((Project)((IDomain)this).Project).DBConnection; }
 		}
 
+		/// <summary>
+		/// Plug-In, wenn das Projekt es ist; ohne Projekt gilt der eigene Wert.
+		/// </summary>
+		public override bool PlugIn
+		{
+			get { return project != null ? ((Data)project).PlugIn : base.PlugIn; }
+			set { base.PlugIn = value; }
+		}
+
 		public override PrjDatabase TopObject
 		{
 			get { return ((Project)((IDomain)this).Project).TopObject; }

@@ -17,7 +17,6 @@ public class DeviceImageDataTests
 		project.ProductDatabaseVersion = "1.0.0.0";
 		((Project)project).ProductDatabaseCompletePath = typeof(PersistenceTestProducts.Prod_Test).Assembly.Location;
 		project.Domains.AddNew(out domain, out i);
-		((Domain)domain).PlugIn = true;
 		domain.DomainAddress = 0x42;
 		domain.Rooms.AddNew(out room, out i);
 		((Room)room).PlugIn = true;
