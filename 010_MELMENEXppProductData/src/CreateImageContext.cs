@@ -23,7 +23,22 @@ namespace MELMENEX.pp.ProductData
             PeiCode = 5,    // The peripheral device application (esp. for interface boards)
             AddrTab = 6,    // Address table
             AssocTab = 7,   // Association table
-            CommsTab = 8    // Communication object table
+            CommsTab = 8,   // Communication object table
+
+            // The names the image formatters (002) use. BCU1: the user RAM at 0xCE is Ram, the
+            // RAM at 0x270 HiRam, the EEPROM at 0x100 ApplCode (it holds the channel parameters,
+            // see Application.FirstCommObjectChanged). BCU7: one resource per load object (the
+            // application with its parameters, the PEI program, the address, association and
+            // object tables). The controller image and its listing take ApplCode up to CommsTab.
+            NONE = None, MemoryResourceIndex_Invalid = None,
+            SYSTEM = Rom, SYSTEM_ROM = Rom,
+            MemoryResourceIndex_msp430Rom = Ram, AppRam = Ram,
+            MemoryResourceIndex_msp430RamFlags = HiRam,
+            APP = ApplCode, MemoryResourceIndex_msp430Ram = ApplCode, UserRam = ApplCode, RfmProtocol = ApplCode,
+            ComRam = PeiCode,
+            PointerProtocol = AddrTab,
+            ASSOCTAB = AssocTab, ShortProtocol = AssocTab,
+            COMPRES = CommsTab, PeiVectors = CommsTab
         }
 
         public enum Affinity : byte
@@ -31,7 +46,14 @@ namespace MELMENEX.pp.ProductData
             FixedAddr = 0,	// Address is known at compile time
             AfterPrev = 1,	// Place segment after previous
             BeforeNext = 2,	// Place segment before next
-            None = 3			// Don't care
+            None = 3,			// Don't care
+
+            // The names of the image formatters (002): LinkSegments keeps a FIXED segment at its
+            // address, places FLOAT segments after it and ABSOLUT ones below the next fixed one.
+            FIXED = FixedAddr, Affinity_Host = FixedAddr, Default = FixedAddr,
+            FLOAT = AfterPrev, Affinity_Data = AfterPrev, AddressTable = AfterPrev, Last = AfterPrev,
+            ABSOLUT = BeforeNext, Affinity_BasicCode = BeforeNext,
+            NONE = None
         };
 
         public enum SegmentId : ushort
@@ -74,7 +96,32 @@ namespace MELMENEX.pp.ProductData
             Custom7 = 102,
             Custom8 = 103,
             Custom9 = 104,
-            Custom10 = 105
+            Custom10 = 105,
+
+            // The names of the image formatters (002) and of DeviceImage's listings, in the order
+            // above: the system range (BCU1 EEPROM header, BCU7 PEI pointer block), the tables,
+            // the channel parameters, the user code (main, init, save), the function table.
+            SysInit = SysRange, SegmentId_UserEepromStart = SysRange, APP_PEI_TABLE = SysRange,
+            GroupAddr = AddrTab, SegmentId_HostAddressTable = AddrTab, ADDRESS_TABLE = AddrTab,
+            AsocTab = AssocTab, SegmentId_UserAssociationTable = AssocTab, ASSOC_TABLE = AssocTab,
+            AsocPtr = CommObjTab, SegmentId_UserInterfaceStart = CommObjTab, COMMOBJ_TABLE = CommObjTab,
+            FCTTAB = ChannelParameter, SegmentId_HostAppModuleType = ChannelParameter, APP_CODE = ChannelParameter,
+            SegmentId_ApplicationTimerTable = UserTimerTab,
+            MAIN = UserMain, SegmentId_Code_MaskVersionID = UserMain, CODE_SEG_PTR = UserMain,
+            PARAM = GlobalParameter, SegmentId_HostStackPointer = GlobalParameter, USER_RAM = GlobalParameter,
+            INIT = UserInit, SegmentId_Code_EndOfFlashProgram = UserInit, CODE_SEG_PEI_APP_PTR = UserInit,
+            USRSAV = UserSave, SegmentId_Code_RamImageEnd = UserSave, CODE_SEG_PEI_EXT_PTR = UserSave,
+            IOTab = FunctionTab, SegmentId_UserCodeEndCRC_Default = FunctionTab, FUNC_TABLE = FunctionTab,
+            SegmentId_HostCodeEndCRC_Default = End,
+            USRPARAM = FixedCode, SegmentId_AbsoluteCodeAppl = FixedCode, DATA_SEG = FixedCode,
+            ADDRESS_SEG = GroupRespTab,	// the speaker (read responder) bit per group address
+            SegmentId_TelegramRateLimitTable = TelRateLimit,
+            SegmentId_RamStackTop = GlobalRam, APP_DEFAULT = GlobalRam,
+            SegmentId_RamFlag = UserTimerRam,
+            SegmentId_OtherCodeFlags = CommObjValues, USER_RAM_APPLICATION = CommObjValues,
+            SegmentId_UserFlags = CommObjRamFlags,
+            SegmentId_HostFlags = FixedRam, SegmentId_AbsoluteCodeFlags = FixedRam, APP_ABSOLUTE = FixedRam,
+            APP_CUSTOM_AS = Custom1
         }
 
         public struct AddressTabEntry
@@ -90,6 +137,17 @@ namespace MELMENEX.pp.ProductData
             public MemoryResourceIndex ValueResource;
             public ushort ValueSegment;
             public ushort ValueOffset;
+
+            /// <summary>
+            /// Bits of the BCU1 object configuration byte that the formatter sets: communication
+            /// enabled, value in EEPROM, value updated from responses.
+            /// </summary>
+            public enum Coflag : byte
+            {
+                CommEnable = 0x04,
+                ConstValue = 0x20,
+                Linked = 0x80
+            }
         };
         public struct AssocTabEntry
         {
@@ -111,8 +169,31 @@ namespace MELMENEX.pp.ProductData
             Abs32I = 7,
             FormatMask = 7,
             ZeroIfTargetEmpty = 64,
-            ZeroIfTargetMissing = 128
+            ZeroIfTargetMissing = 128,
+
+            // The names of the image formatters (002): the 8-bit operand of LDX, the 16-bit
+            // address of JSR (68HC05, see CodeGen68HC05), the 32-bit big-endian offsets of BCU7.
+            RelocKind_8Bit = Abs8, LDX = Abs8,
+            JSR = Abs16M,
+            Offset32 = Abs32M, SegmentOffset32 = Abs32M
         };
+
+        /// <summary>
+        /// Offsets in the BCU1 EEPROM header (SysRange) of the pointers to the init code and to the
+        /// save code.
+        /// </summary>
+        public enum CodeDataOffset : uint
+        {
+            Loader_EndCode = 19,
+            HostCrcIgnoreAcc = 21
+        }
+
+        /// <summary>
+        /// Versions of the controller image: the old one has no individual and domain address in
+        /// its header.
+        /// </summary>
+        public const ushort ControllerVersionOld = 1;
+        public const ushort ControllerVersion = 2;
 
         public struct RelocInfo
         {
