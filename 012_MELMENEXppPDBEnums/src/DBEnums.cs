@@ -194,6 +194,8 @@ namespace MELMENEX.pp.PDBEnums {
 	/// <summary>
 	/// Flags. Every repeater name is REPEATER, every coupler or router COUPLER, a link coupler or
 	/// repeater both; the room controller RcFocus is CONTROLLER. BusPower takes the free bit 0x80.
+	/// BCU_DALDEFEN (a device without an image of its own, DeviceImage skips it) has no bit left:
+	/// no product type is one, the controller (CONTROLLER) has its image built.
 	/// </summary>
 	public enum ProductType : byte {
 		SENSOR = 0x01,
@@ -205,7 +207,8 @@ namespace MELMENEX.pp.PDBEnums {
 		BUTTON = 0x40,
 		BusPower = 0x80,
 		Device_Repeater = REPEATER, PT_Repeater = REPEATER, Device_Coupler = COUPLER, LineCoupler = COUPLER,
-		Router = COUPLER, IPRouter = COUPLER, LinkCouplerOrRepeater = COUPLER | REPEATER, RcFocus = CONTROLLER
+		Router = COUPLER, IPRouter = COUPLER, LinkCouplerOrRepeater = COUPLER | REPEATER, RcFocus = CONTROLLER,
+		BCU_DALDEFEN = 0
 	}
 
 	/// <summary>
