@@ -8,6 +8,7 @@ using System.Diagnostics;
 using MELMENEX.pp.Utilities;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
+using ProductTypeEnum = MELMENEX.pp.PDBEnums.ProductType;
 
 namespace MELMENEX.pp.DeviceImage {
     public class DeviceImage {

@@ -1,7 +1,5 @@
 using System;
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.Proclib;
-using MELMENEX.pp.PDBEnum;
 using MELMENEX.pp.Persistence;
 using System.Diagnostics;
 

@@ -134,7 +134,7 @@ namespace MELMENEX.pp.DeviceImage
 
 			byte options;
 			// The bus coupler bit wins over repeater mode, and the 0xff default applies otherwise.
-			if (data.Product != null && (data.Product.Type & Device.OptionBits.BusCoupler) != 0)
+			if (data.Product != null && (data.Product.Type & MELMENEX.pp.PDBEnums.ProductType.COUPLER) != 0)
 			{
 				options = 0xeb; // BC
 			}
@@ -232,7 +232,7 @@ namespace MELMENEX.pp.DeviceImage
 				}
 
 				// Big-endian count, then two bytes per address: 3 entries take 8 bytes.
-				addrTabSeg.AllocData((uint)2 + 2 * addrTabSize);
+				addrTabSeg.AllocData((uint)(2 + 2 * addrTabSize));
 				addrTabSeg.Data[0] = (byte)((addrTabSize >> 8) & 0xFF);
 				addrTabSeg.Data[1] = (byte)(addrTabSize & 0xFF);
 
@@ -379,7 +379,7 @@ namespace MELMENEX.pp.DeviceImage
 			}
 			else // commObjTableSize > 0
 			{
-				commObjTabFlashSeg.AllocData((uint)2 + 2 * commObjTabSize);
+				commObjTabFlashSeg.AllocData((uint)(2 + 2 * commObjTabSize));
 				commObjTabFlashSeg.Data[0] = (byte)((commObjTabSize >> 8) & 0xFF);
 				commObjTabFlashSeg.Data[1] = (byte)((commObjTabSize) & 0xFF);
 
@@ -415,7 +415,7 @@ namespace MELMENEX.pp.DeviceImage
 			{
 				// Five bytes per entry: a 32-bit slot filled by relocation, then the function
 				// code. With 2 entries the table takes 2 + 10 = 12 bytes.
-				peiTableSeg_2.AllocData((uint)2 + 5 * funcTabSize);
+				peiTableSeg_2.AllocData((uint)(2 + 5 * funcTabSize));
 				peiTableSeg_2.Data[0] = (byte)((funcTabSize >> 8) & 0xFF);
 				peiTableSeg_2.Data[1] = (byte)((funcTabSize) & 0xFF);
 
