@@ -55,7 +55,8 @@ namespace MELMENEX.pp.ProductData
 
 		public void GenerateReturn(CreateImageContext.Segment seg)
 		{
-			seg.Data[seg.AllocData(1)] = 0x81;
+			uint rts = seg.AllocData(1);
+			seg.Data[rts] = 0x81;
 		}
 
 		public void GenerateCallInstallScheduler(CreateImageContext.Segment seg)
