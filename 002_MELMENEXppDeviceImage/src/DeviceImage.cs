@@ -2274,7 +2274,7 @@ namespace MELMENEX.pp.DeviceImage {
 									bool hasMask = r.ReadBoolean();
 									if (hasMask) {
 										seg2.UseMask(0);
-	                                	seg2.Data = r.ReadBytes((int)allocSize);
+	                                	seg2.Mask = r.ReadBytes((int)allocSize);
 									}
 								}
                             }
