@@ -104,7 +104,6 @@ namespace MELMENEX.pp.DeviceManagement
 
 			ushort maskVersionDev = ((IDeviceManagement) this).MaskVersion;
 			byte maskReleaseDev = ((IDeviceManagement) this).MaskRelease;
-			MaskInfo maskInfoDev = new MaskInfo(maskVersionDev, maskReleaseDev);
 
 			ushort maskVersionApp = ((IDevice)device).Product.BCUMaskVersion;
 			ushort maskReleaseApp = ((IDevice)device).Product.BCUMaskRevision;
@@ -139,7 +138,7 @@ namespace MELMENEX.pp.DeviceManagement
 			using (MemoryStream stream = new MemoryStream(image))
 				deviceImage.LoadImage(null, context, null, stream);
 
-			CreateImageContext.MemoryResource vdRes = context.MemResources[(int) ResourceType.VendorData];
+			CreateImageContext.MemoryResource vdRes = context.MemResources[(int) CreateImageContext.MemoryResourceIndex.RfmProtocol];
 			Trace.Assert(vdRes != null);
 
 			// Vendor data writing takes 0 to 92 percent of progress; the restart takes the rest.
