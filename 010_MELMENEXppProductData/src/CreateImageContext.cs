@@ -1813,7 +1813,7 @@ namespace MELMENEX.pp.ProductData
         private void SetObjectFlags(ref CommObjTabEntry co,
                                     ref CreateImageData.CommunicationObjectData obj, bool bHasAssocs)
         {
-            if (obj.Size != ObjectSize.OBJECTSIZE_INDEFINITE)
+            if (obj.Size != ObjectSize.NOSIZE)
             {
                 co.Type = (byte)obj.Size;
             }
@@ -1942,35 +1942,35 @@ namespace MELMENEX.pp.ProductData
         {
             switch (size)
             {
-                case ObjectSize.OBJECTSIZE_1BIT:
-                case ObjectSize.OBJECTSIZE_2BIT:
-                case ObjectSize.OBJECTSIZE_3BIT:
-                case ObjectSize.OBJECTSIZE_4BIT:
-                case ObjectSize.OBJECTSIZE_5BIT:
-                case ObjectSize.OBJECTSIZE_6BIT:
-                case ObjectSize.OBJECTSIZE_7BIT:
-                case ObjectSize.OBJECTSIZE_1BYTE:
+                case ObjectSize.UINT1:
+                case ObjectSize.UINT2:
+                case ObjectSize.UINT3:
+                case ObjectSize.UINT4:
+                case ObjectSize.UINT5:
+                case ObjectSize.UINT6:
+                case ObjectSize.UINT7:
+                case ObjectSize.UINT8:
                     return 1;
 
-                case ObjectSize.OBJECTSIZE_2BYTE:
+                case ObjectSize.UINT16:
                     return 2;
 
-                case ObjectSize.OBJECTSIZE_3BYTE:
+                case ObjectSize.Byte3:
                     return 3;
 
-                case ObjectSize.OBJECTSIZE_4BYTE:
+                case ObjectSize.Byte4:
                     return 4;
 
-                case ObjectSize.OBJECTSIZE_6BYTE:
+                case ObjectSize.Byte6:
                     return 6;
-                case ObjectSize.OBJECTSIZE_8BYTE:
+                case ObjectSize.Byte8:
                     return 8;
-                case ObjectSize.OBJECTSIZE_10BYTE:
+                case ObjectSize.Byte10:
                     return 10;
-                case ObjectSize.OBJECTSIZE_14BYTE:
+                case ObjectSize.Byte14:
                     return 14;
 
-                case ObjectSize.OBJECTSIZE_INDEFINITE:
+                case ObjectSize.NOSIZE:
                     return 0;
 
                 default:

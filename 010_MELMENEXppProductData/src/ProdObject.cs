@@ -117,15 +117,15 @@ namespace MELMENEX.pp.ProductData
             switch (type)
             {
                 case ObjectType.Type0:
-                    return ObjectSize.None;
+                    return ObjectSize.NOSIZE;
                 case ObjectType.Type1:
                 case ObjectType.Type3:
                 case ObjectType.Type4:
-                    return ObjectSize.Bit1;
+                    return ObjectSize.UINT1;
                 case ObjectType.Type2:
-                    return ObjectSize.Bit4;
+                    return ObjectSize.UINT4;
                 case ObjectType.Type5:
-                    return ObjectSize.Bit2;
+                    return ObjectSize.UINT2;
                 case ObjectType.Type6:
                 case ObjectType.Type7:
                     return ObjectSize.Byte3;
@@ -138,20 +138,20 @@ namespace MELMENEX.pp.ProductData
                 case ObjectType.Type21:
                 case ObjectType.Type22:
                 case ObjectType.Type23:
-                    return ObjectSize.Byte2;
+                    return ObjectSize.UINT16;
                 case ObjectType.Type11:
                 case ObjectType.Type12:
                 case ObjectType.Type13:
                 case ObjectType.Type14:
                 case ObjectType.Type15:
-                    return ObjectSize.Byte1;
+                    return ObjectSize.UINT8;
                 case ObjectType.Type16:
                 case ObjectType.Type17:
                     return ObjectSize.Byte4;
                 case ObjectType.Type24:
-                    return ObjectSize.Byte1;
+                    return ObjectSize.UINT8;
                 case ObjectType.Type25:
-                    return ObjectSize.Byte2;
+                    return ObjectSize.UINT16;
                 case ObjectType.Type26:
                     return ObjectSize.Byte3;
                 case ObjectType.Type27:

@@ -40,9 +40,9 @@ public class CreateImageContextTests
 			new CreateImageData.ParameterData { Parameter = new Par(0, 1, 0x0F, 0x30, ParamType.Access_BCU_Byte), Value = 5L },
 			new CreateImageData.ParameterData { Parameter = new Par(1, 2, 0xFFFF, 0, ParamType.Access_BCU_Word), Value = 0x1234L } };
 		chan.CommunicationObjectData = new[] {
-			new CreateImageData.CommunicationObjectData { ProdObject = new Obj(0), Size = ObjectSize.OBJECTSIZE_1BIT,
+			new CreateImageData.CommunicationObjectData { ProdObject = new Obj(0), Size = ObjectSize.UINT1,
 				Associations = new uint[] { 1, 0 }, IsSend = true, IsReceive = true, DaldefenCommunication = true },
-			new CreateImageData.CommunicationObjectData { ProdObject = new Obj(1), Size = ObjectSize.OBJECTSIZE_2BYTE, DaldefenRead = true } };
+			new CreateImageData.CommunicationObjectData { ProdObject = new Obj(1), Size = ObjectSize.UINT16, DaldefenRead = true } };
 		CreateImageData data = new CreateImageData { Product = new TestProduct { BCU = BCUType.BCU_1 }, Channels = new[] { chan },
 			Actions = new[] { new CreateImageData.ActionData { GroupAddress = 0x0901 }, new CreateImageData.ActionData { GroupAddress = 0x0902, GroupSpeaker = true } } };
 		ChangeHint hint = ChangeHint.Complete();
@@ -56,7 +56,7 @@ public class CreateImageContextTests
 		Assert.Equal(2, ctxt.AllocCommObjTabEntries(0));
 		Assert.Equal(0x5F, ctxt.CommObjTable[0].Flags);	// comm, receive, send, read/send for the speaker address
 		Assert.Equal(0x0B, ctxt.CommObjTable[1].Flags);	// no association, not communicating, read
-		Assert.Equal((byte)ObjectSize.OBJECTSIZE_2BYTE, ctxt.CommObjTable[1].Type);
+		Assert.Equal((byte)ObjectSize.UINT16, ctxt.CommObjTable[1].Type);
 		Assert.Equal(1, ctxt.CommObjTable[1].ValueOffset);
 		Assert.Equal(1, ctxt.AssocTable[0].Connection);
 		Assert.True(ctxt.AssocTable[0].Sending);
