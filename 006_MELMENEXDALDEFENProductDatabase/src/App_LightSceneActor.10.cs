@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
-using MELMENEX.pp.Converter;
-using MELMENEX.pp.Baustein;
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {
     public partial class App_LightSceneActor : Application

@@ -1,6 +1,4 @@
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.Devices;
-using MELMENEX.pp.Devices.LogicalDevicesN;
 using MELMENEX.pp.PDBEnums;
 using System;
 namespace MELMENEX.DALDEFEN.ProductDatabase

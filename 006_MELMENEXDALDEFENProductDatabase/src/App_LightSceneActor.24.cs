@@ -5,7 +5,6 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 	using System.Text;
 	using System.Xml.Serialization;
 	using MELMENEX.pp.ProductData;
-	using MELMENEX.pp.Localization;
 	using MELMENEX.pp.PDBEnums;
 
     /// <summary>

@@ -2,21 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using MELMENEX.pp.ProductData;
-using ComLib;
-using MELMENEX.pp.Protocol;
 using MELMENEX.pp.PDBEnums;		// muss eingebunden sein für alle Enumerationen
 using MELMENEX.DALDEFEN.ProductDatabase;
-using MELMENEX.pp.DeviceMonitorSubscriber;
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {
     using MELMENEX.pp.ProductData;
-    using ComLib;
-    using MELMENEX.pp.Protocol;
-    using MELMENEX.pp.TransferDataManager;
-    using MELMENEX.pp.MonitorAndService.MonitorAdapter;
     using System.Xml.Serialization;
     using MELMENEX.pp.PDBEnums;	// muss eingebunden sein für alle Enumerationen
-    using MELMENEX.pp.DeviceMonitorSubscriber;
     
 public partial class App_LightSceneActor : global::MELMENEX.pp.ProductData.Application {
     

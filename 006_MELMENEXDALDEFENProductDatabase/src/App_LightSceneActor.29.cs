@@ -14,11 +14,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
         public partial class Matrix_LightScene : Parameter
         {
             /// <summary>Lichtszene 15</summary>
-            [Serializable, Parameter("C1CAD9F3-8676-4A62-B5C6-7FE8B1B49A70", Conditional = true)]
             public partial class Col_LightScene15 : Parameter
             {
                 /// <summary>Byte 0 - 255</summary>
-                [Serializable, Parameter("5CD95A0D-94AC-43F0-B739-83652AE3623E", Conditional = true)]
                 public partial class Par_ActorSettings1_0_255 : Parameter
                 {
                     /// <summary>

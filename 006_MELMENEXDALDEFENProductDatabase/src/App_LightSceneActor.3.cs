@@ -3,9 +3,6 @@ using System;
 using System.Text;
 using MELMENEX.pp.PDBEnums;
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.Communication;
-using MELMENEX.pp.ETSImport;
-using MELMENEX.pp.Propertys;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {

@@ -2,20 +2,14 @@ using System;
 using MELMENEX.pp.ProductData;
 namespace MELMENEX.DALDEFEN.ProductDatabase 
 {
-    [Serializable]
-    [ApplicationAttribute("A83F8226-8406-4D01-80F5-AE4CF7C12D8D", Conditional = false)]
     public partial class App_LightSceneActor : Application
     {
-        [Serializable]
-        [ParameterAttribute("754E80C9-0B4B-484F-A451-4ED1E78E3F4F", Conditional = false)]
         public partial class Matrix_LightScene : Parameter
         {
             [Serializable]
             [ParameterAttribute("1EDE9C7F-7ED5-4A5E-B8BE-7B10B4B82566", Conditional = true)]
             public partial class Col_LightScene2 : Parameter
             {
-                [Serializable]
-                [ParameterAttribute("6AAAB51B-7D7F-4F72-8660-F4C30A81FA4D", Conditional = true)]
                 public partial class Par_ActorSettings10Percent : Parameter
                 {
                     /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using MELMENEX.bo.pdbe.InformationBase;
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.ProductData.UserGroupsAndAuthorities;
 using MELMENEX.pp.PDBEnums;
-using MELMENEX.pp.ProductData.ProductDatabase;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {

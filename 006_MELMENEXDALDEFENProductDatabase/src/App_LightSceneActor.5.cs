@@ -3,13 +3,10 @@ using MELMENEX.pp.ProductData;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {
-		[System.Serializable, Application("A83F8226-8406-4D01-80F5-AE4CF7C12D8D", Conditional=false)]
 		public partial class App_LightSceneActor : Application
 		{
-			[System.Serializable, Parameter("754E80C9-0B4B-484F-A451-4ED1E78E3F4F", Conditional=false)]
 			public partial class Matrix_LightScene : Parameter
 			{
-				[System.Serializable, Parameter("E4019813-1357-44C0-925B-52C1BE194196", Conditional=true)]
 				public partial class Col_LightScene3 : Parameter
 				{
 					/// <summary>

@@ -1,16 +1,6 @@
 using System;
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.ProductData.util;
-using MELMENEX.pp.ProductData.basedatatypes;
-using MELMENEX.pp.ProductData.attributetypes;
-using MELMENEX.pp.ProductData.pclassification;
-using MELMENEX.pp.ProductData.calcs;
-using MELMENEX.pp.ProductData.conditions;
-using MELMENEX.pp.ProductData.basedatatypes.limits;
-using MELMENEX.pp.ProductData.basedatatypes.pvalues;
-using MELMENEX.pp.ProductData.texts;
 using MELMENEX.DALDEFEN.ProductDatabase;
-using MELMENEX.DALDEFEN.TextFactory;
 using MELMENEX.pp.PDBEnums;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase
@@ -27,6 +17,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
 			{
 				#region Parameter Par_ActorSettings4_2Byte
+				// Built once, from Par_ActorSettings1OnOff.cs (same parameter of column 28 at 5419); this copy stays out of the build.
+#if DUPLICATE_OF_PAR_ACTORSETTINGS1ONOFF
 				/// <summary>
 				/// Conditional = true in the attribute pairs with CanCreate: this parameter exists
 				/// only while the condition below holds, and it disappears again when the object
@@ -110,6 +102,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 						return item;
 					}
 				}
+#endif
 				#endregion
 				#region Parameter Par_ActorSettings5OnOff
 				[Serializable]

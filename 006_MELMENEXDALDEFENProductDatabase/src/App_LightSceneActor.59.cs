@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
-using MELMENEX.DALDEFEN.ProductDatabase.Adapter;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {

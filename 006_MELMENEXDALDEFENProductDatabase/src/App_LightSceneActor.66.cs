@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Xml.Serialization;
 
-using ResourceFactory;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
 

@@ -5,10 +5,6 @@ using System.Data;
 using System.Text;
 
 using MELMENEX.pp.ProductData;
-using MELMENEX.pp.ProductData.Editor;
-using MELMENEX.pp.ProductData.Editor.Converter;
-using MELMENEX.pp.ProductData.Exceptions;
-using MELMENEX.pp.ProductData.Verifier;
 namespace MELMENEX.DALDEFEN.ProductDatabase
 {
 /// <summary>

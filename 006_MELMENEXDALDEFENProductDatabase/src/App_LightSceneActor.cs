@@ -636,8 +636,6 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					}
 				}
 			}
-			[Serializable]
-			[Parameter("1EDE9C7F-7ED5-4A5E-B8BE-7B10B4B82566",Conditional=true)]
 			public partial class Col_LightScene2 : Parameter
 			{
 				/// <summary>

@@ -7,26 +7,18 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 {
 	#region ApplicationDef
 
-	[Serializable]
-	[MELMENEX.pp.ProductData.Application("A83F8226-8406-4D01-80F5-AE4CF7C12D8D", Conditional = false)]
 	public partial class App_LightSceneActor: MELMENEX.pp.ProductData.Application
 	{
 		#region App_LightSceneActor.Matrix_LightScene
 
-		[Serializable]
-		[MELMENEX.pp.ProductData.Parameter("754E80C9-0B4B-484F-A451-4ED1E78E3F4F", Conditional = false)]
 		public partial class Matrix_LightScene : MELMENEX.pp.ProductData.Parameter
 		{
 			#region App_LightSceneActor.Matrix_LightScene.Col_LightScene10
 
-			[Serializable]
-			[MELMENEX.pp.ProductData.Parameter("8A3CDA6D-9349-4D02-A13B-31FADDEB7DA0", Conditional = true)]
 			public partial class Col_LightScene10 : MELMENEX.pp.ProductData.Parameter
 			{
 
 				#region App_LightSceneActor.Matrix_LightScene.Col_LightScene10.Par_ActorSettings3OnOff
-				[Serializable]
-				[MELMENEX.pp.ProductData.Parameter("0F7C3F58-E3D2-462A-B3B7-2D2597DAB6A6", Conditional = true)]
 				public partial class Par_ActorSettings3OnOff : MELMENEX.pp.ProductData.Parameter
 				{
 					/// <summary>

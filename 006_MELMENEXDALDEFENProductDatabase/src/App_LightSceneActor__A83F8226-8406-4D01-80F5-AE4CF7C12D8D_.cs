@@ -4,8 +4,6 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
   using System.Collections.Generic;
   using System;
   using MELMENEX.pp.ProductData;
-  using MELMENEX.pp.PDBEnums.Utils;
-  using MELMENEX.pp.ProductData.Resources;
 
   public partial class App_LightSceneActor : MELMENEX.pp.ProductData.Application
   {

@@ -2,7 +2,6 @@
   using System.Collections.Generic;
   using System.Text;
   using PDBEnums = MELMENEX.pp.PDBEnums;
-  using FilterCombinationEnums = MELMENEX.pp.PDBEnums.FilterCombinationTypes;
   using MELMENEX.pp.ProductData;
   using System.Diagnostics;
   

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
-using MELMENEX.pp.Editor;
-using MELMENEX.pp.Drawing;
 
 
 namespace MELMENEX.DALDEFEN.ProductDatabase {

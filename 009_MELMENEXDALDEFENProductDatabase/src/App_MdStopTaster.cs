@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MELMENEX.pp.PDBEnums;
 using MELMENEX.pp.ProductData;
-using MELMENEX.RM;
 
 namespace MELMENEX.DALDEFEN.ProductDatabase {
 	/// This class is an application. It should not be edited manually.
