@@ -47,7 +47,7 @@ public static Par_ActorSettings2_Lichtszenenummer Create()
  	p.Initialize(
 		0x3F1,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -101,7 +101,7 @@ public static Par_ActorSettings2_2Byte Create()
  	p.Initialize(
 		0x3F1,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -149,7 +149,7 @@ public static Par_ActorSettings3OnOff Create()
  	p.Initialize(
 		0x3F6,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -193,7 +193,7 @@ public static Par_ActorSettings3Percent Create()
  	p.Initialize(
 		0x3F6,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -234,7 +234,7 @@ public static Par_ActorSettings3_0_255 Create()
  	p.Initialize(
 		0x3F6,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -277,7 +277,7 @@ public static Par_ActorSettings3_Lichtszenenummer Create()
  	p.Initialize(
 		0x3F6,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -319,7 +319,7 @@ public static Par_ActorSettings3_2Byte Create()
  	p.Initialize(
 		0x3F6,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -363,7 +363,7 @@ public static Par_ActorSettings4OnOff Create()
  	p.Initialize(
 		0x3FB,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -407,7 +407,7 @@ public static Par_ActorSettings4Percent Create()
  	p.Initialize(
 		0x3FB,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -449,7 +449,7 @@ public static Par_ActorSettings4_0_255 Create()
  	p.Initialize(
 		0x3FB,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -491,7 +491,7 @@ public static Par_ActorSettings4_Lichtszenenummer Create()
  	p.Initialize(
 		0x3FB,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -533,7 +533,7 @@ public static Par_ActorSettings4_2Byte Create()
  	p.Initialize(
 		0x3FB,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -579,7 +579,7 @@ public static Par_ActorSettings5OnOff Create()
  	p.Initialize(
 		0x400,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -623,7 +623,7 @@ public static Par_ActorSettings5Percent Create()
  	p.Initialize(
 		0x400,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -665,7 +665,7 @@ public static Par_ActorSettings5_0_255 Create()
  	p.Initialize(
 		0x400,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -707,7 +707,7 @@ public static Par_ActorSettings5_Lichtszenenummer Create()
  	p.Initialize(
 		0x400,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -749,7 +749,7 @@ public static Par_ActorSettings5_2Byte Create()
  	p.Initialize(
 		0x400,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -797,7 +797,7 @@ public static Par_ActorSettings6OnOff Create()
  	p.Initialize(
 		0x405,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -841,7 +841,7 @@ public static Par_ActorSettings6Percent Create()
  	p.Initialize(
 		0x405,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  
@@ -883,7 +883,7 @@ public static Par_ActorSettings6_0_255 Create()
  	p.Initialize(
 		0x405,
 		MELMENEX.pp.PDBEnums.AddrAttribute.Dali2SingleObjectCommand,
-		unchecked(((uint)MELMENEX.pp.PDBEnums.InsertExceptions.ASK_USER) | ((uint)MELMENEX.pp.PDBEnums.DatabaseInsertExceptions.TYPE_IS_READ_ONLY) | ((uint)MELMENEX.pp.PDBEnums.ReadExceptions.ASK_USER)) ,
+		5 ,
 		0xffffffffffL,  
 		0x0,  
 		0xffffffffffL,  

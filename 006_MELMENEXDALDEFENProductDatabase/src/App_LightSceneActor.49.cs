@@ -71,7 +71,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 						// Each class tests for exactly one code, so at most one preset variant
 						// exists per output and scene. Changing a code here without changing its
 						// siblings can show two variants for one output, or none.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 8) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType8"] == (ulong)4))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 8) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType8"] == 4))
 							return true;
 						// If there are fewer than 8 objects, output 8 does not exist, so no preset
 						// is offered even when a group type is stored for it.
@@ -118,7 +118,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 						// Code 3 selects the two-byte variant. The object-count guard (>= 8) is
 						// the same for every variant of this output, so output 8 only ever differs
 						// by group type.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 8) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType8"] == (ulong)3))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 8) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType8"] == 3))
 							return true;
 						return false;
 					} // CanCreate()
@@ -162,7 +162,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 						// From here on, output 9 needs at least 9 objects and reads
 						// Par_ActorGroupType9. The output number appears both in the threshold and
 						// in the key name, so both must change together.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == (ulong)0))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == 0))
 							return true;
 						return false;
 					} // CanCreate()
@@ -204,7 +204,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 1 gives the percent preset for output 9.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == (ulong)1))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == 1))
 							return true;
 						return false;
 					} // CanCreate()
@@ -246,7 +246,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 2 gives the 0–255 preset for output 9.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == (ulong)2))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == 2))
 							return true;
 						return false;
 					} // CanCreate()
@@ -288,7 +288,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 4 gives the scene-number preset for output 9.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == (ulong)4))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == 4))
 							return true;
 						return false;
 					} // CanCreate()
@@ -329,7 +329,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 3 gives the two-byte preset for output 9.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == (ulong)3))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 9) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType9"] == 3))
 							return true;
 						return false;
 					} // CanCreate()
@@ -371,7 +371,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Output 10 requires at least 10 objects and group type 0.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == (ulong)0))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == 0))
 							return true;
 						return false;
 					} // CanCreate()
@@ -412,7 +412,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 1 gives the percent preset for output 10.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == (ulong)1))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == 1))
 							return true;
 						return false;
 					} // CanCreate()
@@ -454,7 +454,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 2 gives the 0–255 preset for output 10.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == (ulong)2))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == 2))
 							return true;
 						return false;
 					} // CanCreate()
@@ -496,7 +496,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 4 gives the scene-number preset for output 10.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == (ulong)4))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == 4))
 							return true;
 						return false;
 					} // CanCreate()
@@ -537,7 +537,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 3 gives the two-byte preset for output 10.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == (ulong)3))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 10) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType10"] == 3))
 							return true;
 						return false;
 					} // CanCreate()
@@ -628,7 +628,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 						// Output numbering restarts at 1 inside each scene column. Any project
 						// with at least one object offers an output-1 preset, chosen by its group
 						// type.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == (ulong)0))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == 0))
 							return true;
 						return false;
 					} // CanCreate()
@@ -670,7 +670,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 1 gives the percent preset for output 1.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == (ulong)1))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == 1))
 							return true;
 						return false;
 					} // CanCreate()
@@ -712,7 +712,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 2 gives the 0–255 preset for output 1.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == (ulong)2))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == 2))
 							return true;
 						return false;
 					} // CanCreate()
@@ -753,7 +753,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 4 gives the scene-number preset for output 1.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == (ulong)4))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == 4))
 							return true;
 						return false;
 					} // CanCreate()
@@ -794,7 +794,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 3 gives the two-byte preset for output 1.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == (ulong)3))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 1) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType1"] == 3))
 							return true;
 						return false;
 					} // CanCreate()
@@ -837,7 +837,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					{
 						// Output 2 requires at least 2 objects and reads Par_ActorGroupType2. Code
 						// 0 gives the on/off preset.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 2) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType2"] == (ulong)0))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 2) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType2"] == 0))
 							return true;
 						return false;
 					} // CanCreate()
@@ -878,7 +878,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					public static bool CanCreate()
 					{
 						// Code 1 gives the percent preset for output 2.
-						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 2) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType2"] == (ulong)1))
+						if((ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] >= 2) && (ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType2"] == 1))
 							return true;
 						return false;
 					} // CanCreate()

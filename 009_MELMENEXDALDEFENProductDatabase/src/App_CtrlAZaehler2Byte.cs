@@ -89,7 +89,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// refers to this channel's parameter block.
 			temp3 = ctxt.CreateStdFunctionTabEntry(
 				temp1,
-				(byte)CreateImageContext.FunctionTypes.DataHandling,
+				0x80,
 				changeHint);
 
 			// Bytes 0 and 1 of the block hold the channel number. The Parameter-only entries at

@@ -69,7 +69,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
             // The total size comes from the channel's own parameter data, so the block created
             // next fits exactly the settings this channel holds.
-            CreateImageContext.GetTotalParameterSize(ref cData.ParameterData, out parameterSize);
+            parameterSize = CreateImageContext.GetTotalParameterSize(ref cData.ParameterData);
             // The returned offset is the start of this channel's block. Every later write in this
             // method is relative to it.
             uint parameterOffset = ctxt.CreateStdParameters((ushort)parameterSize, ref cData.ParameterData, changeHint);
@@ -81,7 +81,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
             comObjectIndex++;
 
             // create parameter block
-            uint funcTableEntry = ctxt.CreateStdFunctionTabEntry(parameterOffset, (byte)LcType.LC_DaldefenGroupObj, changeHint);
+            uint funcTableEntry = ctxt.CreateStdFunctionTabEntry(parameterOffset, (byte)0x80, changeHint);
             // The first word of the block holds the channel number.
             ctxt.ApplyWordParameter(parameterOffset, (ushort)cData.ChannelNumber, true);
             // The second word, two bytes further on, holds the incremented object index.

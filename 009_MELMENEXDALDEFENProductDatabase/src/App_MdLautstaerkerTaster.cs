@@ -46,7 +46,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
         public override void CompileImage(CreateImageContext ctxt, CreateImageData data, ushort channelNumber, ChangeHint changeHint)
         {
             CreateImageData.ChannelData channelData = data.Channels[channelNumber];
-            int length = CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
+            uint length = CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
             // 218 matches the furthest value slot declared below. Par_Wert_1Bit, Par_Wert2_0_255
             // and Par_Wert2_0_100 pass 0xd6 (214) with size 4, and 214 + 4 = 218. Par_Wert1_* pass
             // 210 with size 4, which ends at 214. If this size changes, those declarations have to
@@ -59,10 +59,10 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
             uint functionTableIndex = ctxt.CreateStdFunctionTabEntry(paramStart, 0x80, changeHint);
             // The channel number is truncated to 16 bits by the cast, so values above 65535 would
             // wrap.
-            ctxt.ApplyWordParameter(paramStart, (ushort) channelData.ChannelNumber);
+            ctxt.ApplyWordParameter(paramStart, (ushort) channelData.ChannelNumber, true);
             // This word sits at offset 2 of the parameter block. That is the same offset that
             // ObjectIndexParameterOffset points to below, so the two must stay in step.
-            ctxt.ApplyWordParameter(paramStart + 2, (ushort) comObjectStart);
+            ctxt.ApplyWordParameter(paramStart + 2, (ushort) comObjectStart, true);
             // This has to equal the "+ 2" used when writing comObjectStart above.
             ctxt.FunctionTable[functionTableIndex].ObjectIndexParameterOffset = 2;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using MELMENEX.pp.Common;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
 
@@ -62,7 +61,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData); //calculate and store parameter size for later use
 			// pidxPar is the base index of this channel's parameter block. The two word writes
 			// below are placed relative to it, at +0 and +2.
-			uint pidxPar = ctxt.CreateStdParameters(CemiSelector.Create((ushort)Application.PARAMETER_TABLE_OBJECT_TYPE, (ushort)1, 0), ref channelData.ParameterData, changeHint); //generate parameter list and function table entry
+			uint pidxPar = ctxt.CreateStdParameters(218, ref channelData.ParameterData, changeHint); //generate parameter list and function table entry
 
 			//Standard communication objects should be generated here...
 			uint lastObjectOrgNr =  ctxt.CreateDaldefenCommunicationObjects (ref channelData.CommunicationObjectData, ref data, changeHint );
@@ -72,7 +71,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			lastObjectOrgNr ++;
 			// The entry is tied to pidxPar, so it can only be created after the parameter block
 			// exists.
-			uint pidxFt = ctxt.CreateStdFunctionTabEntry(pidxPar, (byte)FunctionType.MediaTasterFasade, changeHint); //just create one entry in functiontable
+			uint pidxFt = ctxt.CreateStdFunctionTabEntry(pidxPar, (byte)0x80, changeHint); //just create one entry in functiontable
 			// This writes a 16-bit word, so it fills bytes 0 and 1 of the block. That is why the
 			// object number below starts at offset 2.
 			ctxt.ApplyWordParameter(pidxPar, (ushort)channelData.ChannelNumber, true); //write logical channel number to parameter address 0xFC1E+0 (parameter track 1)

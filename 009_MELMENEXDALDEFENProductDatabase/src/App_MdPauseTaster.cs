@@ -74,7 +74,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
             // function itself.
             objectPointer++;
 			// create the function table itself
-			UInt32 functionTabPointer = ctxt.CreateStdFunctionTabEntry(paramPointer, (byte)(FunctionTab.FTabEntryFlagIsChannel), changeHint);
+			UInt32 functionTabPointer = ctxt.CreateStdFunctionTabEntry(paramPointer, (byte)(0x80), changeHint);
 
 			// Appendix A.2.2.1 stdParametersChannel
 			ctxt.ApplyWordParameter(paramPointer, (UInt16)channelData.ChannelNumber,true);

@@ -78,11 +78,11 @@ public class App_MdSkriptVorTaster: Application
 		uint requiredParameterSize;
 		// The size is taken from the channel's parameter data before the standard parameter block
 		// is created, because CreateStdParameters needs the full size up front.
-		CreateImageContext.GetTotalParameterSize(ref chData.ParameterData,out requiredParameterSize);
+		requiredParameterSize = CreateImageContext.GetTotalParameterSize(ref chData.ParameterData);
 
-		uint stdParamBase = ctxt.CreateStdParameters(MELMENEX.pp.Definitions.DeviceType.App_MdSkriptVorTaster, requiredParameterSize, changeHint);
+		uint stdParamBase = ctxt.CreateStdParameters(requiredParameterSize, ref chData.ParameterData, changeHint);
 
-		uint nextComObj = ctxt.CreateDaldefenCommunicationObjects(chData.CommunicationObjectData, data, changeHint);
+		uint nextComObj = ctxt.CreateDaldefenCommunicationObjects(ref chData.CommunicationObjectData, ref data, changeHint);
 		// 1-Bit-Upload-Object
 		nextComObj++;
 
@@ -92,7 +92,7 @@ public class App_MdSkriptVorTaster: Application
 		
 		// The first word of the standard parameter block holds the channel number. The object
 		// index follows at byte offset 2, so the two writes must not overlap.
-		ctxt.ApplyWordParameter(stdParamBase,chData.ChannelNumber,true);
+		ctxt.ApplyWordParameter(stdParamBase,(ushort)chData.ChannelNumber,true);
 		// Writes the running object counter as a 16-bit word. The value is cast from uint, so any
 		// count above 65535 is truncated without an error.
 		ctxt.ApplyWordParameter(stdParamBase+2,(ushort)nextComObj,true);

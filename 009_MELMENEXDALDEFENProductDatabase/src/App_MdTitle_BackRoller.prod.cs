@@ -50,12 +50,11 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			uint parOffset;
 			CreateImageData.ChannelData channelData = data.Channels[channelNumber];
 
-			// This must run before Size is read on the next line, because the size passed on is
-			// computed from the value it leaves in ParameterData.
-			CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
-			// The size is cast to ushort, so a total above 65535 would wrap. For example, a Size
+			// The size passed on on the next line is the one returned here.
+			uint parameterSize = CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
+			// The size is cast to ushort, so a total above 65535 would wrap. For example, a size
 			// of 10 requests 14 bytes, and the two words go at parOffset+0 and parOffset+2.
-			parOffset = ctxt.CreateStdParameters((ushort) (channelData.ParameterData.Size+4), ref channelData.ParameterData, changeHint);
+			parOffset = ctxt.CreateStdParameters((ushort) (parameterSize+4), ref channelData.ParameterData, changeHint);
 
 			// The returned index is taken before the increment below, so the stored value is
 			// always one past what CreateDaldefenCommunicationObjects returned.
