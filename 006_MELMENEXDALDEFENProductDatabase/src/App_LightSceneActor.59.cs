@@ -21,7 +21,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         // The 2-byte variant of channel 6 uses the Var_Float20_100 adapter, as the
                         // 2-byte variants of channels 7 to 10 do. Keep these in step if the
                         // adapter for the 2-byte type changes.
-                        par.Initialize(OID: 5629, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float20_100", PageIndex: 6, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("E0512370-4453-418A-907E-A5EB7987C783"));
+                        par.Initialize(5629, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float20_100", 6, 0, true, new Guid("E0512370-4453-418A-907E-A5EB7987C783"));
                         return par;
                     }
                 }
@@ -60,7 +60,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         // at most one of them passes CanCreate. If two type values led to the same
                         // class, or two classes to one type, two parameters would claim the same
                         // OID.
-                        par.Initialize(OID: 5634, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsOnOff", PageIndex: 7, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("99FC547A-C589-4BCF-98D0-019A33E2463B"));
+                        par.Initialize(5634, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsOnOff", 7, 0, true, new Guid("99FC547A-C589-4BCF-98D0-019A33E2463B"));
                         return par;
                     }
                 }
@@ -83,7 +83,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         Par_ActorSettings7Percent par = new Par_ActorSettings7Percent();
                         // All variants use the shared title resource "Text_AktorVoreinstellung".
                         // Only the adapter tells the variants apart on the page.
-                        par.Initialize(OID: 5634, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsPercent", PageIndex: 7, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("8C013D43-C658-427B-931C-2E04E5FCCC92"));
+                        par.Initialize(5634, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsPercent", 7, 0, true, new Guid("8C013D43-C658-427B-931C-2E04E5FCCC92"));
                         return par;
                     }
                 }
@@ -106,7 +106,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         Par_ActorSettings7_0_255 par = new Par_ActorSettings7_0_255();
                         // The 0-255 variant uses the Var_Float_0_255 adapter. Its NbBytes, mask
                         // and address match those of the other variants on this channel.
-                        par.Initialize(OID: 5634, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float_0_255", PageIndex: 7, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("F6BA628C-1FAA-4B8A-9F4E-87812A0BC514"));
+                        par.Initialize(5634, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float_0_255", 7, 0, true, new Guid("F6BA628C-1FAA-4B8A-9F4E-87812A0BC514"));
                         return par;
                     }
                 }
@@ -131,7 +131,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         Par_ActorSettings7_Lichtszenenummer par = new Par_ActorSettings7_Lichtszenenummer();
                         // The scene-number variant uses the Var_FloatValue_1_32 adapter. Its OID
                         // and page match the other channel-7 variants.
-                        par.Initialize(OID: 5634, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_FloatValue_1_32", PageIndex: 7, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("C6A85BC8-E9D7-488A-A270-19382A5BCC14"));
+                        par.Initialize(5634, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 7, 0, true, new Guid("C6A85BC8-E9D7-488A-A270-19382A5BCC14"));
                         return par;
                     }
                 }
@@ -152,7 +152,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings7_2Byte Create()
                     {
                         Par_ActorSettings7_2Byte par = new Par_ActorSettings7_2Byte();
-                        par.Initialize(OID: 5634, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float20_100", PageIndex: 7, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("37FA7424-F12C-4C49-AFFC-E000FB2947C2"));
+                        par.Initialize(5634, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float20_100", 7, 0, true, new Guid("37FA7424-F12C-4C49-AFFC-E000FB2947C2"));
                         return par;
                     }
                 }
@@ -177,7 +177,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         // The OIDs advance by 5 per channel: 5629, 5634, 5639, 5644, 5649 for
                         // channels 6 to 10. PageIndex equals the channel number. A new channel 11
                         // would follow the same pattern and get OID 5654 and page 11.
-                        par.Initialize(OID: 5639, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsOnOff", PageIndex: 8, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("8E5FBF4F-A8D2-45DB-8B33-A77E4C0E0151"));
+                        par.Initialize(5639, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsOnOff", 8, 0, true, new Guid("8E5FBF4F-A8D2-45DB-8B33-A77E4C0E0151"));
                         return par;
                     }
                 }
@@ -197,7 +197,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings8Percent Create()
                     {
                         Par_ActorSettings8Percent par = new Par_ActorSettings8Percent();
-                        par.Initialize(OID: 5639, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsPercent", PageIndex: 8, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("7134689B-C4F4-48E0-B416-A83765371A99"));
+                        par.Initialize(5639, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsPercent", 8, 0, true, new Guid("7134689B-C4F4-48E0-B416-A83765371A99"));
                         return par;
                     }
                 }
@@ -217,7 +217,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings8_0_255 Create()
                     {
                         Par_ActorSettings8_0_255 par = new Par_ActorSettings8_0_255();
-                        par.Initialize(OID: 5639, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float_0_255", PageIndex: 8, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("FC63EFCB-24ED-4113-A3A9-04DC90C3B04F"));
+                        par.Initialize(5639, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float_0_255", 8, 0, true, new Guid("FC63EFCB-24ED-4113-A3A9-04DC90C3B04F"));
                         return par;
                     }
                 }
@@ -237,7 +237,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings8_Lichtszenenummer Create()
                     {
                         Par_ActorSettings8_Lichtszenenummer par = new Par_ActorSettings8_Lichtszenenummer();
-                        par.Initialize(OID: 5639, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_FloatValue_1_32", PageIndex: 8, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("1ECD8F77-4086-4BE5-9EA8-582E9163F100"));
+                        par.Initialize(5639, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 8, 0, true, new Guid("1ECD8F77-4086-4BE5-9EA8-582E9163F100"));
                         return par;
                     }
                 }
@@ -257,7 +257,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings8_2Byte Create()
                     {
                         Par_ActorSettings8_2Byte par = new Par_ActorSettings8_2Byte();
-                        par.Initialize(OID: 5639, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float20_100", PageIndex: 8, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("5B730893-9486-4A6C-AFCD-B886D6BB659B"));
+                        par.Initialize(5639, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float20_100", 8, 0, true, new Guid("5B730893-9486-4A6C-AFCD-B886D6BB659B"));
                         return par;
                     }
                 }
@@ -281,7 +281,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                         Par_ActorSettings9OnOff par = new Par_ActorSettings9OnOff();
                         // This uses OID 5644 and page 9, shared by all channel-9 variants. Exactly
                         // one can exist at a time, chosen by the type value.
-                        par.Initialize(OID: 5644, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsOnOff", PageIndex: 9, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("DA1957B2-AC1A-44CB-A735-FB4E2C00B893"));
+                        par.Initialize(5644, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsOnOff", 9, 0, true, new Guid("DA1957B2-AC1A-44CB-A735-FB4E2C00B893"));
                         return par;
                     }
                 }
@@ -301,7 +301,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings9Percent Create()
                     {
                         Par_ActorSettings9Percent par = new Par_ActorSettings9Percent();
-                        par.Initialize(OID: 5644, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsPercent", PageIndex: 9, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("D78D4DF3-C92D-42AF-894D-91A763C01AA3"));
+                        par.Initialize(5644, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsPercent", 9, 0, true, new Guid("D78D4DF3-C92D-42AF-894D-91A763C01AA3"));
                         return par;
                     }
                 }
@@ -321,7 +321,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings9_0_255 Create()
                     {
                         Par_ActorSettings9_0_255 par = new Par_ActorSettings9_0_255();
-                        par.Initialize(OID: 5644, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float_0_255", PageIndex: 9, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("86477025-936D-463D-9CE9-9F7DE0D16132"));
+                        par.Initialize(5644, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float_0_255", 9, 0, true, new Guid("86477025-936D-463D-9CE9-9F7DE0D16132"));
                         return par;
                     }
                 }
@@ -341,7 +341,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings9_Lichtszenenummer Create()
                     {
                         Par_ActorSettings9_Lichtszenenummer par = new Par_ActorSettings9_Lichtszenenummer();
-                        par.Initialize(OID: 5644, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_FloatValue_1_32", PageIndex: 9, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("E8EF000E-0BEB-4700-A1CB-232B5B43FE7C"));
+                        par.Initialize(5644, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 9, 0, true, new Guid("E8EF000E-0BEB-4700-A1CB-232B5B43FE7C"));
                         return par;
                     }
                 }
@@ -361,7 +361,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings9_2Byte Create()
                     {
                         Par_ActorSettings9_2Byte par = new Par_ActorSettings9_2Byte();
-                        par.Initialize(OID: 5644, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float20_100", PageIndex: 9, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("473BE43B-8428-4763-A088-498EFC9E377F"));
+                        par.Initialize(5644, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float20_100", 9, 0, true, new Guid("473BE43B-8428-4763-A088-498EFC9E377F"));
                         return par;
                     }
                 }
@@ -384,7 +384,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     {
                         Par_ActorSettings10OnOff par = new Par_ActorSettings10OnOff();
                         // This uses OID 5649 and page 10, shared by all channel-10 variants.
-                        par.Initialize(OID: 5649, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsOnOff", PageIndex: 10, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("E7BE548B-8591-44C1-A5A0-9D5668A54947"));
+                        par.Initialize(5649, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsOnOff", 10, 0, true, new Guid("E7BE548B-8591-44C1-A5A0-9D5668A54947"));
                         return par;
                     }
                 }
@@ -404,7 +404,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings10Percent Create()
                     {
                         Par_ActorSettings10Percent par = new Par_ActorSettings10Percent();
-                        par.Initialize(OID: 5649, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_ActorSettingsPercent", PageIndex: 10, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("5B04C240-5C38-431F-8300-AB48A28C3C30"));
+                        par.Initialize(5649, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_ActorSettingsPercent", 10, 0, true, new Guid("5B04C240-5C38-431F-8300-AB48A28C3C30"));
                         return par;
                     }
                 }
@@ -424,7 +424,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings10_0_255 Create()
                     {
                         Par_ActorSettings10_0_255 par = new Par_ActorSettings10_0_255();
-                        par.Initialize(OID: 5649, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float_0_255", PageIndex: 10, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("06613790-99A1-4230-BEF2-045819AE67ED"));
+                        par.Initialize(5649, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float_0_255", 10, 0, true, new Guid("06613790-99A1-4230-BEF2-045819AE67ED"));
                         return par;
                     }
                 }
@@ -444,7 +444,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings10_Lichtszenenummer Create()
                     {
                         Par_ActorSettings10_Lichtszenenummer par = new Par_ActorSettings10_Lichtszenenummer();
-                        par.Initialize(OID: 5649, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_FloatValue_1_32", PageIndex: 10, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("294D2744-D4BD-43A4-84AE-5225DEC75D31"));
+                        par.Initialize(5649, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 10, 0, true, new Guid("294D2744-D4BD-43A4-84AE-5225DEC75D31"));
                         return par;
                     }
                 }
@@ -467,7 +467,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                     public static Par_ActorSettings10_2Byte Create()
                     {
                         Par_ActorSettings10_2Byte par = new Par_ActorSettings10_2Byte();
-                        par.Initialize(OID: 5649, AddrAttribute: AddrAttribute.SERIAL, NbBytes: 5, TargetMask: 0xffffffffff, TargetValue: 0, Address: 0xffffffffff, Type: ParamType.ALL, Title: ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), AdapterName: "Var_Float20_100", PageIndex: 10, SeqOffset: 0, IsProgActuator: true, GUID: new Guid("6362F72E-D02D-4C92-9010-A3E6E27F7031"));
+                        par.Initialize(5649, AddrAttribute.SERIAL, 5, 0xffffffffff, 0, 0xffffffffff, ParamType.ALL, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_Float20_100", 10, 0, true, new Guid("6362F72E-D02D-4C92-9010-A3E6E27F7031"));
                         return par;
                     }
                 }

@@ -76,8 +76,8 @@ public partial class App_LightSceneActor : Application
 					// Every group-4 setting is placed at 819, and group 5 starts at 824. Each
 					// group moves the value on by 5. The five types of one group share this value,
 					// so the type check in CanCreate must let at most one of them exist at a time.
-					// The (uint)4 names the group; it must match the group number in CanCreate.
-					par.Initialize(819,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",(uint)4,0,	true,new Guid("C0E1DD98-1C75-4D9F-9644-C4BF15F5A915"));
+					// The 4 names the group; it must match the group number in CanCreate.
+					par.Initialize(819,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",4,0,	true,new Guid("C0E1DD98-1C75-4D9F-9644-C4BF15F5A915"));
 				
 					return par;
 				}
@@ -132,7 +132,7 @@ public partial class App_LightSceneActor : Application
 					Par_ActorSettings4_2Byte par = new Par_ActorSettings4_2Byte();
 					// Like the other group-4 settings, this is placed at 819. Only the format name
 					// differs from the group-4 scene-number setting, here "Var_Float20_100".
-					par.Initialize(819,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",(uint)4,0,	true,new Guid("68E47125-22A9-48C4-9083-5DBF336597C4"));
+					par.Initialize(819,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",4,0,	true,new Guid("68E47125-22A9-48C4-9083-5DBF336597C4"));
 				
 					return par;
 				}
@@ -188,7 +188,7 @@ public partial class App_LightSceneActor : Application
 					// Group 5 is placed at 824, which is 819 + 5. All five group-5 settings use
 					// this value. Changing it for one type alone would move only that type's
 					// setting.
-					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",(uint)5,0,	true,new Guid("9812836E-6313-4769-AF84-9E51E29B1AEA"));
+					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",5,0,	true,new Guid("9812836E-6313-4769-AF84-9E51E29B1AEA"));
 				
 					return par;
 				}
@@ -237,7 +237,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings5Percent par = new Par_ActorSettings5Percent();
 					// This is placed at 824 like the rest of group 5, with the percent format.
-					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",(uint)5,0,	true,new Guid("5C7B1018-86AF-434D-A8CE-8B502BC1056C"));
+					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",5,0,	true,new Guid("5C7B1018-86AF-434D-A8CE-8B502BC1056C"));
 				
 					return par;
 				}
@@ -286,7 +286,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings5_0_255 par = new Par_ActorSettings5_0_255();
 					// This is placed at 824, with the 0–255 format.
-					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",(uint)5,0,	true,new Guid("939B52A9-70AD-409D-969F-227679FE0575"));
+					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",5,0,	true,new Guid("939B52A9-70AD-409D-969F-227679FE0575"));
 				
 					return par;
 				}
@@ -336,7 +336,7 @@ public partial class App_LightSceneActor : Application
 					Par_ActorSettings5_Lichtszenenummer par = new Par_ActorSettings5_Lichtszenenummer();
 					// The scene-number setting uses the same format name as in group 4. It differs
 					// from that setting only in the placement (824) and the group number (5).
-					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",(uint)5,0,	true,new Guid("0DC99618-11A1-41CD-93E5-52945E086B6C"));
+					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",5,0,	true,new Guid("0DC99618-11A1-41CD-93E5-52945E086B6C"));
 				
 					return par;
 				}
@@ -385,7 +385,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings5_2Byte par = new Par_ActorSettings5_2Byte();
 					// This is placed at 824, with the two-byte format shared by all groups.
-					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",(uint)5,0,	true,new Guid("012E41A4-3BDE-4510-8E72-37C967CB025A"));
+					par.Initialize(824,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",5,0,	true,new Guid("012E41A4-3BDE-4510-8E72-37C967CB025A"));
 				
 					return par;
 				}
@@ -435,7 +435,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings6OnOff par = new Par_ActorSettings6OnOff();
 					// Group 6 is placed at 829, which is 824 + 5.
-					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",(uint)6,0,	true,new Guid("77B3EF70-9175-4692-8611-196D1EAA828C"));
+					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",6,0,	true,new Guid("77B3EF70-9175-4692-8611-196D1EAA828C"));
 				
 					return par;
 				}
@@ -484,7 +484,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings6Percent par = new Par_ActorSettings6Percent();
 					// This is placed at 829, with the percent format.
-					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",(uint)6,0,	true,new Guid("D0E771E5-63EA-4D0D-B1EF-AF0176DCFEDA"));
+					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",6,0,	true,new Guid("D0E771E5-63EA-4D0D-B1EF-AF0176DCFEDA"));
 				
 					return par;
 				}
@@ -533,7 +533,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings6_0_255 par = new Par_ActorSettings6_0_255();
 					// This is placed at 829, with the 0–255 format.
-					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",(uint)6,0,	true,new Guid("B9D47BD5-95B7-426C-BB3B-8B0B1F9E0A2A"));
+					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",6,0,	true,new Guid("B9D47BD5-95B7-426C-BB3B-8B0B1F9E0A2A"));
 				
 					return par;
 				}
@@ -582,7 +582,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings6_Lichtszenenummer par = new Par_ActorSettings6_Lichtszenenummer();
 					// This is placed at 829, with the scene-number format.
-					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",(uint)6,0,	true,new Guid("3CC75383-4AE1-49BF-A660-F103D3B0BD14"));
+					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",6,0,	true,new Guid("3CC75383-4AE1-49BF-A660-F103D3B0BD14"));
 				
 					return par;
 				}
@@ -631,7 +631,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings6_2Byte par = new Par_ActorSettings6_2Byte();
 					// This is placed at 829, with the two-byte format.
-					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",(uint)6,0,	true,new Guid("6BFF52EA-C683-4F1A-8076-DF55B23F2A0A"));
+					par.Initialize(829,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",6,0,	true,new Guid("6BFF52EA-C683-4F1A-8076-DF55B23F2A0A"));
 				
 					return par;
 				}
@@ -680,7 +680,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings7OnOff par = new Par_ActorSettings7OnOff();
 					// Group 7 is placed at 834, which is 829 + 5.
-					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",(uint)7,0,	true,new Guid("2E5EA2B2-9A84-42EB-8AEB-C804987E2C58"));
+					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",7,0,	true,new Guid("2E5EA2B2-9A84-42EB-8AEB-C804987E2C58"));
 				
 					return par;
 				}
@@ -729,7 +729,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings7Percent par = new Par_ActorSettings7Percent();
 					// This is placed at 834, with the percent format.
-					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",(uint)7,0,	true,new Guid("89ADE0EF-392B-4754-BE78-05A87164690A"));
+					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",7,0,	true,new Guid("89ADE0EF-392B-4754-BE78-05A87164690A"));
 				
 					return par;
 				}
@@ -778,7 +778,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings7_0_255 par = new Par_ActorSettings7_0_255();
 					// This is placed at 834, with the 0–255 format.
-					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",(uint)7,0,	true,new Guid("D76B8D8A-BFC2-442A-9D64-B28B953D7CAB"));
+					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",7,0,	true,new Guid("D76B8D8A-BFC2-442A-9D64-B28B953D7CAB"));
 				
 					return par;
 				}
@@ -827,7 +827,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings7_Lichtszenenummer par = new Par_ActorSettings7_Lichtszenenummer();
 					// This is placed at 834, with the scene-number format.
-					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",(uint)7,0,	true,new Guid("FFD650C4-D59E-4B42-97B9-CF2629E1C671"));
+					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_FloatValue_1_32",7,0,	true,new Guid("FFD650C4-D59E-4B42-97B9-CF2629E1C671"));
 				
 					return par;
 				}
@@ -876,7 +876,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings7_2Byte par = new Par_ActorSettings7_2Byte();
 					// This is placed at 834, with the two-byte format.
-					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",(uint)7,0,	true,new Guid("FB98D637-A8B7-4BDB-B0CF-00F0EC742F83"));
+					par.Initialize(834,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float20_100",7,0,	true,new Guid("FB98D637-A8B7-4BDB-B0CF-00F0EC742F83"));
 				
 					return par;
 				}
@@ -926,7 +926,7 @@ public partial class App_LightSceneActor : Application
 					Par_ActorSettings8OnOff par = new Par_ActorSettings8OnOff();
 					// Group 8 is placed at 839, which is 834 + 5, and continues the fixed step of
 					// 5 per group. Example: group 8 gives 819 + (8 − 4) × 5 = 839.
-					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",(uint)8,0,	true,new Guid("EAC0BD47-979C-4A4F-B5D0-49068F1366AC"));
+					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsOnOff",8,0,	true,new Guid("EAC0BD47-979C-4A4F-B5D0-49068F1366AC"));
 				
 					return par;
 				}
@@ -975,7 +975,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings8Percent par = new Par_ActorSettings8Percent();
 					// This is placed at 839, with the percent format.
-					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",(uint)8,0,	true,new Guid("AD618C70-FDF4-473E-9D31-0CEFD6F7A5B0"));
+					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_ActorSettingsPercent",8,0,	true,new Guid("AD618C70-FDF4-473E-9D31-0CEFD6F7A5B0"));
 				
 					return par;
 				}
@@ -1024,7 +1024,7 @@ public partial class App_LightSceneActor : Application
 				{
 					Par_ActorSettings8_0_255 par = new Par_ActorSettings8_0_255();
 					// This is placed at 839, with the 0–255 format.
-					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",(uint)8,0,	true,new Guid("AA759BD1-E18F-4309-8B20-93BCCB302E50"));
+					par.Initialize(839,(MELMENEX.pp.PDBEnums.AddrAttribute) 0x00000001,5,0xFFFFFFFFFF,(byte) 0x00,0xFFFFFFFFFF,MELMENEX.pp.PDBEnums.ParamType.Application,ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"),"Var_Float_0_255",8,0,	true,new Guid("AA759BD1-E18F-4309-8B20-93BCCB302E50"));
 				
 					return par;
 				}

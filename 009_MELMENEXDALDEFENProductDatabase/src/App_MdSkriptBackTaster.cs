@@ -117,7 +117,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				prodObj.Initialize(
 					global::MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory.RManager.GetString("Text_Schalten1"), // Name
 					0x0, // Number
-					(uint) 0x0, // DescriptionID
+					0x0, // DescriptionID
 					ObjectMemoryLocation.CreateReadableAndWritableWithDefault, // MemoryLocation
 					true, // Transmit
 					true, // Read
@@ -169,7 +169,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				prodObj.Initialize(
 					global::MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory.RManager.GetString("Text_Schalten2"), // Name
 					0x1, // Number
-					(uint) 0x0, // DescriptionID
+					0x0, // DescriptionID
 					ObjectMemoryLocation.CreateReadableAndWritableWithDefault, // MemoryLocation
 					true, // Transmit
 					true, // Read
@@ -222,7 +222,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				prodObj.Initialize(
 					global::MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory.RManager.GetString("Text_Wert1"), // Name
 					0x0, // Number
-					(uint) 0x0, // DescriptionID
+					0x0, // DescriptionID
 					ObjectMemoryLocation.CreateReadableAndWritableWithDefault, // MemoryLocation
 					true, // Transmit
 					true, // Read
@@ -272,7 +272,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				prodObj.Initialize(
 					global::MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory.RManager.GetString("Text_Wert2"), // Name
 					0x1, // Number
-					(uint) 0x0, // DescriptionID
+					0x0, // DescriptionID
 					ObjectMemoryLocation.CreateReadableAndWritableWithDefault, // MemoryLocation
 					true, // Transmit
 					true, // Read
@@ -326,7 +326,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				prodObj.Initialize(
 					global::MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory.RManager.GetString("Text_Rueckmeldung"), // Name
 					0x2, // Number
-					(uint) 0x0, // DescriptionID
+					0x0, // DescriptionID
 					ObjectMemoryLocation.CreateReadableAndWritableWithDefault, // MemoryLocation
 					true, // Transmit
 					false, // Read
