@@ -1,6 +1,6 @@
 using System;
 
-namespace MELMENEX.pp.DBConvert
+namespace MELMENEX.DALDEFEN.ProductDatabase
 {
     /// <summary>
     /// Holds the product selection tree twice, once per language, as plain text for the conversion
