@@ -431,7 +431,7 @@ namespace FalconEibnetEdi
 		public CommunicationFlags CheckCommunication(object Parameters)
 		{
 			IEdiCustom con = null;
-            var flags = CommunicationFlags.CommunicationNotPossible;
+            var flags = CommunicationFlags.dwcCommunicationFailure;
 
             _log.LogInfo("EibnetEdi::CheckCommunication");
 
@@ -513,7 +513,7 @@ namespace FalconEibnetEdi
 		 *   Value, when the BCU detail information is requested via the user interface (BCU data, BCU finding).
 		 * **********/
 		public EdiUsageType UsageType {get {
-				return EdiUsageType.EdiUsageFreeDevice;
+				return EdiUsageType.dwcFreeEdiUsage;
 			}}
 
 		/*
@@ -530,7 +530,7 @@ namespace FalconEibnetEdi
 		 * Type
 		 **********/
 		public EdiType Type {get {
-				return EdiType.InterfaceCom;
+				return EdiType.dwcSoftwareEdi;
 			}}
 
 		/*
@@ -696,9 +696,9 @@ namespace FalconEibnetEdi
 		 * *********
 		 * OperatingSystem
 		 **********/
-		public OperatingSystem OperatingSystem
+		public EIBA.Interop.Falcon.OperatingSystem OperatingSystem
 		{
-			get { return OperatingSystem.operator_system_NO; }
+			get { return EIBA.Interop.Falcon.OperatingSystem.dwcOS_None; }
 		} 
 
 		/*
@@ -756,7 +756,7 @@ namespace FalconEibnetEdi
 		 **********/
 		public ProtectParam ProtectPcSetGetValue
 		{
-			get { return ProtectParam.protect_def; }
+			get { return ProtectParam.dwcProtectParamNoProtection; }
 			set { ;	}
 		}
 
@@ -774,7 +774,7 @@ namespace FalconEibnetEdi
 		 **********/
 		public LifeTimeCheck LifeTimeCheck
 		{
-			get { return LifeTimeCheck.lifetime_check_NONE; }
+			get { return LifeTimeCheck.dwcLifeTimeNone; }
 			set { ; }
 		}
 
@@ -784,7 +784,7 @@ namespace FalconEibnetEdi
 		 **********/
 		public CloseParam ResetBcuDuringClose
 		{
-			get { return CloseParam.close_def; }
+			get { return CloseParam.dwcCloseNoReset; }
 			set { ; }
 		}
 
@@ -794,7 +794,7 @@ namespace FalconEibnetEdi
 		 **********/
 		public ControlParam FlowControl
 		{
-			get { return ControlParam.Control_def; }
+			get { return ControlParam.dwcLinkParam; }
 			set { ; }
 		}
 

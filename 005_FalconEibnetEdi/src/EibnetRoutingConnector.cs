@@ -151,7 +151,7 @@ namespace FalconEibnetEdi
             // cMessageLength holds the struct size, and IEdicEmi.Write checks that size to tell
             // the message format.
             msgFalcon.cMessageLength = Convert.ToUInt16(Marshal.SizeOf(new FalconMessage2()));
-            msgFalcon.eService = FalconService.cEmi;
+            msgFalcon.eService = FalconService.dwcEmiMessageService;
             msgFalcon.rMessage.wLength = Convert.ToUInt16(Telegram.Length);
             // The data buffer always has 512 bytes. Frames longer than 512 bytes throw
             // IndexOutOfRange in the copy loop.
@@ -251,7 +251,7 @@ namespace FalconEibnetEdi
                 this.evClientSink.Set();
             
                 // Only cEmi messages go to the diagnostic queue. Lifetime (Edi) messages do not.
-                if(msgFalcon.eService == FalconService.cEmi)
+                if(msgFalcon.eService == FalconService.dwcEmiMessageService)
                     this.AddToDiagQueue(msgFalcon, bReceived);
             }
             catch(Exception e)
@@ -268,16 +268,16 @@ namespace FalconEibnetEdi
 			
 
                 msgFalcon.cMessageLength = Convert.ToUInt16(Marshal.SizeOf(new FalconMessage2()));
-                msgFalcon.eService = FalconService.Edi;
+                msgFalcon.eService = FalconService.dwcLifeTimeService;
                 msgFalcon.rMessage.cData = new byte[MaxcEmiTelegramLength];
                 // For internal messages wLength holds the message type rather than a byte count.
-                msgFalcon.rMessage.wLength = Convert.ToByte(InternalMessageType.MSG_INTERNAL_LIFE_TIME_CHECK);
+                msgFalcon.rMessage.wLength = Convert.ToByte(InternalMessageType.dwcLifeTimeMessage);
                 msgFalcon.rMessage.cData[0] = 0; // internal/external life time
                 msgFalcon.rMessage.cData[1] = 0; // not used
                 if (bConnected)
-                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.InfoConnected); //info and event sensitive
+                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.Init); //info and event sensitive
                 else
-                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.InfoNotConnected);
+                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.Exception);
                 msgFalcon.rMessage.cData[3] = 0; // not used
                 msgFalcon.rMessage.cData[4] = 0; // not used
                 msgFalcon.rMessage.cData[5] = 0; // reserved, must be set to 0
@@ -542,7 +542,7 @@ namespace FalconEibnetEdi
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer(eLayer), false, Nic);
 
-                return DeviceOpenError.NoError;
+                return DeviceOpenError.dwcNoError;
             }
             catch(Exception e)
             {
@@ -569,7 +569,7 @@ namespace FalconEibnetEdi
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer (eLayer), true, Nic );
 
-                return DeviceOpenError.NoError;
+                return DeviceOpenError.dwcNoError;
             }
             catch(Exception e)
             {
@@ -616,12 +616,12 @@ namespace FalconEibnetEdi
                 if(_routingCon != null)
                 {
                     if(_routingLayer == TunnelingCytezaLayer.Busmonitor)
-                        return Layer.cEMIBusmonitor;
+                        return Layer.Layer_Network;
                     else
-                        return Layer.cEmiLInterface;
+                        return Layer.Layer_DataLink;
                 }
                 else
-                    return Layer.cEmiLInterface;
+                    return Layer.Layer_DataLink;
             }
         }
 
@@ -701,17 +701,17 @@ namespace FalconEibnetEdi
                 if(this._routingCon != null)
                 {
                     if(this._routingCon.Enabled)
-                        return ConnectionState.Open;
+                        return ConnectionState.dwcConnecting;
                     else
-                        return ConnectionState.Closed;
+                        return ConnectionState.dwcNotConnected;
                 }
                 else
                 {
                     // With no connection, State reports Open while any driver open is outstanding.
                     if(this._driverOpenCount > 0)
-                        return ConnectionState.Open;
+                        return ConnectionState.dwcConnecting;
                     else
-                        return ConnectionState.Closed;
+                        return ConnectionState.dwcNotConnected;
                 }
             }
         }
@@ -742,7 +742,7 @@ namespace FalconEibnetEdi
                 if(routingCon.Enabled)
                     return 0;
                 else
-                    return CommunicationFlags.BCU_DISCONNECTED;
+                    return CommunicationFlags.dwcCommunicationFailure;
             }
             else // now new connection
             {
@@ -767,7 +767,7 @@ namespace FalconEibnetEdi
                 catch(Exception e)
                 {
                     _log.LogError(e);
-                    return CommunicationFlags.CON_NACK;
+                    return CommunicationFlags.dwcCommunicationPassive;
                 }
             }
         }
@@ -796,7 +796,7 @@ namespace FalconEibnetEdi
         {
             get
             {
-                return EdiUsageType.ediDevice;
+                return EdiUsageType.dwcFreeEdiUsage;
             }
         }
 
@@ -820,7 +820,7 @@ namespace FalconEibnetEdi
         {
             get
             {
-                return EdiType.ediEibnet;
+                return EdiType.dwcSoftwareEdi;
             }
         }
         #endregion
@@ -1442,7 +1442,7 @@ namespace FalconEibnetEdi
                         return DeviceWriteError.TargetBusy;
                     }
 				
-                    return DeviceWriteError.NoError;
+                    return DeviceWriteError.dwcWriteSuccessful;
                 }
                 catch(Exception exc)
                 {
@@ -1450,7 +1450,7 @@ namespace FalconEibnetEdi
                     // ThrowHResult always throws, so the return below it never runs.
                     ThrowHResult(E_INVALIDARG); // according to EDI spec data telegram is wrong!
                 }
-                return DeviceWriteError.InvalidParameter;
+                return DeviceWriteError.dwcWriteEmiError;
             }
 			
 		}

@@ -775,11 +775,11 @@ namespace FalconEibnetEdi
 			{
 				if (_gatewayCon != null)
 					if (_gatewayCon.TunnelingLayer == TunnelingCytezaLayer.BusMonitor)
-						return EIBA.Interop.Falcon.Layer.Busmon;
+						return EIBA.Interop.Falcon.Layer.Layer_Network;
 					else
-						return EIBA.Interop.Falcon.Layer.Tunneling;
+						return EIBA.Interop.Falcon.Layer.Layer_DataLink;
 
-				return EIBA.Interop.Falcon.Layer.Tunneling;
+				return EIBA.Interop.Falcon.Layer.Layer_DataLink;
 			}
 		}
 		public EIBA.Interop.Falcon.DeviceWriteError VariantWrite(object var)

@@ -3,7 +3,7 @@ namespace FalconEibnetEdi
     using System;
     using System.Threading;
     using System.Diagnostics;
-    using Eiba.Interop.EibaLog;
+    using EIBA.Interop.EibaLog;
 
 	public class StaticLog
 	{
