@@ -69,8 +69,7 @@ namespace FalconEibnetEdi
 
         // delay time in MS between last request to send or receive and next request to send
         const uint _delayInMsBetweenSend = 20;
-        [DllImport("kernel32.dll")]
-        static extern uint GetTickCount();
+        static uint GetTickCount() { return (uint)Environment.TickCount; }
         uint _lastTickCount = GetTickCount();
 
 
@@ -972,11 +971,12 @@ namespace FalconEibnetEdi
             private ICustomcEmiMessageEvent _iExternal; // this is the shadow copy of the actual external object
             // We need this in case unadvise is called twice and second call tries marshal from an already released interface.
             private IntPtr _ptrComObj; 
+            private int _cookie = Interlocked.Increment(ref _lastCookie);
+            private static int _lastCookie;
             private StaticLog _log = new StaticLog();
             public CustomMessageEventHelper(ICustomcEmiMessageEvent iExt)
             {
                 _iExternal = iExt;
-                // The cookie is this interface pointer cut to 32 bits. GetCookie returns it.
                 _ptrComObj = Marshal.GetComInterfaceForObject(iExt, typeof(ICustomcEmiMessageEvent));
             }
             public void NewMessage(FalconMessage2 newVal)
@@ -1009,8 +1009,9 @@ namespace FalconEibnetEdi
             }
             public int GetCookie()
             {
-                // The cookie is only unique while the pointer is held, and it reads 0 after Clear.
-                return ((IntPtr)_ptrComObj).ToInt32();
+                // A number drawn at Advise; a COM interface pointer does not fit the int cookie in
+                // a 64-bit process.
+                return _cookie;
             }
         }
         #endregion
@@ -1083,9 +1084,7 @@ namespace FalconEibnetEdi
                     // zero-size block is still allocated and returned.
                     IntPtr resptr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(structSize * n);
 
-                    // The pointer is written as 32 bits, so this layout holds only in a 32-bit
-                    // process.
-                    System.Runtime.InteropServices.Marshal.WriteInt32(ppMsgs, resptr.ToInt32());
+                    System.Runtime.InteropServices.Marshal.WriteIntPtr(ppMsgs, resptr);
 
                     plMessages = n;
 
@@ -1096,7 +1095,7 @@ namespace FalconEibnetEdi
                     {
                         System.Runtime.InteropServices.Marshal.StructureToPtr(
                             (EdiDiagnosticcEmiTelegram)lstDiagTelegrams[r],
-                            new IntPtr(resptr.ToInt32() + (i * structSize)),
+                            new IntPtr(resptr.ToInt64() + (i * structSize)),
                             false);
                     }
                 }

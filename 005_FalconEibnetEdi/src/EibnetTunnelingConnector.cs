@@ -56,6 +56,8 @@ namespace FalconEibnetEdi
 		{
 			private EIBA.Interop.Falcon.ICustomcEmiMessageEvent iExternal;
 			private IntPtr ptrComObj;
+			private int cookie = Interlocked.Increment(ref lastCookie);
+			private static int lastCookie;
 			private StaticLog _log = new StaticLog();
 
 			public CustomMessageEventHelper(EIBA.Interop.Falcon.ICustomcEmiMessageEvent iExt)
@@ -101,9 +103,9 @@ namespace FalconEibnetEdi
 
 			public int GetCookie()
 			{
-				// The cookie is the lower 32 bits of the COM interface pointer, so each distinct
-				// sink yields a distinct cookie while it stays registered.
-				return ((IntPtr)ptrComObj).ToInt32();
+				// The cookie is a number drawn at Advise, distinct for each sink; a COM interface
+				// pointer does not fit the int cookie in a 64-bit process.
+				return cookie;
 			}
 		}
 		#endregion
@@ -1226,12 +1228,10 @@ namespace FalconEibnetEdi
 
 					// calculate the memory size as (number of structs x sizeof(one struct) )
 					int structSize = Marshal.SizeOf(typeof(EIBA.Interop.Falcon.EdiDiagnosticcEmiTelegram));
-					// The caller owns this CoTaskMem block and must free it. The pointer is
-					// written as Int32, so this works only in a 32-bit process.
+					// The caller owns this CoTaskMem block and must free it.
 					IntPtr arrayBase = Marshal.AllocCoTaskMem(structSize * nToCopy);
 
-					// Marshal.WriteInt32(ref, val) only accepts int as ref argument
-					Marshal.WriteInt32(ppMsgs, arrayBase.ToInt32());
+					Marshal.WriteIntPtr(ppMsgs, arrayBase);
 					plMessages = nToCopy;		// tell client the number of copied messages
 
 					// Copy from Index = Count - nToCopy to Count
@@ -1241,7 +1241,7 @@ namespace FalconEibnetEdi
 						// copy one EDIDiagCEmi struct from buffer to unmanaged memory
 						Marshal.StructureToPtr(
 							(EIBA.Interop.Falcon.EdiDiagnosticcEmiTelegram)lstDiagTelegrams[i],
-							(IntPtr) (arrayBase.ToInt32() + j*structSize), false);
+							(IntPtr) (arrayBase.ToInt64() + j*structSize), false);
 					}
 				}
 			}
