@@ -26,7 +26,10 @@ namespace Cyteza.EibnetIp.CoreImpl
 		/// <summary>
 		/// States of an individual connection
 		/// </summary>
-		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected};
+		// Valid, ErrHeartbeat, ErrConnState: the names the EDI connector (FalconEibnetEdi) tests; a failed
+		// heartbeat and a lost sequence both end in AutoDisconnected.
+		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected,
+			Valid = Connected, ErrHeartbeat = AutoDisconnected, ErrConnState = AutoDisconnected};
 
 		/// <summary>
 		/// Default socket type for raw data event information (normally used for logging)
