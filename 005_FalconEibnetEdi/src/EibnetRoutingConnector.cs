@@ -304,9 +304,9 @@ namespace FalconEibnetEdi
 				
                     _log.LogInfo("EibnetConnector::EstablishConnection Layer = " + Layer.ToString() + ", _nOpenedCount = " + _nOpenedCount.ToString()); 
 			
-                    // Layer NotUsed is only logged. The open still connects and counts like any
+                    // Layer Undefined is only logged. The open still connects and counts like any
                     // other.
-                    bool bOnlyDriverOpen = Layer == TunnelingCytezaLayer.NotUsed ? true : false;
+                    bool bOnlyDriverOpen = Layer == TunnelingCytezaLayer.Undefined ? true : false;
 				
                     if(bOnlyDriverOpen)
                     {
@@ -1422,7 +1422,7 @@ namespace FalconEibnetEdi
                         tel.Ctrl1 = cf1;
 
                         // trying to send a routing indication
-                        tel.Service = cEmiTelegram.cEmiService.L_Data_Ind;
+                        tel.Service = cEmiTelegram.cEmiService.LDataInd;
 
                         // The routing stack only sends indications, so the request is sent as
                         // L_Data_Ind. The client then gets a local L_Data_Con, because the network

@@ -514,10 +514,10 @@ namespace FalconEibnetEdi
 						switch (_testMode)
 						{
 							case 1:
-								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.Ets3Emulation;
+								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.SendRealIpHpaiAlsoIfNatEnabled;
 								break;
 							case 2:
-								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.Tp1Emulation;
+								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.SendNullHpaiAlsoIfNatNotEnabled;
 								break;
 						}
 
@@ -776,7 +776,7 @@ namespace FalconEibnetEdi
 			get
 			{
 				if (_gatewayCon != null)
-					if (_gatewayCon.TunnelingLayer == TunnelingCytezaLayer.BusMonitor)
+					if (_gatewayCon.TunnelingLayer == TunnelingCytezaLayer.Busmonitor)
 						return EIBA.Interop.Falcon.Layer.Layer_Network;
 					else
 						return EIBA.Interop.Falcon.Layer.Layer_DataLink;
@@ -887,8 +887,7 @@ namespace FalconEibnetEdi
 				switch (gatewayCon.State)
 				{
 					case CEibnetIpConnection.ConnectionState.Disconnected:
-					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:
-					case CEibnetIpConnection.ConnectionState.ErrConnState:
+					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:	// also ErrConnState, the same state
 					{
 						// Try to connect and disconnect
 						try
