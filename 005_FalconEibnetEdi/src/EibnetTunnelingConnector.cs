@@ -311,10 +311,10 @@ namespace FalconEibnetEdi
 			CEibnetIpConnection.ConnectionState ConnState)
 		{
 			_log.LogError("OnGwDisconnect: source = " + Source.ToString() + ", state = " + ConnState.ToString());
-			// Only heartbeat and sequence failures trigger a single reconnect attempt. A
-			// successful reconnect sends no lifetime message to the client.
-			if (ConnState == CEibnetIpConnection.ConnectionState.ErrHeartbeat ||
-				ConnState == CEibnetIpConnection.ConnectionState.ErrConnState)
+			// Only heartbeat and sequence failures (both ErrHeartbeat, the stack's AutoDisconnected)
+			// trigger a single reconnect attempt. A successful reconnect sends no lifetime message
+			// to the client.
+			if (ConnState == CEibnetIpConnection.ConnectionState.ErrHeartbeat)
 			{
 				//Try to reconnect:
 				try
@@ -887,7 +887,7 @@ namespace FalconEibnetEdi
 				switch (gatewayCon.State)
 				{
 					case CEibnetIpConnection.ConnectionState.Disconnected:
-					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:	// also ErrConnState, the same state
+					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:	// also a lost sequence
 					{
 						// Try to connect and disconnect
 						try

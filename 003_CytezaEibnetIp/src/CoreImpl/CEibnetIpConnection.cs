@@ -26,10 +26,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 		/// <summary>
 		/// States of an individual connection
 		/// </summary>
-		// Valid, ErrHeartbeat, ErrConnState: the names the EDI connector (FalconEibnetEdi) tests; a failed
-		// heartbeat and a lost sequence both end in AutoDisconnected.
 		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected,
-			Valid = Connected, ErrHeartbeat = AutoDisconnected, ErrConnState = AutoDisconnected};
+			Valid = Connected, ErrHeartbeat = AutoDisconnected};	// names used by the EDI connector (FalconEibnetEdi)
 
 		/// <summary>
 		/// Default socket type for raw data event information (normally used for logging)
@@ -862,7 +860,10 @@ namespace Cyteza.EibnetIp.CoreImpl
 			}
 			if(m_localDataSocket != null)
 			{
-                m_localDataSocket.Shutdown(SocketShutdown.Both);
+                // In NAT mode the data socket made by the constructor is never connected, and
+                // Shutdown throws on an unconnected socket.
+                if (m_localDataSocket.Connected)
+                    m_localDataSocket.Shutdown(SocketShutdown.Both);
                 m_localDataSocket.Close();
                 m_localDataSocket = null;
 			}
@@ -1345,7 +1346,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// second time. With the expected counter at 5, a telegram
 									// numbered 4 is ACKed and dropped; one numbered 5 is ACKed and
 									// delivered, and the expected counter becomes 6.
-									if (treqb.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (treqb.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										Log.ErrorLog("(DataReceiveThread) Telegram is ACKed and discarded, as sequence counter is too small by 1");
 										bSendAckAndAddToBuffer = true;
@@ -1504,7 +1505,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// For device configuration, a counter off by more than one is
 									// dropped without an ACK, and unlike tunneling the connection
 									// stays up.
-									if (body.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (body.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										bSendAckAndAddToBuffer = true;
 									}
