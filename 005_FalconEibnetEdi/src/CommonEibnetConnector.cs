@@ -23,26 +23,20 @@ namespace FalconEibnetEdi
 		
 		public static IPAddress GetLocalIpAddressFromNicName( string NicName )
 		{
-			// The native lookup is loaded again on every call, then walked one entry at a time
-			// with FindNext.
-			Load();
-			
-			bool nextOneFound = true;
-			do 
+			// The network adapters are walked one at a time; the adapter's first IPv4 address is
+			// returned.
+			foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
 			{
-              string address;
-              string name;
-              FindNext(out address, out name, out nextOneFound);
-              if (nextOneFound)
+              foreach (UnicastIPAddressInformation address in nic.GetIPProperties().UnicastAddresses)
               {
                   // Matches on the exact, case-sensitive adapter name as given in NIC='...'.
                   // Returns null if no adapter matches.
-                  if (name == NicName) // here an ETS specialty, NIC name != Description...
+                  if (nic.Name == NicName && address.Address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork) // here an ETS specialty, NIC name != Description...
                   {
-                      return IPAddress.Parse(address);
+                      return address.Address;
                   }
               }
-            } while (nextOneFound);
+            }
 			
 			return null;
 		}
