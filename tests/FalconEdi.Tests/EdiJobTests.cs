@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -151,9 +150,8 @@ public class EdiJobTests : IClassFixture<DeviceFixture>
 	[Fact]
 	public void RoutingConnectorSendsConfirmsAndReceives()
 	{
-		string nic = NetworkInterface.GetAllNetworkInterfaces().First(n => n.GetIPProperties().UnicastAddresses.Any(
-			u => u.Address.AddressFamily == AddressFamily.InterNetwork && !IPAddress.IsLoopback(u.Address))).Name;
-		string parameters = f.Parameters + " NIC='" + nic + "'";
+		// The connector refuses 127.0.0.1: the README's install step gives the loopback a second address, 127.0.0.2, as lo:knx.
+		string parameters = f.Parameters + " NIC='lo:knx'";
 		EibnetRoutingConnector edi = new EibnetRoutingConnector();
 		Sink sink = new Sink();
 		int cookie = Advise(edi, sink);
