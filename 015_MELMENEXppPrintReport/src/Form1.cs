@@ -138,7 +138,7 @@ namespace MELMENEX.pp.PrintReport
 				{
 					// This keeps only the file name and drops its last four characters. For
 					// example, "C:\Data\MyDb.xyz" becomes "MyDb".
-					DBName = DBName.Substring(DBName.LastIndexOf("\\") + 1);
+					DBName = DBName.Substring(DBName.LastIndexOfAny(new char[] {'\\', '/'}) + 1);
 					DBName = DBName.Substring(0, DBName.Length - 4);
 				}
 			}
@@ -531,8 +531,8 @@ namespace MELMENEX.pp.PrintReport
 
 			// print.txt is written next to the executable. It is deleted before writing and again
 			// after printing.
-			assemblyFolder = assemblyFolder.Substring(0, assemblyFolder.LastIndexOf("\\"));
-			string filePath = assemblyFolder + "\\print.txt";
+			assemblyFolder = System.IO.Path.GetDirectoryName(assemblyFolder);
+			string filePath = System.IO.Path.Combine(assemblyFolder, "print.txt");
 			if(System.IO.File.Exists(filePath))
 				System.IO.File.Delete(filePath);
 
@@ -543,10 +543,10 @@ namespace MELMENEX.pp.PrintReport
 			// prepare lines for print
 			MELMENEX.pp.BLogic.IPrjDatabase database = new MELMENEX.pp.BLogic.PrjDatabase();
 			string tmp = this.DBName;
-			// pathName keeps the trailing backslash. The database name loses its folder and its
+			// pathName keeps the trailing separator (\ or /). The database name loses its folder and its
 			// last four characters, as in MainForm_Load.
-			string pathName = tmp.Substring(0, tmp.LastIndexOf("\\") + 1);
-			this.DBName = tmp.Substring(tmp.LastIndexOf("\\") + 1);
+			string pathName = tmp.Substring(0, tmp.LastIndexOfAny(new char[] {'\\', '/'}) + 1);
+			this.DBName = tmp.Substring(tmp.LastIndexOfAny(new char[] {'\\', '/'}) + 1);
 			this.DBName = this.DBName.Substring(0, this.DBName.Length - 4);
 
 			database.Open(this.DBName, pathName);
@@ -735,6 +735,34 @@ namespace MELMENEX.pp.PrintReport
 						WriteApplParameterToFile(subParam, streamWriter, space);
 				}
 			}
+		}
+
+		// value of a parameter as text, by the kind of its variable: the text of the chosen option of
+		// an enum, the string, the float, a timer's time (in milliseconds) with its unit, and the
+		// number of a signed, unsigned or bitmap value. A parameter without a variable shows nothing.
+		private string GetParameterValueAsString(MELMENEX.pp.BLogic.IParameter parameter)
+		{
+			MELMENEX.pp.BLogic.IVariable variable = parameter.Variable;
+			if(variable == null)
+				return "";
+			if(variable is MELMENEX.pp.BLogic.IVariable_Enum)
+			{
+				MELMENEX.pp.PDBEnums.IOptionStruct options = ((MELMENEX.pp.BLogic.IVariable_Enum)variable).Option;
+				long value = parameter.Value;
+				for(int i = 0; i < options.Count; i ++)
+				{
+					if(options[i].Key == value)
+						return options[i].Value;
+				}
+				return value.ToString();
+			}
+			if(variable is MELMENEX.pp.BLogic.IVariable_String)
+				return parameter.StringValue;
+			if(variable is MELMENEX.pp.BLogic.IVariable_Float)
+				return parameter.FloatValue.ToString();
+			if(variable is MELMENEX.pp.BLogic.IVariable_Timer)
+				return parameter.Value + " ms";
+			return parameter.Value.ToString();
 		}
 
 		// write channel to file

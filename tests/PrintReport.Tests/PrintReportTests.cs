@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+/// <summary>
+/// PrintReport (015) run as a user runs it: a process with arguments on this display, printing to the
+/// default CUPS queue "PDF" (cups-pdf, README install step), whose PDF is read back as text.
+/// One class, so that the print jobs run one after another.
+/// </summary>
+public class PrintReportTests : IDisposable
+{
+	const string PdfFolder = "/var/spool/cups-pdf/PDF";
+	readonly string dir = Path.Combine(Path.GetTempPath(), "PrintReport.Tests." + Guid.NewGuid().ToString("N"));
+
+	public PrintReportTests() { Directory.CreateDirectory(dir); }
+
+	public void Dispose() { Directory.Delete(dir, true); }
+
+	string Report(string name, params string[] lines)
+	{
+		string path = Path.Combine(dir, name);
+		File.WriteAllLines(path, lines);
+		return path;
+	}
+
+	static string Tool(string file, string arguments)
+	{
+		ProcessStartInfo info = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+		using (Process p = Process.Start(info))
+		{
+			string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+			Assert.True(p.WaitForExit(120000), file + " did not end");
+			return p.ExitCode == 0 ? output : null;
+		}
+	}
+
+	/// <summary>Runs the program; returns what it wrote to the console.</summary>
+	static string Run(params string[] args)
+	{
+		string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintReport.exe");
+		string output = Tool("mono", "\"" + exe + "\" " + string.Join(" ", args.Select(a => "\"" + a + "\"")));
+		Assert.NotNull(output);
+		return output;
+	}
+
+	/// <summary>Runs the program and waits for the PDF of its print job: its text and whether its page is landscape.</summary>
+	static string Print(out bool landscape, params string[] args)
+	{
+		Assert.True(Directory.Exists(PdfFolder), "no cups-pdf queue PDF: see the README's install step");
+		HashSet<string> before = new HashSet<string>(Directory.GetFiles(PdfFolder));
+		string output = Run(args);
+		for (int i = 0; i < 600; i++)
+		{
+			foreach (string pdf in Directory.GetFiles(PdfFolder).Where(f => !before.Contains(f)))
+			{
+				string info = Tool("pdfinfo", "\"" + pdf + "\"");
+				if (info == null)
+					continue;	// still being written
+				string[] size = info.Split('\n').First(l => l.StartsWith("Page size:")).Split(' ').Where(s => s.Length > 0).ToArray();
+				landscape = double.Parse(size[2]) > double.Parse(size[4]);
+				return Tool("pdftotext", "-layout \"" + pdf + "\" -");
+			}
+			Thread.Sleep(100);
+		}
+		throw new TimeoutException("no PDF printed; the program wrote: " + output);
+	}
+
+	[Fact]
+	public void CrystalReportPrintsPortraitOnTheProjectDatabase()
+	{
+		string rpt = Report("Rooms.rpt", "table Old.dbo.Rooms", "parameter Projekt-ID", "subreport Devices", "table Old.dbo.Devices");
+		bool landscape;
+		string text = Print(out landscape, "/RN:" + rpt, @"/DB:C:\Data\My Project.mdf", "/ID:7");
+		Assert.False(landscape);
+		Assert.Contains(@"Table My Project.dbo.Rooms on server .\PP40, database My Project, user sa", text);
+		Assert.Contains(@"Table My Project.dbo.Devices on server .\PP40, database My Project, user sa", text);
+		Assert.Contains("Parameter Projekt-ID = 7", text);
+	}
+
+	[Fact]
+	public void CrystalReportNamedLPrintsLandscape()
+	{
+		string rpt = Report("Rooms_L.rpt", "table Old.dbo.Rooms", "parameter Projekt-ID");
+		bool landscape;
+		string text = Print(out landscape, "/RN:" + rpt, "/DB:/data/Haus.mdf", "/ID:2");
+		Assert.True(landscape);
+		Assert.Contains("Table Haus.dbo.Rooms on server", text);
+	}
+
+	[Fact]
+	public void TimeProgramsGetTheEightColumnOptions()
+	{
+		List<string> lines = new List<string> { "table Old.dbo.TimePrograms", "parameter Projekt-ID" };
+		string[] columns = { "Name", "Mo", "Di", "Mi", "Do", "Fr", "Sa", "So" };
+		for (int i = 1; i <= 8; i++)
+			lines.Add("parameter Column" + i);
+		string rpt = Report("List_of_Time_Programs.rpt", lines.ToArray());
+		bool landscape;
+		string text = Print(out landscape, new[] { "/RN:" + rpt, "/DB:/data/Haus.mdf", "/ID:3" }.Concat(columns.Select(c => "/CO:" + c)).ToArray());
+		for (int i = 1; i <= 8; i++)
+			Assert.Contains("Parameter Column" + i + " = " + columns[i - 1], text);
+		Assert.Contains("Parameter Projekt-ID = 3", text);
+	}
+
+	[Fact]
+	public void MissingReportFileEndsWithItsError()
+	{
+		string output = Run("/RN:" + Path.Combine(dir, "Missing.rpt"), "/DB:/data/Haus.mdf", "/ID:3");
+		Assert.Contains("FileNotFoundException", output);
+		Assert.Contains("Missing.rpt", output);
+	}
+}
