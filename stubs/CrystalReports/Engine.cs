@@ -34,7 +34,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 		public PrinterDuplex PrinterDuplex;
 	}
 
-	public class ReportObject
+	public abstract class ReportObject
 	{
 		private string name;
 
@@ -43,10 +43,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 			this.name = name;
 		}
 
-		public virtual ReportObjectKind Kind
-		{
-			get { throw new NotSupportedException(); }
-		}
+		public abstract ReportObjectKind Kind { get; }
 
 		public string Name
 		{
