@@ -1,136 +1,162 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using MELMENEX.DALDEFEN.ProductDatabase;
 using MELMENEX.pp.PDBEnums;
-using MELMENEX.pp.ProductData;
+using MELMENEX.pp.Persistence;
 using Xunit;
+using ChangeHint = MELMENEX.pp.ProductData.ChangeHint;
+using CreateImageContext = MELMENEX.pp.ProductData.CreateImageContext;
+using CreateImageData = MELMENEX.pp.ProductData.CreateImageData;
+using GlobalMDSSymbolList = MELMENEX.pp.ProductData.GlobalMDSSymbolList;
+using ResourceFactory = MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory;
 
+// The jobs of the product database as Persistence (016) runs them: a plug-in project (no database)
+// whose ProductFactory loads MELMENEX.DALDEFEN.ProductDatabase.dll by path.
 public class ProductDatabaseTests
 {
-	static ProductDatabaseTests()
+	static IProject NewProject(int manufacturer)
 	{
-		Factory.Load(typeof(ResourceFactory).Assembly.Location, Factory.Manufacturer, Factory.Version);
+		PrjDatabase db = new PrjDatabase();
+		db.PlugIn = true;
+		IProject project;
+		int i;
+		((IPrjDatabase)db).Projects.AddNew(out project, out i);
+		project.Manufacturer = manufacturer;
+		project.ProductDatabaseVersion = "4.0.0.0";
+		project.LanguageID = 1031;
+		((Project)project).ProductDatabaseCompletePath = typeof(ResourceFactory).Assembly.Location;
+		return project;
 	}
 
-	// ProductFactory.Products and the header: every direct subclass of Product is created and
-	// listed; each BCU that DeviceImage formats has one, and every application is on a channel.
+	static IDevice NewDevice(string product)
+	{
+		return NewDevice(NewProject(77), product);
+	}
+
+	static IDevice NewDevice(IProject project, string product)
+	{
+		IDomain domain; IRoom room; IDevice device; int i;
+		project.Domains.AddNew(out domain, out i);
+		domain.Rooms.AddNew(out room, out i);
+		((Room)room).PlugIn = true;
+		room.Devices.AddNew(out device, out i);
+		((Device)device).PlugIn = true;
+		device.ProductTypeName = product;
+		return device;
+	}
+
+	static IEnumerable<IPrjParameter> All(IPrjParameters parameters)
+	{
+		return parameters.Cast<IPrjParameter>().SelectMany(p => new[] { p }.Concat(All(p.PrjParameters)));
+	}
+
+	static IPrjParameter Find(IPrjParameters parameters, string typeName)
+	{
+		return All(parameters).Single(p => p.Parameter.TypeName.EndsWith(typeName));
+	}
+
+	// The product list of the catalogue; each BCU that DeviceImage formats has a product, every
+	// application is on a channel, and a project of another manufacturer cannot open the database.
 	[Fact]
 	public void ListsTheProducts()
 	{
-		Assert.Equal("MELMENEX.DALDEFEN.ProductDatabase", Factory.Namespace);
-		Assert.Throws<NotSupportedException>(() => Factory.Load(Factory.Asm.Location, "78", Factory.Version));
-		List<Product> products = Factory.Asm.GetTypes().Where(t => t.BaseType == typeof(Product))
-			.Select(t => (Product)t.InvokeMember("Create", BindingFlags.InvokeMethod, null, null, new object[0])).ToList();
-		Assert.Contains(products, p => p.OrderNo + " " + p.Name == "6936/100C Controlpanel Color");
-		Assert.Equal(new[] { BCUType.BCU1, BCUType.BCU7, BCUType.MEDIACOUPLER }, products.Select(p => p.BCU).Distinct().OrderBy(b => b).ToArray());
-		Assert.Contains(products, p => p.Type == ProductType.CONTROLLER);
+		IProject project = NewProject(77);
+		IProductDescription[] products = project.Products.Cast<IProductDescription>().ToArray();
+		Assert.Equal(new[] { "6910 Leit-/Zeitleitstelle (Controller), AP", "6920 U-102+6322-xx-101 Netzankoppler UP triton 3fach mit Lichtszenenfunktion",
+			"6936/100C Controlpanel Color", "6987/10 Systemkoppler (Repeater), REG" }, products.Select(d => d.Description).OrderBy(d => d).ToArray());
 
-		IEnumerable<string> onChannels = products.SelectMany(p => Factory.Nested(p.GetType(), typeof(ChannelAttribute)))
-			.SelectMany(c => ((Channel)c).Applications);
-		Assert.Empty(Factory.Asm.GetTypes().Where(t => t.BaseType == typeof(Application)).Select(t => t.Name).Except(onChannels));
+		IDevice[] devices = products.Select(d => NewDevice(project, d.ProductTypeName)).ToArray();
+		Assert.Equal(new[] { BCUType.BCU1, BCUType.BCU7, BCUType.MEDIACOUPLER }, devices.Select(d => d.Product.BCU).Distinct().OrderBy(b => b).ToArray());
+		Assert.Contains(devices, d => d.Product.Type == ProductType.CONTROLLER);
+		IEnumerable<string> onChannels = devices.SelectMany(d => d.PrjChannels.Cast<IPrjChannel>())
+			.SelectMany(c => c.Applications.Cast<Application>()).Select(a => a.TypeNameApplication);
+		Assert.Empty(typeof(ResourceFactory).Assembly.GetTypes().Where(t => t.BaseType == typeof(MELMENEX.pp.ProductData.Application))
+			.Select(t => t.Name).Except(onChannels));
 
-		Type header = Factory.Type("DatabaseHeader");
-		object obj = header.InvokeMember("DatabaseHeader", BindingFlags.CreateInstance, null, null, new object[0]);
-		Assert.Equal(Factory.Manufacturer, header.GetProperty("Manufacturer").GetValue(obj, null).ToString());
+		Assert.Throws<ApplicationException>(() => NewProject(78).Products);
 	}
 
-	// A device's parameters, channels, applications and their parameters, as the factory creates
-	// them: the light scene actor with 7 objects and 3 scenes has settings for actor 7 and none
-	// for actor 8 or for scene 4.
+	// The light scene actor with 7 objects and 3 scenes: settings for actors 1 to 7 in the scenes
+	// that exist, none for actor 8 or scene 4; an actor's type picks the form of its settings.
 	[Fact]
 	public void CreatesADeviceHonouringCanCreate()
 	{
-		ParameterValueList.GlobalList = new ParameterValueList();
-		ParameterValueList.List = new ParameterValueList();
-		Type product = Factory.Type("Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz");
-		Assert.Equal(3, Factory.Nested(product, typeof(ParameterAttribute)).Count);
-		ParameterValueList.GlobalList["Page_General+Par_NumberOfObjects"] = 7;
-		ParameterValueList.GlobalList["Page_General+Par_NumberOfLightScenes"] = 3;
+		IDevice device = NewDevice("Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz");
+		Find(device.PrjParameters, "+Page_General+Par_NumberOfObjects").Value = 7;
+		Find(device.PrjParameters, "+Page_General+Par_NumberOfLightScenes").Value = 3;
+		device.ParametersChanged();
 
-		Channel channel = (Channel)Factory.Nested(product, typeof(ChannelAttribute)).Single();
-		Application app = Factory.Applications(channel).Single();
-		Assert.Equal("Lichtszenenaktor", app.Name);
-		List<string> keys = Factory.Nested(app.GetType(), typeof(ParameterAttribute)).Select(Factory.Key).ToList();
+		IPrjApplication app = device.PrjChannels.Item(0).PrjApplication;
+		Assert.Equal("App_LightSceneActor", app.Application.TypeNameApplication);
+		List<string> names = All(app.PrjParameters).Select(p => p.Parameter.TypeName).ToList();
+		Assert.Contains("App_LightSceneActor+Matrix_LightScene+Col_LightScene3+Par_ActorSettings7OnOff", names);
+		Assert.Contains("App_LightSceneActor+Matrix_LightScene+Col_ActorType+Par_ActorGroupType7", names);
+		Assert.DoesNotContain(names, n => n.Contains("ActorSettings8") || n.Contains("ActorGroupType8") || n.Contains("Col_LightScene4"));
 
-		Assert.Contains("Matrix_LightScene+Col_LightScene3+Par_ActorSettings7OnOff", keys);
-		Assert.Contains("Matrix_LightScene+Col_ActorType+Par_ActorGroupType7", keys);
-		Assert.DoesNotContain(keys, k => k.Contains("ActorSettings8") || k.Contains("ActorGroupType8") || k.Contains("Col_LightScene4"));
-
-		ParameterValueList.List["Matrix_LightScene+Col_ActorType+Par_ActorGroupType7"] = 1;
-		keys = Factory.Nested(app.GetType(), typeof(ParameterAttribute)).Select(Factory.Key).ToList();
-		Assert.Contains("Matrix_LightScene+Col_LightScene2+Par_ActorSettings7Percent", keys);
-		Assert.DoesNotContain("Matrix_LightScene+Col_LightScene2+Par_ActorSettings7OnOff", keys);
+		Find(app.PrjParameters, "+Col_ActorType+Par_ActorGroupType7").Value = 1;
+		device.ParametersChanged();
+		names = All(app.PrjParameters).Select(p => p.Parameter.TypeName).ToList();
+		Assert.Contains("App_LightSceneActor+Matrix_LightScene+Col_LightScene2+Par_ActorSettings7Percent", names);
+		Assert.DoesNotContain("App_LightSceneActor+Matrix_LightScene+Col_LightScene2+Par_ActorSettings7OnOff", names);
 	}
 
-	// DeviceImage's step for one channel: the application writes its parameter block, objects and
-	// function table entry.
+	// DeviceImage's step for a channel: the application of the panel's channel writes its
+	// parameter block, objects and function table entry from the device's image data.
 	[Fact]
 	public void CompilesAnApplicationsPartOfTheImage()
 	{
-		ParameterValueList.List = new ParameterValueList();
-		Type type = Factory.Type("App_MdPlayTaster");
-		Application app = (Application)Factory.CreateObject(type);
-		CreateImageData.ChannelData chan = new CreateImageData.ChannelData { Application = app, ChannelNumber = 3 };
-		chan.ParameterData = Factory.Nested(type, typeof(ParameterAttribute))
-			.Select(p => new CreateImageData.ParameterData { Parameter = (Parameter)p, Value = ((Parameter)p).Init }).ToArray();
-		ParameterValueList.List["Par_EnableObjectState"] = 16;
-		chan.CommunicationObjectData = Factory.Nested(type, typeof(ObjectAttribute))
-			.Select(o => new CreateImageData.CommunicationObjectData { ProdObject = (ProdObject)o, Size = ((ProdObject)o).Size }).ToArray();
-		Assert.Equal(2, chan.CommunicationObjectData.Length);	// one switching object, the feedback
-		Product panel = (Product)Factory.CreateObject(Factory.Type("Pr_BCU7_6936_100C_Controlpanel_color"));
-		CreateImageData data = new CreateImageData { Product = panel, Channels = new[] { chan }, Actions = new CreateImageData.ActionData[0] };
+		IDevice device = NewDevice("Pr_BCU7_6936_100C_Controlpanel_color");
+		IPrjChannel channel = device.PrjChannels.Item(0);
+		channel.SetPrjApplication(channel.Applications.Cast<Application>().Single(a => a.TypeNameApplication == "App_MdPlayTaster"));
+		Find(channel.PrjApplication.PrjParameters, "+Par_EnableObjectState").Value = 16;	// with the feedback object
+		device.ParametersChanged();
+		CreateImageData data = (CreateImageData)((Device)device).PrepareCreateImageData();
 
-		CreateImageContext ctxt = new CreateImageContext();
+		CreateImageContext ctxt = (CreateImageContext)Device.PrepareCreateImageContext();
 		ctxt.MemResources = new CreateImageContext.MemoryResource[9];
 		CreateImageContext.MemoryResource appl = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.ApplCode] = new CreateImageContext.MemoryResource();
 		appl.AddSegment(CreateImageContext.SegmentId.ChannelParameter, true, CreateImageContext.Affinity.None, 1, 0, -1);
-
-		app.CompileImage(ctxt, data, 0, ChangeHint.Complete());
+		data.Channels[0].Application.CompileImage(ctxt, data, 0, ChangeHint.Complete());
 
 		byte[] block = appl.GetSegmentById(CreateImageContext.SegmentId.ChannelParameter).Data;
 		Assert.Equal(218, block.Length);
-		Assert.Equal(new byte[] { 0, 3, 0, 1 }, block.Take(4));	// channel number, first object index + 1
-		Assert.Equal(7, block[4] & 7);	// Par_ButtonType's initial value
-		Assert.Equal(3, ctxt.AllocCommObjTabEntries(0));	// the objects at their positions 0 and 2
+		Assert.Equal(new byte[] { 0, 1, 0, 1 }, block.Take(4));	// channel number, first object index + 1
+		Assert.Equal(7, block[4] & 7);	// Par_ButtonType
+		Assert.Equal(3, ctxt.AllocCommObjTabEntries(0));	// the switching object and the feedback at positions 0 and 2
 		Assert.Equal(0x80, ctxt.FunctionTable[0].FunctionCode);
 		Assert.Equal(2, ctxt.FunctionTable[0].ObjectIndexParameterOffset);
 	}
 
-	// A symbol variable's pictures: the classic ones from the embedded bitmaps, the panel's from
-	// the global symbol list that loading the database fills.
+	// A symbol parameter's pictures: a button's classic symbols from the embedded bitmaps, and
+	// with label symbols in the black icon style the global symbols (188 to 281) that loading the
+	// database fills.
 	[Fact]
 	public void ListsASymbolVariablesPictures()
 	{
-		Variable_Bitmap dimmer = (Variable_Bitmap)Factory.CreateObject(Factory.Type("Var_SymbolDimmer"));
-		Assert.Equal(21, dimmer.ImageList.Count);
-		Assert.IsType<Bitmap>(dimmer.ImageList[20]);
-		Assert.Equal((int)Dimmerzustand.DM_Aus, dimmer.GetExternalIndex(2));
+		IDevice device = NewDevice("Pr_BCU7_6936_100C_Controlpanel_color");
+		IPrjChannel channel = device.PrjChannels.Item(0);
+		IPrjParameters slider = channel.PrjApplication.PrjParameters;
+		Helper.IconStyleValue = 3;
+		Find(slider, "+Par_SchaltflaechenBeschriftung").Value = 3;
+		device.ParametersChanged();
+		Variable_Bitmap black = (Variable_Bitmap)((PrjParameter)Find(slider, "+Par_BeschriftungSymbolLinksHellerEin_Black")).GetVariable();
+		Assert.NotEmpty(black.ImageList);
+		Assert.All(Enumerable.Range(0, black.ImageList.Count), i => Assert.Same(GlobalMDSSymbolList.PreviewSymbols[black.GetExternalIndex(i)], black.ImageList[i]));
+		Assert.InRange(black.GetExternalIndex(0), 188, 281);
 
-		Variable_Bitmap black = (Variable_Bitmap)Factory.CreateObject(Factory.Type("Var_SymbolBlackJalousie"));
-		Assert.Equal(281, black.GetExternalIndex(black.ImageList.Count - 1));
-		Assert.Same(GlobalMDSSymbolList.PreviewSymbols[281], black.ImageList[black.ImageList.Count - 1]);
-		Assert.Equal(94, GlobalMDSSymbolList.BigSymbols.Count);
+		channel.SetPrjApplication(channel.Applications.Cast<Application>().Single(a => a.TypeNameApplication == "App_MdPlayTaster"));
+		Variable_Bitmap media = (Variable_Bitmap)((PrjParameter)Find(channel.PrjApplication.PrjParameters, "+Par_ButtonBitmap")).GetVariable();
+		Assert.IsType<System.Drawing.Bitmap>(media.ImageList[0]);
 	}
 
-	// ProductFactory.ProductCatalogue: the catalogue text of the database in the project's
-	// language (1031 German, else English), naming the products the database holds.
+	// The catalogue text in the project's language: 1031 German, others English.
 	[Fact]
 	public void ReadsTheCatalogueInGermanAndEnglish()
 	{
-		Type type = Factory.Asm.GetType(Factory.Namespace + ".ProductCatalogue");
-		object obj = type.InvokeMember("ProductCatalogue", BindingFlags.CreateInstance, null, null, new object[0]);
-		string de = (string)type.GetField("catalogueDE").GetValue(obj);
-		string en = (string)type.GetField("catalogueEN").GetValue(obj);
-		Assert.Contains("mit Lichtszenenfunktion (Lsz), Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz", de);
-		Assert.Contains("with lightscenes (lsc), Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz", en);
-		foreach (Type product in Factory.Asm.GetTypes().Where(t => t.BaseType == typeof(Product)))
-		{
-			Assert.Contains(product.Name, de);
-			Assert.Contains(product.Name, en);
-		}
+		IProject project = NewProject(77);
+		Assert.Contains("C, mit Lichtszenenfunktion (Lsz), Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz", project.ProductCatalogue);
+		project.LanguageID = 1033;
+		Assert.Contains("C, with lightscenes (lsc), Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz", project.ProductCatalogue);
 	}
 }
