@@ -228,7 +228,7 @@ public class DeviceImageTests : IDisposable
 	public void MediaCouplerDownloadWritesOnlyMaskedVendorBits()
 	{
 		Device device = NewDevice("Prod_MediaCoupler");
-		IDeviceManagement dm = Management(0x1900);
+		IDeviceManagement dm = Management(0x1901);	// a newer mask of the product's family
 		SimDevice sim = SimulatedBus.Find(0x1105);
 		sim.Memory[0x501C] = 0xA0;
 		dm.Download(device, 0x100, null);
