@@ -28,8 +28,10 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public override void CompileImage(CreateImageContext ctxt, CreateImageData data, ushort channelNumber, ChangeHint changeHint)
 		{
 			CreateImageData.ChannelData channelData = data.Channels[channelNumber];
-			uint parameterSize = CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
-			uint parameterOffset = ctxt.CreateStdParameters(parameterSize, ref channelData.ParameterData, changeHint);
+			CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
+			// 4: the block holds the channel number (offset 0) and the object index (offset 2) written
+			// below; the light scene actor has no parameter with an address in the image.
+			uint parameterOffset = ctxt.CreateStdParameters(4, ref channelData.ParameterData, changeHint);
 			uint objectIndex = ctxt.CreateDaldefenCommunicationObjects(ref channelData.CommunicationObjectData, ref data, changeHint);
 			objectIndex++;
 			uint functionIndex = ctxt.CreateStdFunctionTabEntry(parameterOffset, 0x80, changeHint);

@@ -26,7 +26,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			p.OrderNo = "6920 U-102+6322-xx-101";
 			p.Type = ProductType.BUTTON;
 			p.BCU = BCUType.BCU1;
-			p.MinMaskVersion = 0x0012;
+			// Netzankoppler: BCU1 auf Powerline (PL110), die Maske, deren Systemroutinen das Image kennt.
+			p.MinMaskVersion = 0x1012;
 			p.TopBitMap = "6322-24-101";
 			p.BottomBitMap = "6920-101_P";
 			p.ItemID = new Guid("0F404586-BF9B-4CDA-9540-775B4D7C5954");
@@ -159,10 +160,53 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			p.OrderNo = "6987/10";
 			p.Type = ProductType.REPEATER;
 			p.BCU = BCUType.MEDIACOUPLER;
+			p.MinMaskVersion = 0x1900;
 			p.TopBitMap = "6987_10";
 			p.BottomBitMap = "6982";
 			p.ItemID = new Guid("38C31103-8B43-488A-B33E-42B8E3AB19B7");
 			return p;
+		}
+
+		/// <summary>
+		/// Ohne Kanäle ist das Image absolut: die Konfiguration des Kopplers liegt ab 0x5000 im Bereich,
+		/// den das Image dem Medienkoppler gibt; geladen wird nur, was die Maske der Parameter wählt.
+		/// </summary>
+		public override void PreCompileImage(CreateImageContext ctxt, CreateImageData data, ChangeHint changeHint)
+		{
+			CreateImageContext.MemoryResource res = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.RfmProtocol];
+			CreateImageContext.Segment seg = res.GetSegment(res.AddSegment(CreateImageContext.SegmentId.FixedCode, true,
+				CreateImageContext.Affinity.FixedAddr, 1, 0x5000, 0x7600));
+			seg.AllocData(0x20);
+			seg.UseMask(0);
+			ctxt.ApplyAbsParameters(this, ref data.GlobalParameters, changeHint);
+			foreach (CreateImageData.ParameterData par in data.GlobalParameters)
+				seg.Mask[par.Parameter.Addr - 0x5000] = (byte)par.Parameter.Mask;
+		}
+
+		[Serializable, Parameter("E9711E45-1060-43CD-9B9F-C34A6462AFDA")]
+		public class Par_Grundkonfiguration : Parameter
+		{
+			private Par_Grundkonfiguration() { }
+
+			public static Par_Grundkonfiguration Create()
+			{
+				Par_Grundkonfiguration d = new Par_Grundkonfiguration();
+				d.Initialize(0x500Eu, AddrAttribute.Absolute, 1u, 0xFFul, (byte)0, 0x3CL, ParamType.Access_Abs_Byte, "Grundkonfiguration", "", 0, 0u, true, new Guid("E9711E45-1060-43CD-9B9F-C34A6462AFDA"));
+				return d;
+			}
+		}
+
+		[Serializable, Parameter("24F7207A-0DAD-4FC8-8150-5FD8A5B4CB97")]
+		public class Par_Wiederholungen : Parameter
+		{
+			private Par_Wiederholungen() { }
+
+			public static Par_Wiederholungen Create()
+			{
+				Par_Wiederholungen d = new Par_Wiederholungen();
+				d.Initialize(0x501Cu, AddrAttribute.Absolute, 1u, 0x0Ful, (byte)0, 3L, ParamType.Access_Abs_Byte, "Wiederholungen", "", 1, 0u, true, new Guid("24F7207A-0DAD-4FC8-8150-5FD8A5B4CB97"));
+				return d;
+			}
 		}
 	}
 
@@ -183,7 +227,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			p.OrderNo = "6910";
 			p.Type = ProductType.CONTROLLER;
 			p.BCU = BCUType.BCU1;
-			p.MinMaskVersion = 0x0012;
+			// wie der Netzankoppler eine BCU1 mit der Maske 0x1012.
+			p.MinMaskVersion = 0x1012;
 			p.TopBitMap = "N_Controller";
 			p.ItemID = new Guid("B88E0145-B907-4989-983D-BD8A82873CA8");
 			return p;
