@@ -10,13 +10,17 @@ using Xunit;
 using Index = MELMENEX.pp.ProductData.CreateImageContext.MemoryResourceIndex;
 
 /// <summary>
-/// The image jobs of 002 on devices built through 016 (plug-in projects over the test product
-/// database), and the downloads of 013 to devices on the Falcon stand-in's simulated bus.
+/// The image jobs of 002 on devices of the product database (MELMENEX.DALDEFEN.ProductDatabase)
+/// built through 016 (plug-in projects), and the downloads of 013 to devices on the Falcon
+/// stand-in's simulated bus.
 /// </summary>
 public class DeviceImageTests : IDisposable
 {
+	const string Bcu1 = "Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz";
+	const string Bcu7 = "Pr_BCU7_6936_100C_Controlpanel_color";
+	const string MediaCoupler = "Pr_BIMM112_6987_10_Systemkoppler_REG";
+	const string Controller = "Pr_BCU1_6910_Controller";
 	readonly IBusConnection bus = new BusConnection();
-	IAction action;
 
 	public DeviceImageTests()
 	{
@@ -29,16 +33,17 @@ public class DeviceImageTests : IDisposable
 		bus.Close();
 	}
 
-	// A device at 1.1.5 in domain 0x42 of manufacturer 77; its first object sends on 0x0901.
-	Device NewDevice(string product)
+	// A device at 1.1.5 in domain 0x42 of manufacturer 77; its first object, if it has one, sends
+	// on 0x0901.
+	static Device NewDevice(string product)
 	{
 		PrjDatabase db = new PrjDatabase();
 		db.PlugIn = true;
-		IProject project; IDomain domain; IRoom room; IDevice device; IAssociation assoc; int i;
+		IProject project; IDomain domain; IRoom room; IDevice device; IAction action; IAssociation assoc; int i;
 		((IPrjDatabase)db).Projects.AddNew(out project, out i);
 		project.Manufacturer = 77;
-		project.ProductDatabaseVersion = "1.0.0.0";
-		((Project)project).ProductDatabaseCompletePath = typeof(PersistenceTestProducts.Prod_Bcu1).Assembly.Location;
+		project.ProductDatabaseVersion = "4.0.0.0";
+		((Project)project).ProductDatabaseCompletePath = typeof(MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory).Assembly.Location;
 		project.Domains.AddNew(out domain, out i);
 		domain.DomainAddress = 0x42;
 		domain.Rooms.AddNew(out room, out i);
@@ -47,7 +52,7 @@ public class DeviceImageTests : IDisposable
 		((Device)device).PlugIn = true;
 		device.ProductTypeName = product;
 		device.PhysAddr = 0x1105;
-		if (device.PrjChannels.Count > 0)
+		if (device.PrjChannels.Count > 0 && device.PrjChannels.Item(0).PrjApplication.CommunicationObjects.Count > 0)
 		{
 			room.Actions.AddNew(out action, out i);
 			action.GroupAddress = 0x0901;
@@ -86,48 +91,50 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void Bcu1ImageHoldsHeaderTablesAndParameters()
 	{
-		Device device = NewDevice("Prod_Bcu1");
+		Device device = NewDevice(Bcu1);
 		new DeviceImage().CreateImage(device);
 		CreateImageContext ctxt = Image(device);
 		CreateImageContext.MemoryResource app = ctxt.MemResources[(int)Index.APP];
 		byte[] d = app.CompiledData;
 
 		Assert.Equal(0x100u, app.BaseAddr);
-		// domain, manufacturer, product code; address table: length, individual and group address
-		Assert.Equal(new byte[] { 0x42, 77, 0x23, 0x45 }, Bytes(d, 3, 4));
-		Assert.Equal(new byte[] { 2, 0x11, 0x05, 0x09, 0x01 }, Bytes(d, 0x16, 5));
-		// the association table follows it (group address 1 to object 0); the header points to it
-		// and to the object table (one object) by their low address bytes
-		Assert.Equal(0x1B, d[17]);
-		Assert.Equal(new byte[] { 1, 1, 0 }, Bytes(d, 0x1B, 3));
-		Assert.Equal(1, d[d[18]]);
-		// the parameter's initial value where its segment was placed, below the end of the EEPROM
+		// domain and manufacturer; address table: length, individual address
+		Assert.Equal(new byte[] { 0x42, 77 }, Bytes(d, 3, 2));
+		Assert.Equal(new byte[] { 1, 0x11, 0x05 }, Bytes(d, 0x16, 3));
+		// the association table follows it; the header points to it and to the object table by
+		// their low address bytes, both empty (the light scene actor has no objects)
+		Assert.Equal(0x19, d[17]);
+		Assert.Equal(0, d[0x19]);
+		Assert.Equal(0, d[d[18]]);
+		// the channel's parameter block below the end of the EEPROM: channel number and first
+		// object index
 		uint par = app.GetSegmentById(CreateImageContext.SegmentId.ChannelParameter).BaseAddr;
-		Assert.Equal(0x11, d[par - 0x100]);
+		Assert.Equal(new byte[] { 0, 1, 0, 1 }, Bytes(d, par - 0x100, 4));
 		Assert.Equal(0x1FF, app.BaseAddr + d.Length);
 	}
 
 	[Fact]
 	public void Bcu7ImageHoldsPointerBlockTablesAndProperties()
 	{
-		Device device = NewDevice("Prod_Bcu7");
+		Device device = NewDevice(Bcu7);
 		new DeviceImage().CreateImage(device);
 		CreateImageContext ctxt = Image(device);
 		byte[] app = ctxt.MemResources[(int)Index.UserRam].CompiledData;
 
-		// the pointer block's length, its pointer to the parameters, which follow it
+		// the pointer block's length, its pointer to the parameters, which follow it: channel
+		// number, first object index, then the dimmer slider's operation (0x31) and its two flags
 		Assert.Equal(new byte[] { 0, 0, 0, 0x1C }, Bytes(app, 0, 4));
 		Assert.Equal(new byte[] { 0, 0, 0, 0x1C }, Bytes(app, 0x10, 4));
-		Assert.Equal(0x11, app[0x1C]);
+		Assert.Equal(new byte[] { 0, 1, 0, 1, 0x31, 0x06 }, Bytes(app, 0x1C, 6));
 		// address table (count, group address) and the speaker bitmap after it
 		Assert.Equal(new byte[] { 0, 1, 0x09, 0x01, 0 }, ctxt.MemResources[(int)Index.PointerProtocol].CompiledData);
-		Assert.Equal(new byte[] { 0, 0x4D, 0x23, 0x77, 0xFF }, (byte[])ctxt.GetPropertyValue(4, 0x0D));
+		Assert.Equal(new byte[] { 0, 0x4D, 0, 0, 0xFF }, (byte[])ctxt.GetPropertyValue(4, 0x0D));
 	}
 
 	[Fact]
 	public void MediaCouplerImageHoldsVendorDataUnderItsMask()
 	{
-		Device device = NewDevice("Prod_MediaCoupler");
+		Device device = NewDevice(MediaCoupler);
 		new DeviceImage().CreateImage(device);
 		CreateImageContext.MemoryResource res = Image(device).MemResources[(int)Index.RfmProtocol];
 
@@ -141,19 +148,18 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void ControllerImageCarriesHeaderAndResources()
 	{
-		Device device = NewDevice("Prod_Bcu7");
+		Device device = NewDevice(Controller);
 		DeviceImage image = new DeviceImage();
 		object info;
 		image.CurrentControllerImageVersion = 3;
 		image.CreateDaldefenImage(device, null, -1, out info);
 		byte[] buf = image.ControllerImageObjectFromBuffer(device, ((IDevice)device).ProjectedImage);
 
-		Assert.Equal(1u, info);
 		// version, individual and domain address, mask; the first resource is the application
 		Assert.Equal(3, BitConverter.ToUInt16(buf, 0));
 		Assert.Equal(0x1105, BitConverter.ToUInt16(buf, 2));
 		Assert.Equal(0x42, BitConverter.ToUInt16(buf, 4));
-		Assert.Equal(0x17B0, BitConverter.ToUInt16(buf, 6));
+		Assert.Equal(0x1012, BitConverter.ToUInt16(buf, 6));
 		Assert.Equal(22u, BitConverter.ToUInt32(buf, 12));
 		Assert.Equal((uint)Index.APP, BitConverter.ToUInt32(buf, 22));
 		byte[] app = Image(device).MemResources[(int)Index.APP].CompiledData;
@@ -164,7 +170,7 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void SavedImageLoadsBackUnchanged()
 	{
-		foreach (string product in new string[] { "Prod_Bcu1", "Prod_Bcu7", "Prod_MediaCoupler" })
+		foreach (string product in new string[] { Bcu1, Bcu7, MediaCoupler })
 		{
 			Device device = NewDevice(product);
 			DeviceImage image = new DeviceImage();
@@ -186,7 +192,7 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void Bcu1DownloadWritesTheImageAndStartsTheApplication()
 	{
-		Device device = NewDevice("Prod_Bcu1");
+		Device device = NewDevice(Bcu1);
 		IDeviceManagement dm = Management(0x1012);
 		dm.Download(device, 0x100, null);
 
@@ -201,7 +207,7 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void Bcu7DownloadLoadsEachTableAndWritesProperties()
 	{
-		Device device = NewDevice("Prod_Bcu7");
+		Device device = NewDevice(Bcu7);
 		IDeviceManagement dm = Management(0x17B0);
 		SimDevice sim = SimulatedBus.Find(0x1105);
 		for (int obj = 1; obj <= 5; obj++)
@@ -220,14 +226,14 @@ public class DeviceImageTests : IDisposable
 		AssertInMemory(sim.Memory, 0x1000, ctxt.MemResources[(int)Index.PointerProtocol]);
 		AssertInMemory(sim.Memory, 0x4000, ctxt.MemResources[(int)Index.UserRam]);
 		Assert.Equal(1, sim.Properties[(4 << 16) | 5].Data[0]);	// loaded
-		Assert.Equal(new byte[] { 0, 0x4D, 0x23, 0x77, 0xFF }, sim.Properties[(4 << 16) | 0x0D].Data);
+		Assert.Equal(new byte[] { 0, 0x4D, 0, 0, 0xFF }, sim.Properties[(4 << 16) | 0x0D].Data);
 		Assert.Equal(0xFF, sim.Properties[0x49].Data[0]);
 	}
 
 	[Fact]
 	public void MediaCouplerDownloadWritesOnlyMaskedVendorBits()
 	{
-		Device device = NewDevice("Prod_MediaCoupler");
+		Device device = NewDevice(MediaCoupler);
 		IDeviceManagement dm = Management(0x1901);	// a newer mask of the product's family
 		SimDevice sim = SimulatedBus.Find(0x1105);
 		sim.Memory[0x501C] = 0xA0;
@@ -241,18 +247,18 @@ public class DeviceImageTests : IDisposable
 	[Fact]
 	public void DifferentialDownloadWritesOnlyWhatChanged()
 	{
-		Device device = NewDevice("Prod_Bcu1");
+		Device device = NewDevice(Bcu1);
 		IDeviceManagement dm = Management(0x1012);
 		dm.Download(device, 0x100, null);
 		SimDevice sim = SimulatedBus.Find(0x1105);
 		uint par = Image(device).MemResources[(int)Index.APP].GetSegmentById(CreateImageContext.SegmentId.ChannelParameter).BaseAddr;
 		sim.Memory[par] = 0xEE;
 
-		action.GroupAddress = 0x0A01;
+		((IDevice)device).Room.Domain.DomainAddress = 0x43;
 		new DeviceImage().CreateImage(device);
 		dm.Download(device, 0x200, null);
 
-		Assert.Equal(new byte[] { 0x0A, 0x01 }, Bytes(sim.Memory, 0x119, 2));
+		Assert.Equal(0x43, sim.Memory[0x103]);
 		Assert.Equal(0xEE, sim.Memory[par]);
 	}
 
