@@ -8,7 +8,6 @@ namespace MELMENEX.pp.Persistence
 	using MELMENEX.pp.PDBEnums;
 	using MELMENEX.pp.PersistenceDataTypes;
 	using MELMENEX.pp.Persistence;
-	using Util;
 	using System.Runtime.Serialization ;
 
   /// <summary>
@@ -443,7 +442,7 @@ namespace MELMENEX.pp.Persistence
 					// product communication object.
 					if (communicationObjects.Count == 0)
 					{
-						MELMENEX.pp.ProductData.ProdObjects products = factory.GetProdObjects(this);
+						ProdObjects products = factory.GetProdObjects(this);
             
 						System.Collections.IEnumerator enumerator = ((System.Collections.ArrayList) products).GetEnumerator();
 						ProdObject productCommunicationObject;

@@ -26,7 +26,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 		/// <summary>
 		/// States of an individual connection
 		/// </summary>
-		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected};
+		public enum ConnectionState {Undefined, Disconnected, AutoDisconnected, ServerDisconnected, Connected,
+			Valid = Connected, ErrHeartbeat = AutoDisconnected};	// names used by the EDI connector (FalconEibnetEdi)
 
 		/// <summary>
 		/// Default socket type for raw data event information (normally used for logging)
@@ -859,7 +860,10 @@ namespace Cyteza.EibnetIp.CoreImpl
 			}
 			if(m_localDataSocket != null)
 			{
-                m_localDataSocket.Shutdown(SocketShutdown.Both);
+                // In NAT mode the data socket made by the constructor is never connected, and
+                // Shutdown throws on an unconnected socket.
+                if (m_localDataSocket.Connected)
+                    m_localDataSocket.Shutdown(SocketShutdown.Both);
                 m_localDataSocket.Close();
                 m_localDataSocket = null;
 			}
@@ -1117,7 +1121,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 
                             try
                             {
-                                if ((body.ChannelId == m_byCommunicationChannelId) && (body.Status == Convert.ToByte(CDisconnectResponse.StatusCode.NoError)))
+                                if ((body.ChannelId == m_byCommunicationChannelId) && (body.Status == Convert.ToByte(CDisconnectResponse.StatusCode.E_NO_ERROR)))
                                 {
                                     m_bConnected = false;
                                     m_DisconnectedEvent.Set();
@@ -1298,7 +1302,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                 switch (hdr10.ServiceType)
                 {
                     // Tunneling request
-                    case SvcType.TunnelingRequest:
+                    case SvcType.ServiceTypeTunnelingRequest:
                         {
                             Log.InfoLog("(DataReceiveThread) Received tunneling request");
 
@@ -1342,7 +1346,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// second time. With the expected counter at 5, a telegram
 									// numbered 4 is ACKed and dropped; one numbered 5 is ACKed and
 									// delivered, and the expected counter becomes 6.
-									if (treqb.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (treqb.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										Log.ErrorLog("(DataReceiveThread) Telegram is ACKed and discarded, as sequence counter is too small by 1");
 										bSendAckAndAddToBuffer = true;
@@ -1433,7 +1437,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Received tunneling ACK
-                    case SvcType.TunnelingAck:
+                    case SvcType.ServiceTypeTunnelingAck:
                         {
                             CTunnelingAckBody tack = (CTunnelingAckBody)msg.Body;
 
@@ -1467,7 +1471,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Device configuration request
-                    case SvcType.DeviceConfigurationRequest:
+                    case SvcType.ServiceTypeDeviceConfigurationRequest:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration request");
 
@@ -1501,7 +1505,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									// For device configuration, a counter off by more than one is
 									// dropped without an ACK, and unlike tunneling the connection
 									// stays up.
-									if (body.ConnectionHeader.SequenceCounter.Value == m_SequenceCounterIn.Value - 1)
+									if (body.ConnectionHeader.SequenceCounter.Value == (byte)(m_SequenceCounterIn.Value - 1))
 									{
 										bSendAckAndAddToBuffer = true;
 									}
@@ -1560,7 +1564,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         break;
 
                     // Device configuration ACK
-                    case SvcType.DeviceConfigurationAck:
+                    case SvcType.ServiceTypeDeviceConfigurationAck:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration ACK");
                             CDeviceConfigurationAckBody cba = (CDeviceConfigurationAckBody)msg.Body;
@@ -1700,7 +1704,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                             }
                             break;
 
-                        case ConnType.DeviceManagementConnection:
+                        case ConnType.ConnTypeDeviceMgmtConnection:
                             {
                                 CDeviceConfigurationRequest devreq = new CDeviceConfigurationRequest();
                                 devreq.Body.ConnectionHeader.CommunicationChannelId = m_byCommunicationChannelId;
@@ -1841,8 +1845,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 						else
 						{
 							// Connection is OK if neither no error, device busy nor key lost... no further errors may be ignored (as per EIBne/IP ist03, section 2.4.3.4. Maintaining a connection, Note 7)
-							if(bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.DataConnectionError)
-								|| bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.CytezaConnectionError)
+							if(bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.E_DATA_CONNECTION)
+								|| bConnStateResp == Convert.ToByte(CConnectionStateResponse.StatusCode.E_CYTEZA_CONNECTION)
 								|| bConnStateResp ==  Convert.ToByte(CConnectionStateResponse.StatusCode.NoError))
 							{
 								Log.InfoLog("Heartbeat response indicates no or no severe error concerning the connection. Keep connection alive.");
