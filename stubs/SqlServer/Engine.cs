@@ -40,7 +40,8 @@
 //     declared type is the type of the result column (INT, TINYINT, BIGINT, BIT, UNIQUEIDENTIFIER,
 //     DATETIME, FLOAT, NVARCHAR, VARBINARY); text and uniqueidentifier columns compare without
 //     regard to case. PRIMARY KEY, UNIQUE, NOT NULL, DEFAULT, CHECK, FOREIGN KEY ... REFERENCES
-//     [ON DELETE CASCADE] (enforced). int IDENTITY(1,1) [PRIMARY KEY] is an auto-increment key.
+//     [ON DELETE CASCADE] (enforced). int IDENTITY(1,1) [PRIMARY KEY] is an auto-increment key;
+//     beside another primary key an IDENTITY column is numbered on insert (MAX + 1).
 //     CLUSTERED/NONCLUSTERED, ON [PRIMARY], WITH (NOLOCK) and COLLATE names are dropped.
 //   - A computed result column is typed by CAST(x AS type)/CONVERT(type, x), or by the variable
 //     it names, else by its value (integer: int/bigint, text: nvarchar, blob: varbinary).
@@ -73,7 +74,8 @@
 // exists, 2627 duplicate key, 2714 object exists, 2812 no such procedure, 3101/3102 restore while
 // in use, 3201 no backup file, 3701 drop of a missing procedure, 3703 detach while in use, 5030
 // rename while in use, 5120 no database file, 8144/8145 wrong arguments, 8162 OUTPUT mismatch,
-// 15010 no such database, 50000 RAISERROR text, 40000 anything outside this subset.
+// 15010 no such database, 3702 drop while in use, 4060 login to a missing database, 50000
+// RAISERROR text, 40000 anything outside this subset (the message names the SQLite statement).
 using System;
 using System.Collections.Generic;
 using System.Text;
