@@ -56,6 +56,8 @@ namespace FalconEibnetEdi
 		{
 			private EIBA.Interop.Falcon.ICustomcEmiMessageEvent iExternal;
 			private IntPtr ptrComObj;
+			private int cookie = Interlocked.Increment(ref lastCookie);
+			private static int lastCookie;
 			private StaticLog _log = new StaticLog();
 
 			public CustomMessageEventHelper(EIBA.Interop.Falcon.ICustomcEmiMessageEvent iExt)
@@ -101,9 +103,9 @@ namespace FalconEibnetEdi
 
 			public int GetCookie()
 			{
-				// The cookie is the lower 32 bits of the COM interface pointer, so each distinct
-				// sink yields a distinct cookie while it stays registered.
-				return ((IntPtr)ptrComObj).ToInt32();
+				// The cookie is a number drawn at Advise, distinct for each sink; a COM interface
+				// pointer does not fit the int cookie in a 64-bit process.
+				return cookie;
 			}
 		}
 		#endregion
@@ -309,10 +311,10 @@ namespace FalconEibnetEdi
 			CEibnetIpConnection.ConnectionState ConnState)
 		{
 			_log.LogError("OnGwDisconnect: source = " + Source.ToString() + ", state = " + ConnState.ToString());
-			// Only heartbeat and sequence failures trigger a single reconnect attempt. A
-			// successful reconnect sends no lifetime message to the client.
-			if (ConnState == CEibnetIpConnection.ConnectionState.ErrHeartbeat ||
-				ConnState == CEibnetIpConnection.ConnectionState.ErrConnState)
+			// Only heartbeat and sequence failures (both ErrHeartbeat, the stack's AutoDisconnected)
+			// trigger a single reconnect attempt. A successful reconnect sends no lifetime message
+			// to the client.
+			if (ConnState == CEibnetIpConnection.ConnectionState.ErrHeartbeat)
 			{
 				//Try to reconnect:
 				try
@@ -512,10 +514,10 @@ namespace FalconEibnetEdi
 						switch (_testMode)
 						{
 							case 1:
-								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.Ets3Emulation;
+								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.SendRealIpHpaiAlsoIfNatEnabled;
 								break;
 							case 2:
-								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.Tp1Emulation;
+								_gatewayCon.TestMode = CEibnetIpConnection.TestModeTypes.SendNullHpaiAlsoIfNatNotEnabled;
 								break;
 						}
 
@@ -774,12 +776,12 @@ namespace FalconEibnetEdi
 			get
 			{
 				if (_gatewayCon != null)
-					if (_gatewayCon.TunnelingLayer == TunnelingCytezaLayer.BusMonitor)
-						return EIBA.Interop.Falcon.Layer.Busmon;
+					if (_gatewayCon.TunnelingLayer == TunnelingCytezaLayer.Busmonitor)
+						return EIBA.Interop.Falcon.Layer.Layer_Network;
 					else
-						return EIBA.Interop.Falcon.Layer.Tunneling;
+						return EIBA.Interop.Falcon.Layer.Layer_DataLink;
 
-				return EIBA.Interop.Falcon.Layer.Tunneling;
+				return EIBA.Interop.Falcon.Layer.Layer_DataLink;
 			}
 		}
 		public EIBA.Interop.Falcon.DeviceWriteError VariantWrite(object var)
@@ -885,8 +887,7 @@ namespace FalconEibnetEdi
 				switch (gatewayCon.State)
 				{
 					case CEibnetIpConnection.ConnectionState.Disconnected:
-					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:
-					case CEibnetIpConnection.ConnectionState.ErrConnState:
+					case CEibnetIpConnection.ConnectionState.ErrHeartbeat:	// also a lost sequence
 					{
 						// Try to connect and disconnect
 						try
@@ -1226,12 +1227,10 @@ namespace FalconEibnetEdi
 
 					// calculate the memory size as (number of structs x sizeof(one struct) )
 					int structSize = Marshal.SizeOf(typeof(EIBA.Interop.Falcon.EdiDiagnosticcEmiTelegram));
-					// The caller owns this CoTaskMem block and must free it. The pointer is
-					// written as Int32, so this works only in a 32-bit process.
+					// The caller owns this CoTaskMem block and must free it.
 					IntPtr arrayBase = Marshal.AllocCoTaskMem(structSize * nToCopy);
 
-					// Marshal.WriteInt32(ref, val) only accepts int as ref argument
-					Marshal.WriteInt32(ppMsgs, arrayBase.ToInt32());
+					Marshal.WriteIntPtr(ppMsgs, arrayBase);
 					plMessages = nToCopy;		// tell client the number of copied messages
 
 					// Copy from Index = Count - nToCopy to Count
@@ -1241,7 +1240,7 @@ namespace FalconEibnetEdi
 						// copy one EDIDiagCEmi struct from buffer to unmanaged memory
 						Marshal.StructureToPtr(
 							(EIBA.Interop.Falcon.EdiDiagnosticcEmiTelegram)lstDiagTelegrams[i],
-							(IntPtr) (arrayBase.ToInt32() + j*structSize), false);
+							(IntPtr) (arrayBase.ToInt64() + j*structSize), false);
 					}
 				}
 			}
