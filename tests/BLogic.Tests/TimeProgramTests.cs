@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using MELMENEX.pp.BLogic;
+using MELMENEX.pp.PDBEnums;
+using Xunit;
+
+// Group addresses, associations, controllers, scenes, special days and time events through
+// new PrjDatabase(), as the main window calls them, on the SQL Server stand-in.
+public class TimeProgramTests
+{
+	private IPrjDatabase db;
+	private string folder, name;
+	private IProject project;
+	private IRoom room;
+	private IFunction function;
+
+	private void NewProject(string projectName)
+	{
+		folder = StandIn.NewFolder();
+		db = StandIn.NewDatabase(projectName, folder, out name);
+		project = Products(db.Projects.Item(0));
+		project.Manufacturer = 77;
+		project.ProductDatabaseVersion = "1.0.0.0";
+		db.Projects.Update(project);
+		IDomain domain;
+		int i;
+		project.Domains.AddNew(out domain, out i);
+		project.Domains.Update(domain);
+		domain.Rooms.AddNew(out room, out i);
+		room.Name = "Hall";
+		domain.Rooms.Update(room);
+		project.Functions.AddNew(out function, out i);
+		function.Name = "Light";
+		project.Functions.Update(function);
+	}
+
+	/// <summary>
+	/// The product database of the tests' devices (the main window takes it from its Products folder).
+	/// </summary>
+	private static IProject Products(IProject project)
+	{
+		project.ProductDatabaseCompletePath = typeof(PersistenceTestProducts.Prod_Test).Assembly.Location;
+		return project;
+	}
+
+	private IAction NewAction(string actionName)
+	{
+		IAction action;
+		int i;
+		room.Actions.AddNew(out action, out i);
+		action.Name = actionName;
+		action.Function = function;
+		action.GroupAddress = room.GetNextFreeGroupAddress;
+		room.Actions.Update(action);
+		return action;
+	}
+
+	private IDevice NewDevice()
+	{
+		IDevice device;
+		int i;
+		room.Devices.AddNew(out device, out i);
+		device.ProductTypeName = "Prod_Test";
+		room.Devices.Update(device);
+		return device;
+	}
+
+	private IController NewController()
+	{
+		IController controller;
+		int i;
+		project.Controllers.AddNew(out controller, out i);
+		controller.Device = NewDevice();
+		project.Controllers.Update(controller);
+		return controller;
+	}
+
+	private IProject Reopen()
+	{
+		db.Close(name);
+		db = StandIn.Reopen(name, folder);
+		return Products(db.Projects.Item(0));
+	}
+
+	[Fact]
+	public void GroupAddressesAreUniqueInTheProjectAndCopiesAreNumbered()
+	{
+		NewProject("Addresses");
+		IAction light = NewAction("Light"), blind = NewAction("Blind");
+		Assert.NotEqual(light.GroupAddress, blind.GroupAddress);
+		Assert.False(light.IsGroupAddressAllowed(blind.GroupAddress));
+		Assert.False(light.IsGroupAddressAllowed(0));
+		Assert.False(light.IsGroupAddressAllowed(32767));
+		Assert.True(light.IsGroupAddressAllowed(32766));
+
+		// A copy is named after the original with the original's copy count and gets a free address.
+		IAction copy = room.Actions.AddCopyOf(light, Options.FlatCopyForActualization, AssignmetOption.none);
+		IAction second = room.Actions.AddCopyOf(light, Options.FlatCopyForActualization, AssignmetOption.none);
+		Assert.Equal("Light(1)", copy.Name);
+		Assert.Equal("Light(2)", second.Name);
+		Assert.Equal(4, new HashSet<int> { light.GroupAddress, blind.GroupAddress, copy.GroupAddress, second.GroupAddress }.Count);
+
+		project = Reopen();
+		Assert.Equal(4, project.Actions.Count);
+		Assert.Equal(4, project.Functions.Item(0).Actions.Count);
+		IAction found = project.Rooms.Item(0).Actions.Item(0);
+		Assert.Equal("Hall", found.Room.Name);
+		Assert.Equal("Light", found.Function.Name);
+		db.Close(name);
+	}
+
+	[Fact]
+	public void ObjectIsLinkedToAGroupAddressOfItsTypeAndDroppedAgain()
+	{
+		NewProject("Links");
+		IAction light = NewAction("Light"), dimmer = NewAction("Dimmer");
+		dimmer.ObjectType = 2;
+		room.Actions.Update(dimmer);
+		ICommunicationObject switchObject = NewDevice().Channels.Item(0).Application.CommunicationObjects.Item(0);
+
+		IAssociation link;
+		int i;
+		switchObject.Associations.AddNew(out link, out i);
+		link.Action = light;
+		link.CommunicationObject = switchObject;
+		switchObject.Associations.Update(link);
+		// The untyped action takes the object's type (on/off).
+		Assert.Equal(1, light.ObjectType);
+		Assert.True(light.IsInUse);
+		Assert.Equal(1, light.Associations.Count);
+
+		// A dimming group address does not fit the switching object.
+		Assert.False(link.CanDrop((IData)dimmer, DropAction.DropData));
+		Assert.False(dimmer.CanDrop((IData)switchObject, DropAction.Association));
+		Assert.True(link.CanDrop((IData)light, DropAction.DropData));
+
+		switchObject.Associations.Delete(link);
+		Assert.Equal(0, switchObject.Associations.Count);
+		Assert.False(light.IsInUse);
+		Assert.Equal(0, light.ObjectType);
+		db.Close(name);
+	}
+
+	[Fact]
+	public void ControllerKeepsItsClockActions()
+	{
+		NewProject("Clock");
+		IAction time = NewAction("Time"), date = NewAction("Date"), other = NewAction("Other");
+		IController controller = NewController();
+		controller.ClockMode = 1;
+		controller.ClockTimeAction = time;
+		controller.ClockDateAction = date;
+		project.Controllers.Update(controller);
+
+		project = Reopen();
+		controller = project.Controllers.Item(0);
+		Assert.Equal(1, controller.ClockMode);
+		Assert.Equal("Time", controller.ClockTimeAction.Name);
+		Assert.Equal("Date", controller.ClockDateAction.Name);
+		Assert.Null(controller.AstroSwitchAction);
+		Assert.Equal("Prod_Test", controller.Device.ProductTypeName);
+		Assert.True(controller.IsActionInUse(controller.ClockTimeAction));
+		Assert.False(controller.IsActionInUse(project.Actions.Item(2)));
+		db.Close(name);
+	}
+
+	[Fact]
+	public void ScenesAreNumberedAndCopiedWithTheirCommands()
+	{
+		NewProject("Scenes");
+		IAction trigger = NewAction("Scene key"), lamp = NewAction("Lamp");
+		lamp.ObjectType = 1;
+		room.Actions.Update(lamp);
+		IController controller = NewController();
+		IScene scene;
+		ISceneCommand command;
+		int i;
+		controller.Scenes.AddNew(out scene, out i);
+		scene.Number = 1;
+		scene.Name = "Evening";
+		scene.TriggerAction = trigger;
+		scene.TriggerValue = "1";
+		controller.Scenes.Update(scene);
+		scene.SceneCommands.AddNew(out command, out i);
+		command.Action = lamp;
+		command.Value = "1";
+		scene.SceneCommands.Update(command);
+
+		// The copy takes the next free number, its name loses the last four characters and its
+		// trigger action moves to a free group address.
+		int address = trigger.GroupAddress;
+		IScene copy = controller.Scenes.AddCopyOf(scene, Options.FlatCopyForActualization, AssignmetOption.GroupAddressAndPosition);
+		Assert.Equal(2, copy.Number);
+		Assert.Equal("Eve(1)", copy.Name);
+		Assert.Equal("Scene(1)", copy.TriggerAction.Name);
+		Assert.NotEqual(address, copy.TriggerAction.GroupAddress);
+
+		// Inverting swaps the on/off values of the commands.
+		scene.Invert();
+		Assert.Equal("0", scene.SceneCommands.Item(0).Value);
+
+		project = Reopen();
+		IScenes scenes = project.Controllers.Item(0).Scenes;
+		Assert.Equal(2, scenes.Count);
+		ISceneCommand saved = (scenes.Item(0).Number == 1 ? scenes.Item(0) : scenes.Item(1)).SceneCommands.Item(0);
+		Assert.Equal("Lamp", saved.Action.Name);
+		Assert.Equal("0", saved.Value);
+		db.Close(name);
+	}
+
+	[Fact]
+	public void SpecialDayNamesKeepTheirDays()
+	{
+		NewProject("Holidays");
+		IController controller = NewController();
+		ISpecialDayName holidays;
+		int i;
+		controller.SpecialDayNames.AddNew(out holidays, out i);
+		holidays.Name = "Holidays";
+		holidays.Days = "01.01;25.12";
+		controller.SpecialDayNames.Update(holidays);
+		ISpecialDayName copy = controller.SpecialDayNames.AddCopyOf(holidays, Options.FlatCopyForActualization);
+		controller.SpecialDayNames.Update(copy);
+
+		project = Reopen();
+		ISpecialDayNames names = project.Controllers.Item(0).SpecialDayNames;
+		Assert.Equal(2, names.Count);
+		foreach (ISpecialDayName n in names)
+			Assert.Equal("01.01;25.12", n.Days);
+		Assert.Contains("CopyOfHolidays", new[] { names.Item(0).Name, names.Item(1).Name });
+		db.Close(name);
+	}
+
+	[Fact]
+	public void TimeEventsCallScenesOrSendToActionsAndGoWithTheirScene()
+	{
+		NewProject("Timer");
+		IAction lamp = NewAction("Lamp");
+		IController controller = NewController();
+		IScene scene;
+		ISpecialDayName holidays;
+		ITimeEvent atScene, atAction;
+		int i;
+		controller.Scenes.AddNew(out scene, out i);
+		scene.Number = 1;
+		scene.Name = "Morning";
+		controller.Scenes.Update(scene);
+		controller.SpecialDayNames.AddNew(out holidays, out i);
+		holidays.Name = "Holidays";
+		controller.SpecialDayNames.Update(holidays);
+		controller.TimeEvents.AddNew(out atScene, out i);
+		atScene.Scene = scene;
+		atScene.Day = 1;
+		atScene.EventTime = new DateTime(2000, 1, 1, 7, 30, 0);
+		controller.TimeEvents.Update(atScene);
+		controller.TimeEvents.AddNew(out atAction, out i);
+		atAction.Action = lamp;
+		atAction.Value = "1";
+		atAction.SpecialDayName = holidays;
+		atAction.EventTime = new DateTime(2000, 1, 1, 22, 0, 0);
+		controller.TimeEvents.Update(atAction);
+
+		project = Reopen();
+		controller = project.Controllers.Item(0);
+		Assert.Equal(2, controller.TimeEvents.Count);
+		foreach (ITimeEvent e in controller.TimeEvents)
+		{
+			if (e.Scene != null)
+				Assert.Equal("Morning", e.Scene.Name);
+			else
+			{
+				Assert.Equal("Lamp", e.Action.Name);
+				Assert.Equal("Holidays", e.SpecialDayName.Name);
+				Assert.Equal(22, e.EventTime.Hour);
+			}
+		}
+
+		// Deleting the scene deletes the time events that call it.
+		controller.Scenes.Delete(controller.Scenes.Item(0));
+		Assert.Equal(1, controller.TimeEvents.Count);
+		Assert.Equal("Lamp", controller.TimeEvents.Item(0).Action.Name);
+		project = Reopen();
+		Assert.Equal(1, project.Controllers.Item(0).TimeEvents.Count);
+		db.Close(name);
+	}
+}
