@@ -18,6 +18,7 @@ namespace MELMENEX.pp.BLogic
         internal ICommunicationObjects PerscomObjs
         {
             get { return (ICommunicationObjects)PersObject; }
+            set { PersObject = (Persistence.Collection)value; }
         }
 
         internal override IData CreateData()

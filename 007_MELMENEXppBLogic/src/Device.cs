@@ -616,6 +616,9 @@ namespace MELMENEX.pp.BLogic
                     }
                     catch
                     {
+                    }
+                    finally
+                    {
                         if (localDeviceConnection != null)
                         {
                             localDeviceConnection.Close();
@@ -1044,7 +1047,7 @@ namespace MELMENEX.pp.BLogic
                                     || (CObj.Type == ObjectType.DateVariableValueStat) || (CObj.Type == ObjectType.TextStat))
                                 {
                                     // delete the associations of the subsets
-                                    if ((uint)a.Action.ObjectSize > (uint)CObj.Size)
+                                    if ((uint)((Action)a.Action).ObjectSize > (uint)CObj.Size)
                                     {
                                         CObj.Associations.Delete(a);
                                     }
@@ -1052,7 +1055,7 @@ namespace MELMENEX.pp.BLogic
                                 else
                                 {
                                     //delete the Associations, which do not fit
-                                    if (CObj.Size != a.Action.ObjectSize)
+                                    if (CObj.Size != ((Action)a.Action).ObjectSize)
                                     {
                                         CObj.Associations.Delete(a);
                                     }
@@ -1074,7 +1077,7 @@ namespace MELMENEX.pp.BLogic
                                 || (CObj.Type == ObjectType.TextStat))
                             {
                                 // delete the associations of the subsets
-                                if ((uint)rr.Action.ObjectSize > (uint)CObj.Size)
+                                if ((uint)((Action)rr.Action).ObjectSize > (uint)CObj.Size)
                                 {
                                     CObj.Associations.Delete(rr);
                                 }
@@ -1082,7 +1085,7 @@ namespace MELMENEX.pp.BLogic
                             else
                             {
                                 //delete the Associations, which do not fit
-                                if (CObj.Size != rr.Action.ObjectSize)
+                                if (CObj.Size != ((Action)rr.Action).ObjectSize)
                                 {
                                     CObj.Associations.Delete(rr);
                                 }
@@ -1217,13 +1220,13 @@ namespace MELMENEX.pp.BLogic
             }
             if (innerProject == null)
             {
-                image.CreateImage(this.PersDevice);
+                image.CreateImage((MELMENEX.pp.Persistence.Device)this.PersDevice);
             }
             else
             {
-                image.CreateDaldefenImage(this.PersDevice, innerProject, iDevice, out imageinfo);
+                image.CreateDaldefenImage((MELMENEX.pp.Persistence.Device)this.PersDevice, innerProject, iDevice, out imageinfo);
             }
-            return image.ControllerImageObjectFromBuffer(this.PersDevice, ((IDevice)this).ProjectedImage);
+            return image.ControllerImageObjectFromBuffer((MELMENEX.pp.Persistence.Device)this.PersDevice, ((IDevice)this).ProjectedImage);
         }
 
         #endregion

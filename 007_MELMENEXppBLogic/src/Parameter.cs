@@ -572,7 +572,7 @@ namespace MELMENEX.pp.BLogic
 
             try
             {
-                PersParameter.PreviousStep(ref timeValue, ref deltaTimeValue, ref TimeBaseValue, ref stepValue);
+                PersParameter.PreviousStep(ref timeValue, out deltaTimeValue, out TimeBaseValue, out stepValue);
                 Int64 x = (short)(TimeBaseValue << 8) + (byte)stepValue;
                 PersParameter.Value = (x << PersParameter.Parameter.Shift) & (Int64)PersParameter.Parameter.Mask;
             }
@@ -594,7 +594,7 @@ namespace MELMENEX.pp.BLogic
 
             try
             {
-                PersParameter.NextStep(ref timeValue, ref deltaTimeValue, ref TimeBaseValue, ref stepValue);
+                PersParameter.NextStep(ref timeValue, out deltaTimeValue, out TimeBaseValue, out stepValue);
                 Int64 x = (short)(TimeBaseValue << 8) + (byte)stepValue;
                 PersParameter.Value = (x << PersParameter.Parameter.Shift) & (Int64)PersParameter.Parameter.Mask;
             }

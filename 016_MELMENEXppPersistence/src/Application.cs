@@ -70,6 +70,16 @@ namespace MELMENEX.pp.Persistence
 			get { return application.Reference; }
 		}
 
+		public uint Version
+		{
+			get { return application.Version; }
+		}
+
+		public bool Auto
+		{
+			get { return application.Auto; }
+		}
+
 		public Status Status
 		{
 			get { return application.Status; }
