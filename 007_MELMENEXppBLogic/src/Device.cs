@@ -1407,7 +1407,7 @@ namespace MELMENEX.pp.BLogic
             bool ret = false;
 
             string executingPath = Assembly.GetExecutingAssembly().Location.ToLower();
-            string basePath = executingPath.Substring(0,executingPath.LastIndexOf(@"\"));
+            string basePath = Path.GetDirectoryName(executingPath);
 
             if (basePath.EndsWith("daldefen-tool"))
             {
