@@ -2503,9 +2503,7 @@ namespace MELMENEX.pp.DeviceImage {
         
         // Handles multicontroller devices
         protected bool IsMultiController(Persistence.Device device) {
-            // If device is null while the flag is already set, the cast below fails, because the
-            // condition uses || rather than &&.
-            if (device != null || bMulitController) {
+            if (device != null) {
                 foreach (Persistence.IPrjParameter prjpar in ((Persistence.IDevice)device).PrjParameters) {
                     if (prjpar.Parameter.Text != null && prjpar.Parameter.Text.Equals("PanelType")) {
                         if (prjpar.Parameter.StringValue != null && prjpar.Parameter.StringValue.ToLower().Equals("pptoolb.dll")) {
