@@ -107,8 +107,7 @@ public class DeviceTests
 	}
 
 	// A device parameter decides which parameters the application has: a second object of the
-	// scene actor brings the type of its second actor, and the panel's feedback display brings
-	// its object.
+	// scene actor brings the type of its second actor, and takes it again.
 	[Fact]
 	public void ChangedParameterBringsOrTakesConditionalParameters()
 	{
@@ -120,11 +119,9 @@ public class DeviceTests
 		Assert.Null(Find(scenes.Parameters, "Aktor 2"));
 
 		Find(actor.Parameters, "Anzahl der Objekte").Value = 2;
-		actor.ParametersChanged();
 		Assert.NotNull(Find(scenes.Parameters, "Aktor 2"));
 
 		Find(actor.Parameters, "Anzahl der Objekte").Value = 1;
-		actor.ParametersChanged();
 		Assert.Null(Find(scenes.Parameters, "Aktor 2"));
 		db.Close(name);
 	}
@@ -197,22 +194,30 @@ public class DeviceTests
 		db.Close(name);
 	}
 
-	// Saving a changed device builds its image; another parameter value gives another image.
+	// The image is built again after a parameter change, as the main window has it done: the play
+	// button's feedback display (and the object it brings) changes it. The project keeps it.
 	[Fact]
 	public void SavedDeviceHasItsProjectedImage()
 	{
 		IPrjDatabase db;
 		string folder, name;
 		IRoom room = NewRoom(out db, out folder, out name);
-		IDevice device = Add(room, SceneActor);
-		byte[] first = device.ProjectedImage;
-		Assert.NotEmpty(first);
-
-		Find(device.Parameters, "Anzahl der Lichtszenen").Value = 3;
-		device.ParametersChanged();
-		device.PhysAddr = 0x1105;
+		IDevice device = Add(room, Panel);
+		IApplication play = device.GetApplicationFromChannel("App_MdPlayTaster", device.Channels.Item(0));
 		room.Devices.Update(device);
-		Assert.NotEqual(first, device.ProjectedImage);
+		byte[] before = device.ProjectedImage;
+		Assert.NotEmpty(before);
+
+		Find(play.Parameters, "Zustandsanzeige Rückmeldung").Value = 1;
+		((Device)device).CreateImage();
+		byte[] after = device.ProjectedImage;
+		Assert.NotEqual(before, after);
+		Assert.Contains("Rückmeldung", Objects(play));
+		room.Devices.Update(device);
+		db.Close(name);
+
+		db = StandIn.Reopen(name, folder);
+		Assert.Equal(after, db.Projects.Item(0).Domains.Item(0).Rooms.Item(0).Devices.Item(0).ProjectedImage);
 		db.Close(name);
 	}
 
@@ -234,7 +239,7 @@ public class DeviceTests
 		device.PhysAddr = 0x1105;
 		room.Devices.Update(device);
 		SimulatedBus.Reset();
-		SimDevice sim = SimulatedBus.AddDevice(0xFFFF, 0x0012);
+		SimDevice sim = SimulatedBus.AddDevice(0xFFFF, 0x1012);
 		sim.ProgMode = true;
 		BusConnection bus = new BusConnection();
 		((IBusConnection)bus).Open(SimulatedBus.EdiGuid.ToString("B"), null);
