@@ -8,6 +8,7 @@ using System.Diagnostics;
 using MELMENEX.pp.Utilities;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
+using ProductTypeEnum = MELMENEX.pp.PDBEnums.ProductType;
 
 namespace MELMENEX.pp.DeviceImage {
     public class DeviceImage {
@@ -2273,7 +2274,7 @@ namespace MELMENEX.pp.DeviceImage {
 									bool hasMask = r.ReadBoolean();
 									if (hasMask) {
 										seg2.UseMask(0);
-	                                	seg2.Data = r.ReadBytes((int)allocSize);
+	                                	seg2.Mask = r.ReadBytes((int)allocSize);
 									}
 								}
                             }
@@ -2502,9 +2503,7 @@ namespace MELMENEX.pp.DeviceImage {
         
         // Handles multicontroller devices
         protected bool IsMultiController(Persistence.Device device) {
-            // If device is null while the flag is already set, the cast below fails, because the
-            // condition uses || rather than &&.
-            if (device != null || bMulitController) {
+            if (device != null) {
                 foreach (Persistence.IPrjParameter prjpar in ((Persistence.IDevice)device).PrjParameters) {
                     if (prjpar.Parameter.Text != null && prjpar.Parameter.Text.Equals("PanelType")) {
                         if (prjpar.Parameter.StringValue != null && prjpar.Parameter.StringValue.ToLower().Equals("pptoolb.dll")) {
