@@ -5,7 +5,8 @@ using MELMENEX.pp.PDBEnums;
 using Xunit;
 
 // Group addresses, associations, controllers, scenes, special days and time events through
-// new PrjDatabase(), as the main window calls them, on the SQL Server stand-in.
+// new PrjDatabase(), as the main window calls them, on the SQL Server stand-in with devices of
+// the catalogue (MELMENEX.DALDEFEN.ProductDatabase).
 public class TimeProgramTests
 {
 	private IPrjDatabase db;
@@ -18,13 +19,15 @@ public class TimeProgramTests
 	{
 		folder = StandIn.NewFolder();
 		db = StandIn.NewDatabase(projectName, folder, out name);
-		project = Products(db.Projects.Item(0));
+		project = db.Projects.Item(0);
 		project.Manufacturer = 77;
-		project.ProductDatabaseVersion = "1.0.0.0";
+		project.ProductDatabaseVersion = "4.0.0.0";
+		project.ProductDatabasePath = "MELMENEX.DALDEFEN.ProductDatabase.dll";
 		db.Projects.Update(project);
 		IDomain domain;
 		int i;
 		project.Domains.AddNew(out domain, out i);
+		domain.DomainAddress = 1;
 		project.Domains.Update(domain);
 		domain.Rooms.AddNew(out room, out i);
 		room.Name = "Hall";
@@ -32,15 +35,6 @@ public class TimeProgramTests
 		project.Functions.AddNew(out function, out i);
 		function.Name = "Light";
 		project.Functions.Update(function);
-	}
-
-	/// <summary>
-	/// The product database of the tests' devices (the main window takes it from its Products folder).
-	/// </summary>
-	private static IProject Products(IProject project)
-	{
-		project.ProductDatabaseCompletePath = typeof(PersistenceTestProducts.Prod_Test).Assembly.Location;
-		return project;
 	}
 
 	private IAction NewAction(string actionName)
@@ -55,12 +49,12 @@ public class TimeProgramTests
 		return action;
 	}
 
-	private IDevice NewDevice()
+	private IDevice NewDevice(string product)
 	{
 		IDevice device;
 		int i;
 		room.Devices.AddNew(out device, out i);
-		device.ProductTypeName = "Prod_Test";
+		device.ProductTypeName = product;
 		room.Devices.Update(device);
 		return device;
 	}
@@ -70,7 +64,7 @@ public class TimeProgramTests
 		IController controller;
 		int i;
 		project.Controllers.AddNew(out controller, out i);
-		controller.Device = NewDevice();
+		controller.Device = NewDevice("Pr_BCU1_6910_Controller");
 		project.Controllers.Update(controller);
 		return controller;
 	}
@@ -79,7 +73,7 @@ public class TimeProgramTests
 	{
 		db.Close(name);
 		db = StandIn.Reopen(name, folder);
-		return Products(db.Projects.Item(0));
+		return db.Projects.Item(0);
 	}
 
 	[Fact]
@@ -116,7 +110,8 @@ public class TimeProgramTests
 		IAction light = NewAction("Light"), dimmer = NewAction("Dimmer");
 		dimmer.ObjectType = 2;
 		room.Actions.Update(dimmer);
-		ICommunicationObject switchObject = NewDevice().Channels.Item(0).Application.CommunicationObjects.Item(0);
+		IDevice panel = NewDevice("Pr_BCU7_6936_100C_Controlpanel_color");
+		ICommunicationObject switchObject = panel.GetApplicationFromChannel("App_MdPlayTaster", panel.Channels.Item(0)).CommunicationObjects.Item(0);
 
 		IAssociation link;
 		int i;
@@ -158,7 +153,7 @@ public class TimeProgramTests
 		Assert.Equal("Time", controller.ClockTimeAction.Name);
 		Assert.Equal("Date", controller.ClockDateAction.Name);
 		Assert.Null(controller.AstroSwitchAction);
-		Assert.Equal("Prod_Test", controller.Device.ProductTypeName);
+		Assert.Equal("Pr_BCU1_6910_Controller", controller.Device.ProductTypeName);
 		Assert.True(controller.IsActionInUse(controller.ClockTimeAction));
 		Assert.False(controller.IsActionInUse(project.Actions.Item(2)));
 		db.Close(name);
