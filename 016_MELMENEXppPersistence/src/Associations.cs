@@ -31,10 +31,11 @@ namespace MELMENEX.pp.Persistence {
 
 			/// <summary>
 			/// Only the Associations cancel signal is handled: the in-memory list is thrown away
-			/// and reloaded with Fill, which drops unsaved changes.
+			/// and reloaded with Fill, which drops unsaved changes. A plug-in list has no database
+			/// to reload from (the signal is static and reaches every list) and is left as it is.
 			/// </summary>
 			void IDomainCancelNotification.OnCancel(object sender, CancelDescription cancelDescription) {
-				if(cancelDescription == CancelDescription.Associations) {
+				if(cancelDescription == CancelDescription.Associations && !((Data)this.Parent).PlugIn) {
 					this.ArrayList.Clear();
 
 					this.Fill();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Data.SqlTypes;
 using System.IO;
 using MELMENEX.pp.Persistence;
 using MELMENEX.pp.PDBEnums;
@@ -189,5 +190,94 @@ public class ProjectDatabaseTests
 		Assert.Equal(0, p.Controllers.Count);
 		Assert.Equal(1, p.Functions.Count);
 		Assert.Equal(0, p.Functions.Item(0).Actions.Count);
+	}
+
+	[Fact]
+	public void InnerProjectAndSnapshot()
+	{
+		string name;
+		IPrjDatabase db = Opened("Innen", out name);
+		IRoom room; IAction action; IDevice device;
+		NewProject(db, out room, out action, out device);
+		((Device)device).SaveInnerProject(new SqlBinary(new byte[] { 1, 2, 3 }));
+		Assert.Equal(new byte[] { 1, 2, 3 }, ((Device)device).LoadInnerProject().Value);
+
+		// The device is edited after a snapshot; popping it brings the stored device back.
+		device.PushSnapshot();
+		device.PhysAddr = 0x1201;
+		room.Devices.Update(device);
+		Assert.Equal(0x1201, Reloaded(name).Domains.Item(0).Rooms.Item(0).Devices.Item(0).PhysAddr);
+		device.PopSnapshot();
+		Assert.Equal(0x1105, Reloaded(name).Domains.Item(0).Rooms.Item(0).Devices.Item(0).PhysAddr);
+	}
+
+	[Fact]
+	public void CancelBringsBackTheSavedState()
+	{
+		string name;
+		IPrjDatabase db = Opened("Abbruch", out name);
+		IRoom room; IAction action; IDevice device;
+		NewProject(db, out room, out action, out device);
+		db.Save();
+		room.Name = "Bad";
+		room.Domain.Rooms.Update(room);
+
+		db.Cancel();
+		Assert.Equal("Küche", Reloaded(name).Domains.Item(0).Rooms.Item(0).Name);
+	}
+
+	[Fact]
+	public void RenameAndSaveAs()
+	{
+		string name;
+		IPrjDatabase db = Opened("Alt", out name);
+		IRoom room; IAction action; IDevice device;
+		IProject project = NewProject(db, out room, out action, out device);
+		string guid = name.Substring(name.Length - 36);
+
+		db.Rename("Neu");
+		string renamed = "Neu___" + guid;
+		Assert.True(Attached(renamed));
+		Assert.False(Attached(name));
+		Assert.True(File.Exists(Path.Combine(Folder, renamed + ".mdf")));
+		Assert.Equal("Küche", Reloaded(renamed).Domains.Item(0).Rooms.Item(0).Name);
+
+		// The copy gets a name, an ID and a project row of its own, and is closed.
+		Guid id = project.ItemID;
+		string copy = db.SaveAs("Kopie", Folder, Template);
+		Assert.StartsWith("Kopie___", copy);
+		Assert.False(Attached(copy));
+		Assert.True(Attached(renamed));
+		IProject p = Reloaded(copy);
+		Assert.Equal("Kopie", p.Name);
+		Assert.Equal(copy.Substring(copy.Length - 36), p.ProjectID);
+		Assert.NotEqual(id, p.ItemID);
+		Assert.Equal(id, Reloaded(renamed).ItemID);
+		Assert.Equal("Küche", p.Domains.Item(0).Rooms.Item(0).Name);
+	}
+
+	[Fact]
+	public void ProjectInfosListTheDatabasesOfAFolder()
+	{
+		string folder = Path.Combine(Root, "Liste");
+		Directory.CreateDirectory(folder);
+		IPrjDatabase db = new PrjDatabase();
+		string name = db.Create("Liste", folder, Template);
+		db.Open(name, folder);
+		IProject project; int i;
+		db.Projects.AddNew(out project, out i);
+		project.Name = "Liste";
+		project.Created = project.Changed = new DateTime(2024, 5, 6, 7, 8, 9);
+		project.Manufacturer = 77;
+		db.Projects.Update(project);
+		db.Close(name);
+
+		IProjectInfos infos = db.ProjectInfos(folder);
+		Assert.Equal(1, infos.Count);
+		Assert.Equal(name, infos.Item(0).DBName);
+		Assert.Equal("Liste", infos.Item(0).ProjectName);
+		Assert.Equal(77, infos.Item(0).Manufacturer);
+		Assert.Equal(project.Changed, infos.Item(0).LastChanged);
+		Assert.False(Attached(name));
 	}
 }

@@ -2,6 +2,7 @@
 // (product with a parameter and a channel, the channel's application with a parameter and an
 // object, DatabaseHeader), loaded by ProductFactory from this assembly's path.
 using System;
+using System.Runtime.Serialization;
 using MELMENEX.pp.PDBEnums;
 using MELMENEX.pp.ProductData;
 
@@ -48,6 +49,11 @@ namespace PersistenceTestProducts
 				ch.Initialize("Channel 1", 3, "", 0, true, 0, new Guid("0B0C0D0E-0000-4000-8000-000000000003"));
 				return ch;
 			}
+
+			public Ch_1() { }
+
+			// Channel is ISerializable: a device's snapshot (a deep copy) builds its channels with this.
+			protected Ch_1(SerializationInfo info, StreamingContext context) : base(info, context) { }
 		}
 	}
 
