@@ -69,8 +69,7 @@ namespace FalconEibnetEdi
 
         // delay time in MS between last request to send or receive and next request to send
         const uint _delayInMsBetweenSend = 20;
-        [DllImport("kernel32.dll")]
-        static extern uint GetTickCount();
+        static uint GetTickCount() { return (uint)Environment.TickCount; }
         uint _lastTickCount = GetTickCount();
 
 
@@ -151,7 +150,7 @@ namespace FalconEibnetEdi
             // cMessageLength holds the struct size, and IEdicEmi.Write checks that size to tell
             // the message format.
             msgFalcon.cMessageLength = Convert.ToUInt16(Marshal.SizeOf(new FalconMessage2()));
-            msgFalcon.eService = FalconService.cEmi;
+            msgFalcon.eService = FalconService.dwcEmiMessageService;
             msgFalcon.rMessage.wLength = Convert.ToUInt16(Telegram.Length);
             // The data buffer always has 512 bytes. Frames longer than 512 bytes throw
             // IndexOutOfRange in the copy loop.
@@ -251,7 +250,7 @@ namespace FalconEibnetEdi
                 this.evClientSink.Set();
             
                 // Only cEmi messages go to the diagnostic queue. Lifetime (Edi) messages do not.
-                if(msgFalcon.eService == FalconService.cEmi)
+                if(msgFalcon.eService == FalconService.dwcEmiMessageService)
                     this.AddToDiagQueue(msgFalcon, bReceived);
             }
             catch(Exception e)
@@ -268,16 +267,16 @@ namespace FalconEibnetEdi
 			
 
                 msgFalcon.cMessageLength = Convert.ToUInt16(Marshal.SizeOf(new FalconMessage2()));
-                msgFalcon.eService = FalconService.Edi;
+                msgFalcon.eService = FalconService.dwcLifeTimeService;
                 msgFalcon.rMessage.cData = new byte[MaxcEmiTelegramLength];
                 // For internal messages wLength holds the message type rather than a byte count.
-                msgFalcon.rMessage.wLength = Convert.ToByte(InternalMessageType.MSG_INTERNAL_LIFE_TIME_CHECK);
+                msgFalcon.rMessage.wLength = Convert.ToByte(InternalMessageType.dwcLifeTimeMessage);
                 msgFalcon.rMessage.cData[0] = 0; // internal/external life time
                 msgFalcon.rMessage.cData[1] = 0; // not used
                 if (bConnected)
-                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.InfoConnected); //info and event sensitive
+                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.Init); //info and event sensitive
                 else
-                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.InfoNotConnected);
+                    msgFalcon.rMessage.cData[2] = Convert.ToByte(EdiLifeTimeInfo.Exception);
                 msgFalcon.rMessage.cData[3] = 0; // not used
                 msgFalcon.rMessage.cData[4] = 0; // not used
                 msgFalcon.rMessage.cData[5] = 0; // reserved, must be set to 0
@@ -305,9 +304,9 @@ namespace FalconEibnetEdi
 				
                     _log.LogInfo("EibnetConnector::EstablishConnection Layer = " + Layer.ToString() + ", _nOpenedCount = " + _nOpenedCount.ToString()); 
 			
-                    // Layer NotUsed is only logged. The open still connects and counts like any
+                    // Layer Undefined is only logged. The open still connects and counts like any
                     // other.
-                    bool bOnlyDriverOpen = Layer == TunnelingCytezaLayer.NotUsed ? true : false;
+                    bool bOnlyDriverOpen = Layer == TunnelingCytezaLayer.Undefined ? true : false;
 				
                     if(bOnlyDriverOpen)
                     {
@@ -542,7 +541,7 @@ namespace FalconEibnetEdi
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer(eLayer), false, Nic);
 
-                return DeviceOpenError.NoError;
+                return DeviceOpenError.dwcNoError;
             }
             catch(Exception e)
             {
@@ -569,7 +568,7 @@ namespace FalconEibnetEdi
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer (eLayer), true, Nic );
 
-                return DeviceOpenError.NoError;
+                return DeviceOpenError.dwcNoError;
             }
             catch(Exception e)
             {
@@ -616,12 +615,12 @@ namespace FalconEibnetEdi
                 if(_routingCon != null)
                 {
                     if(_routingLayer == TunnelingCytezaLayer.Busmonitor)
-                        return Layer.cEMIBusmonitor;
+                        return Layer.Layer_Network;
                     else
-                        return Layer.cEmiLInterface;
+                        return Layer.Layer_DataLink;
                 }
                 else
-                    return Layer.cEmiLInterface;
+                    return Layer.Layer_DataLink;
             }
         }
 
@@ -701,17 +700,17 @@ namespace FalconEibnetEdi
                 if(this._routingCon != null)
                 {
                     if(this._routingCon.Enabled)
-                        return ConnectionState.Open;
+                        return ConnectionState.dwcConnecting;
                     else
-                        return ConnectionState.Closed;
+                        return ConnectionState.dwcNotConnected;
                 }
                 else
                 {
                     // With no connection, State reports Open while any driver open is outstanding.
                     if(this._driverOpenCount > 0)
-                        return ConnectionState.Open;
+                        return ConnectionState.dwcConnecting;
                     else
-                        return ConnectionState.Closed;
+                        return ConnectionState.dwcNotConnected;
                 }
             }
         }
@@ -742,7 +741,7 @@ namespace FalconEibnetEdi
                 if(routingCon.Enabled)
                     return 0;
                 else
-                    return CommunicationFlags.BCU_DISCONNECTED;
+                    return CommunicationFlags.dwcCommunicationFailure;
             }
             else // now new connection
             {
@@ -767,7 +766,7 @@ namespace FalconEibnetEdi
                 catch(Exception e)
                 {
                     _log.LogError(e);
-                    return CommunicationFlags.CON_NACK;
+                    return CommunicationFlags.dwcCommunicationPassive;
                 }
             }
         }
@@ -796,7 +795,7 @@ namespace FalconEibnetEdi
         {
             get
             {
-                return EdiUsageType.ediDevice;
+                return EdiUsageType.dwcFreeEdiUsage;
             }
         }
 
@@ -820,7 +819,7 @@ namespace FalconEibnetEdi
         {
             get
             {
-                return EdiType.ediEibnet;
+                return EdiType.dwcSoftwareEdi;
             }
         }
         #endregion
@@ -972,11 +971,12 @@ namespace FalconEibnetEdi
             private ICustomcEmiMessageEvent _iExternal; // this is the shadow copy of the actual external object
             // We need this in case unadvise is called twice and second call tries marshal from an already released interface.
             private IntPtr _ptrComObj; 
+            private int _cookie = Interlocked.Increment(ref _lastCookie);
+            private static int _lastCookie;
             private StaticLog _log = new StaticLog();
             public CustomMessageEventHelper(ICustomcEmiMessageEvent iExt)
             {
                 _iExternal = iExt;
-                // The cookie is this interface pointer cut to 32 bits. GetCookie returns it.
                 _ptrComObj = Marshal.GetComInterfaceForObject(iExt, typeof(ICustomcEmiMessageEvent));
             }
             public void NewMessage(FalconMessage2 newVal)
@@ -1009,8 +1009,9 @@ namespace FalconEibnetEdi
             }
             public int GetCookie()
             {
-                // The cookie is only unique while the pointer is held, and it reads 0 after Clear.
-                return ((IntPtr)_ptrComObj).ToInt32();
+                // A number drawn at Advise; a COM interface pointer does not fit the int cookie in
+                // a 64-bit process.
+                return _cookie;
             }
         }
         #endregion
@@ -1083,9 +1084,7 @@ namespace FalconEibnetEdi
                     // zero-size block is still allocated and returned.
                     IntPtr resptr = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(structSize * n);
 
-                    // The pointer is written as 32 bits, so this layout holds only in a 32-bit
-                    // process.
-                    System.Runtime.InteropServices.Marshal.WriteInt32(ppMsgs, resptr.ToInt32());
+                    System.Runtime.InteropServices.Marshal.WriteIntPtr(ppMsgs, resptr);
 
                     plMessages = n;
 
@@ -1096,7 +1095,7 @@ namespace FalconEibnetEdi
                     {
                         System.Runtime.InteropServices.Marshal.StructureToPtr(
                             (EdiDiagnosticcEmiTelegram)lstDiagTelegrams[r],
-                            new IntPtr(resptr.ToInt32() + (i * structSize)),
+                            new IntPtr(resptr.ToInt64() + (i * structSize)),
                             false);
                     }
                 }
@@ -1423,7 +1422,7 @@ namespace FalconEibnetEdi
                         tel.Ctrl1 = cf1;
 
                         // trying to send a routing indication
-                        tel.Service = cEmiTelegram.cEmiService.L_Data_Ind;
+                        tel.Service = cEmiTelegram.cEmiService.LDataInd;
 
                         // The routing stack only sends indications, so the request is sent as
                         // L_Data_Ind. The client then gets a local L_Data_Con, because the network
@@ -1442,7 +1441,7 @@ namespace FalconEibnetEdi
                         return DeviceWriteError.TargetBusy;
                     }
 				
-                    return DeviceWriteError.NoError;
+                    return DeviceWriteError.dwcWriteSuccessful;
                 }
                 catch(Exception exc)
                 {
@@ -1450,7 +1449,7 @@ namespace FalconEibnetEdi
                     // ThrowHResult always throws, so the return below it never runs.
                     ThrowHResult(E_INVALIDARG); // according to EDI spec data telegram is wrong!
                 }
-                return DeviceWriteError.InvalidParameter;
+                return DeviceWriteError.dwcWriteEmiError;
             }
 			
 		}
