@@ -184,8 +184,8 @@ public class PrjDatabaseTests
 		database = (PrjDatabase)db;
 		IProject project = db.Projects.Item(0);
 		project.Manufacturer = 77;
-		project.ProductDatabaseVersion = "1.0.0.0";
-		project.ProductDatabaseCompletePath = typeof(PersistenceTestProducts.Prod_Test).Assembly.Location;
+		project.ProductDatabaseVersion = "4.0.0.0";
+		project.ProductDatabasePath = "MELMENEX.DALDEFEN.ProductDatabase.dll";
 		db.Projects.Update(project);
 		IDomain domain;
 		IRoom room;
@@ -196,7 +196,7 @@ public class PrjDatabaseTests
 		domain.Rooms.AddNew(out room, out i);
 		domain.Rooms.Update(room);
 		room.Devices.AddNew(out device, out i);
-		device.ProductTypeName = "Prod_Test";
+		device.ProductTypeName = "Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz";
 		room.Devices.Update(device);
 
 		List<IDescription> cancels = new List<IDescription>(), changes = new List<IDescription>(), finished = new List<IDescription>();
@@ -214,11 +214,12 @@ public class PrjDatabaseTests
 		Assert.NotEmpty(finished);
 
 		// What goes with a deleted domain is announced to the subscriber, who may still cancel.
+		Guid roomID = room.ItemID;
 		project.Domains.Delete(domain);
 		IDescription gone = cancels.Find(d => d.DataType == Description.DataType.Room);
 		Assert.Equal(Description.ChangeType.chgDeleted, gone.ChangeType);
 		Assert.Same(room, gone.Data);
-		Assert.Equal(room.ItemID, gone.ItemID);
+		Assert.Equal(roomID, gone.ItemID);
 		Assert.Equal(0, project.Domains.Count);
 		db.Close(name);
 	}
