@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
 
@@ -77,6 +78,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public class Chn_Lichtszenen : Channel
 		{
 			private Chn_Lichtszenen() { }
+			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
+			protected Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			public override string[] Applications
 			{
@@ -120,6 +123,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public class Chn_Bedienelement : Channel
 		{
 			private Chn_Bedienelement() { }
+			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
+			protected Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			public override string[] Applications
 			{
