@@ -12,6 +12,14 @@ static class StandIn
 
 	private static Stubs.SqlServer.Server Start()
 	{
+		// A new server's master has none of the master procedures: put back the scripts that an
+		// earlier run moved to SaveSQL, so Create/Open install them again.
+		string scripts = Path.GetDirectoryName(Path.GetDirectoryName(Template));
+		string saved = Path.Combine(scripts, "SaveSQL");
+		if (Directory.Exists(saved))
+			foreach (string f in Directory.GetFiles(saved, "*.sql"))
+				if (!File.Exists(Path.Combine(scripts, Path.GetFileName(f))))
+					File.Move(f, Path.Combine(scripts, Path.GetFileName(f)));
 		// 016 starts osql by name: the launcher comes with the Osql stand-in into path/.
 		string launcher = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "path");
 		Environment.SetEnvironmentVariable("PATH", launcher + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
