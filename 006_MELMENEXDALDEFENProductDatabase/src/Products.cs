@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
 
@@ -78,6 +79,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		{
 			private Chn_Lichtszenen() { }
 
+			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
+			private Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
 			public override string[] Applications
 			{
 				get { return new string[] { "App_LightSceneActor" }; }
@@ -120,6 +124,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public class Chn_Bedienelement : Channel
 		{
 			private Chn_Bedienelement() { }
+
+			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
+			private Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			public override string[] Applications
 			{

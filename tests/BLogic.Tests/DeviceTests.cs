@@ -136,11 +136,15 @@ public class DeviceTests
 		IRoom room = NewRoom(out db, out folder, out name);
 		IDevice device = Add(room, Panel);
 		IApplication play = device.GetApplicationFromChannel("App_MdPlayTaster", device.Channels.Item(0));
+		IFunction lighting;
 		IAction light;
 		IAssociation association;
 		int i;
+		room.Domain.Project.Functions.AddNew(out lighting, out i);
+		room.Domain.Project.Functions.Update(lighting);
 		room.Actions.AddNew(out light, out i);
 		light.Name = "Light";
+		light.Function = lighting;
 		light.GroupAddress = 0x0901;
 		room.Actions.Update(light);
 		ICommunicationObject switching = play.CommunicationObjects.Item(0);
