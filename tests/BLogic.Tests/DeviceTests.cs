@@ -265,4 +265,25 @@ public class DeviceTests
 		}
 		db.Close(name);
 	}
+
+	// Refused: the physical address of another device, and a download without a bus connection.
+	[Fact]
+	public void UsedAddressAndDownloadWithoutBusAreRefused()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IDevice first = Add(room, SceneActor);
+		first.PhysAddr = 0x1105;
+		room.Devices.Update(first);
+		IDevice second = Add(room, SceneActor);
+		Assert.Throws<NotSupportedException>(() => second.PhysAddr = 0x1105);
+		Assert.NotEqual(0x1105, second.PhysAddr);
+
+		Assert.Null(BusConnection.Instance);
+		ApplicationException e = Assert.Throws<ApplicationException>(() => first.Download(0x10 | 0x100, new Callback()));
+		Assert.Contains("No bus connection", e.Message);
+		Assert.False(first.AddressProgrammed);
+		db.Close(name);
+	}
 }
