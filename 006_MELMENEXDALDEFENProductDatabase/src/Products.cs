@@ -78,6 +78,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public class Chn_Lichtszenen : Channel
 		{
 			private Chn_Lichtszenen() { }
+			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
+			protected Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
 			private Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
@@ -124,6 +126,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		public class Chn_Bedienelement : Channel
 		{
 			private Chn_Bedienelement() { }
+			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
+			protected Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
 			private Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
