@@ -136,11 +136,15 @@ public class DeviceTests
 		IRoom room = NewRoom(out db, out folder, out name);
 		IDevice device = Add(room, Panel);
 		IApplication play = device.GetApplicationFromChannel("App_MdPlayTaster", device.Channels.Item(0));
+		IFunction lighting;
 		IAction light;
 		IAssociation association;
 		int i;
+		room.Domain.Project.Functions.AddNew(out lighting, out i);
+		room.Domain.Project.Functions.Update(lighting);
 		room.Actions.AddNew(out light, out i);
 		light.Name = "Light";
+		light.Function = lighting;
 		light.GroupAddress = 0x0901;
 		room.Actions.Update(light);
 		ICommunicationObject switching = play.CommunicationObjects.Item(0);
@@ -259,6 +263,27 @@ public class DeviceTests
 		{
 			((IBusConnection)bus).Close();
 		}
+		db.Close(name);
+	}
+
+	// Refused: the physical address of another device, and a download without a bus connection.
+	[Fact]
+	public void UsedAddressAndDownloadWithoutBusAreRefused()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IDevice first = Add(room, SceneActor);
+		first.PhysAddr = 0x1105;
+		room.Devices.Update(first);
+		IDevice second = Add(room, SceneActor);
+		Assert.Throws<NotSupportedException>(() => second.PhysAddr = 0x1105);
+		Assert.NotEqual(0x1105, second.PhysAddr);
+
+		Assert.Null(BusConnection.Instance);
+		ApplicationException e = Assert.Throws<ApplicationException>(() => first.Download(0x10 | 0x100, new Callback()));
+		Assert.Contains("No bus connection", e.Message);
+		Assert.False(first.AddressProgrammed);
 		db.Close(name);
 	}
 }
