@@ -10,8 +10,18 @@ using Stubs.SqlServer;
 using Xunit;
 
 // The project database (016's scripts in Projects/SQLScripts) through PrjDatabase on the SQL Server stand-in.
-public class ProjectDatabaseTests
+public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 {
+	// Stops the server and removes its folder after the class has run.
+	public class Cleanup : IDisposable
+	{
+		public void Dispose()
+		{
+			server.Stop();
+			Directory.Delete(Root, true);
+		}
+	}
+
 	static readonly string Root = Path.Combine(Path.GetTempPath(), "prjdb-tests-" + Guid.NewGuid().ToString("N"));
 	static readonly string Folder = Path.Combine(Root, "Projects");
 	static readonly string Bin = Path.GetDirectoryName(typeof(PrjDatabase).Assembly.Location);
