@@ -644,7 +644,7 @@ namespace Stubs.SqlServer
 					p++;
 					d.Verb = "SET";
 					d.SingleUser = Cur.Is("SINGLE_USER");
-					while (Cur.Kind != Tk.End && Cur.Kind != Tk.Semi && !(Cur.Kind == Tk.Word && Starters.Contains(Cur.Text))) p++;
+					while (Cur.Kind != Tk.End && Cur.Kind != Tk.Semi && !(Cur.Kind == Tk.Word && Starters.Contains(Cur.Text) && !t[p - 1].Is("WITH"))) p++;
 					return d;
 				}
 				throw Syntax(Cur);
