@@ -18,7 +18,8 @@
 //     dynamic SQL. A procedure is looked up in the current database, sp_* also in master.
 //   - System procedures: sp_attach_db @dbname, @filename1; sp_attach_single_file_db @dbname,
 //     @physname; sp_detach_db @dbname (error 3703 while another connection uses the database);
-//     sp_renamedb @dbname, @newname; sp_executesql @stmt, @params, args.
+//     sp_renamedb @dbname, @newname; sp_executesql @stmt, @params, args; xp_dirtree path, depth
+//     (0: all levels), files (1: files too): rows of subdirectory, depth[, file].
 // Control flow and variables
 //   - DECLARE @v type [= expr], ... ; SET @v = expr (also += -=); SELECT @a = expr, @b = expr
 //     [FROM ...] (assigns from the last row; no row leaves the variables as they were).
@@ -30,6 +31,7 @@
 //   - @@ROWCOUNT, @@IDENTITY, @@SPID, @@VERSION, @@ERROR (always 0), DB_NAME(), OBJECT_ID('name').
 // Data statements (run by SQLite after translation)
 //   - SELECT (result set; SELECT TOP n ... becomes LIMIT n), INSERT [INTO] ... VALUES|SELECT,
+//     INSERT [INTO] t [(cols)] EXEC[UTE] proc ... (the rows of the procedure's result sets),
 //     UPDATE ... SET ... [FROM other tables] [WHERE], DELETE [FROM] t [WHERE], TRUNCATE TABLE,
 //     WITH cte AS (...) statement (recursive CTEs allowed).
 //   - CREATE TABLE (also #temp tables: TEMP tables of the connection, dropped at the end of the
@@ -45,7 +47,7 @@
 //     CLUSTERED/NONCLUSTERED, ON [PRIMARY], WITH (NOLOCK) and COLLATE names are dropped.
 //   - A computed result column is typed by CAST(x AS type)/CONVERT(type, x), or by the variable
 //     it names, else by its value (integer: int/bigint, text: nvarchar, blob: varbinary).
-//   - Names: [x], "x", dbo.x, db.dbo.x, db..x (only master. and the current database).
+//   - Names: [x], "x", dbo.x, db.dbo.x, db..x (db: master, the current or another attached database).
 //   - Functions: ISNULL, COALESCE, NULLIF, LEN, SUBSTRING, LEFT, RIGHT, CHARINDEX, REPLACE, UPPER,
 //     LOWER, LTRIM, RTRIM, CONCAT, DATALENGTH, ABS, ROUND, CEILING, FLOOR, NEWID(), GETDATE(),
 //     GETUTCDATE(), CAST, CONVERT(type, x), COUNT/SUM/MIN/MAX/AVG, CASE, EXISTS, IN, LIKE, BETWEEN.
@@ -78,6 +80,7 @@
 // RAISERROR text, 40000 anything outside this subset (the message names the SQLite statement).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text;
 using Mono.Data.Sqlite;
 
@@ -114,6 +117,8 @@ namespace Stubs.SqlServer
 	{
 		private readonly Session s;
 		private static readonly Dictionary<string, CreateProcStmt> ProcCache = new Dictionary<string, CreateProcStmt>();
+		/// <summary>While INSERT ... EXEC runs its procedure: the rows of its result sets.</summary>
+		private List<object[]> capture;
 
 		public Engine(Session session)
 		{
@@ -363,7 +368,7 @@ namespace Stubs.SqlServer
 			}
 			if (e.Count == 2 && e[0].Kind == Tk.Op && e[0].Text == "-" && e[1].Kind == Tk.Num)
 				return Number(e[1].Text, true);
-			return Scalar(Translator.Expression(e, false, s.InMaster, VarType(f)), f);
+			return Scalar(Translator.Expression(e, false, s.CurrentDb, VarType(f)), f);
 		}
 
 		private static Func<string, SqlType> VarType(Frame f)
@@ -389,13 +394,14 @@ namespace Stubs.SqlServer
 
 		private bool Condition(List<Token> e, Frame f)
 		{
-			return Value.ToLong(Scalar(Translator.Expression(e, true, s.InMaster, VarType(f)), f)) != 0;
+			return Value.ToLong(Scalar(Translator.Expression(e, true, s.CurrentDb, VarType(f)), f)) != 0;
 		}
 
 		private object Scalar(Translation tr, Frame f)
 		{
 			try
 			{
+				Others(tr, true);
 				using (SqliteCommand cmd = Command(tr.Sql[0], tr.Vars, f))
 				using (SqliteDataReader r = cmd.ExecuteReader())
 				{
@@ -405,6 +411,32 @@ namespace Stubs.SqlServer
 			catch (SqliteException e)
 			{
 				throw Map(e, tr.Sql[0]);
+			}
+			finally
+			{
+				Others(tr, false);
+			}
+		}
+
+		/// <summary>Attaches the other databases that a statement names (db..table) for the statement, or detaches them.</summary>
+		private void Others(Translation tr, bool attach)
+		{
+			foreach (string db in tr.Databases)
+			{
+				string file = s.Server.Catalog.FileOf(db);
+				if (file == null) continue;
+				try
+				{
+					using (SqliteCommand cmd = new SqliteCommand((attach ? "ATTACH DATABASE @f AS \"" : "DETACH DATABASE \"") + db.Replace("\"", "\"\"") + "\"", s.Db()))
+					{
+						if (attach) cmd.Parameters.AddWithValue("@f", file);
+						cmd.ExecuteNonQuery();
+					}
+				}
+				catch (SqliteException e) when (!attach || e.Message.Contains("already in use"))
+				{
+					// Within a transaction it stays attached until a later statement that names it ends.
+				}
 			}
 		}
 
@@ -467,17 +499,26 @@ namespace Stubs.SqlServer
 				}
 				return;
 			}
-			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.InMaster, VarType(f));
-			foreach (string sql in tr.Sql)
+			if (st.Exec != null) { InsertExec(st, f); return; }
+			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb, VarType(f));
+			Others(tr, true);
+			try
 			{
-				try
+				foreach (string sql in tr.Sql)
 				{
-					RunOne(sql, st, tr, f);
+					try
+					{
+						RunOne(sql, st, tr, f);
+					}
+					catch (SqliteException e)
+					{
+						throw Map(e, sql);
+					}
 				}
-				catch (SqliteException e)
-				{
-					throw Map(e, sql);
-				}
+			}
+			finally
+			{
+				Others(tr, false);
 			}
 			if (tr.CreatedTemp != null && f.InProc)
 				f.Temps.Add(tr.CreatedTemp);
@@ -525,6 +566,14 @@ namespace Stubs.SqlServer
 					rows.Add(row);
 				}
 			}
+			Send(names, types, rows, f);
+		}
+
+		/// <summary>Writes a result set, or keeps its rows for INSERT ... EXEC.</summary>
+		private void Send(List<string> names, List<SqlType> types, List<object[]> rows, Frame f)
+		{
+			s.RowCount = rows.Count;
+			if (capture != null) { capture.AddRange(rows); return; }
 			List<TdsType> tds = new List<TdsType>();
 			for (int i = 0; i < names.Count; i++)
 			{
@@ -546,7 +595,6 @@ namespace Stubs.SqlServer
 			}
 			Out.ColMetadata(names, tds);
 			foreach (object[] row in rows) Out.Row(tds, row);
-			s.RowCount = rows.Count;
 			Out.Done(f.InProc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone, (ushort)(TdsWriter.DoneMore | (s.NoCount ? 0 : TdsWriter.DoneCount)), rows.Count, 0xC1);
 		}
 
@@ -702,6 +750,17 @@ namespace Stubs.SqlServer
 					return 0;
 				case "sp_executesql":
 					return ExecuteSql(args, caller);
+				case "xp_dirtree":
+				{
+					// xp_dirtree path, depth (0: all levels), files (1: the files too, and a column file).
+					bool files = args.Count > 2 && Value.ToLong(args[2].Value) != 0;
+					int n = files ? 3 : 2;
+					List<object[]> rows = new List<object[]>();
+					DirTree(Value.ToStr(args[0].Value), 1, args.Count > 1 ? Value.ToLong(args[1].Value) : 0, files, rows);
+					List<SqlType> types = new List<SqlType> { SqlType.Parse("nvarchar(255)"), SqlType.Parse("int"), SqlType.Parse("int") };
+					Send(new List<string> { "subdirectory", "depth", "file" }.GetRange(0, n), types.GetRange(0, n), files ? rows : rows.ConvertAll(r => new[] { r[0], r[1] }), caller);
+					return 0;
+				}
 			}
 			if (caller.Depth >= 32)
 				throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).");
@@ -776,6 +835,42 @@ namespace Stubs.SqlServer
 				if (m.Value.Output) m.Value.Value = pf.Vars[m.Key.Name].Value;
 			}
 			return rc;
+		}
+
+		/// <summary>xp_dirtree path, depth (0: all levels), files (1: files too): a row per entry of the folder.</summary>
+		private static void DirTree(string path, long level, long depth, bool files, List<object[]> rows)
+		{
+			if (Path.DirectorySeparatorChar == '/') path = path.Replace('\\', '/');
+			if (!Directory.Exists(path)) return;
+			foreach (string d in Directory.GetDirectories(path))
+			{
+				rows.Add(new object[] { Path.GetFileName(d), level, 0L });
+				if (depth == 0 || level < depth) DirTree(d, level + 1, depth, files, rows);
+			}
+			if (files)
+				foreach (string file in Directory.GetFiles(path))
+					rows.Add(new object[] { Path.GetFileName(file), level, 1L });
+		}
+
+		/// <summary>INSERT [INTO] t [(columns)] EXEC proc ...: the rows of the procedure's result sets go into t.</summary>
+		private void InsertExec(SqlStmt st, Frame f)
+		{
+			List<object[]> rows = new List<object[]>(), outer = capture;
+			capture = rows;
+			try { ExecProc(st.Exec, f); }
+			finally { capture = outer; }
+			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb, VarType(f));
+			foreach (object[] row in rows)
+			{
+				string[] ps = new string[row.Length];
+				for (int i = 0; i < ps.Length; i++) ps[i] = "@__c" + i;
+				using (SqliteCommand cmd = Command(tr.Sql[0] + " VALUES (" + string.Join(", ", ps) + ")", tr.Vars, f))
+				{
+					for (int i = 0; i < ps.Length; i++) cmd.Parameters.AddWithValue(ps[i], Value.ToSqlite(row[i]));
+					cmd.ExecuteNonQuery();
+				}
+			}
+			s.RowCount = rows.Count;
 		}
 
 		/// <summary>sp_executesql @stmt, @params = N'@a int, @b nvarchar(10) OUTPUT', @a = ..., @b = ...</summary>

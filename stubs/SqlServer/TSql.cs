@@ -185,7 +185,7 @@ namespace Stubs.SqlServer
 		public List<List<Token>> Args = new List<List<Token>>();
 	}
 	/// <summary>A statement that SQLite runs after translation.</summary>
-	internal class SqlStmt : Stmt { public List<Token> Tokens; public string Kind; }
+	internal class SqlStmt : Stmt { public List<Token> Tokens; public string Kind; public ExecStmt Exec; }
 
 	internal class Parser
 	{
@@ -408,6 +408,8 @@ namespace Stubs.SqlServer
 				if (depth == 0 && cases == 0 && c.Kind == Tk.Word && Starters.Contains(c.Text))
 				{
 					if (c.Is("SELECT") && allowSelect) allowSelect = false;
+					else if ((c.Is("EXEC") || c.Is("EXECUTE")) && allowSelect && kind == "INSERT")
+						return new SqlStmt { Tokens = list, Kind = kind, Exec = (ExecStmt)Exec() };
 					else if (c.Is("SET") && allowSet) allowSet = false;
 					else if (allowDml && (c.Is("INSERT") || c.Is("UPDATE") || c.Is("DELETE") || c.Is("SELECT")))
 					{

@@ -11,6 +11,8 @@ namespace Stubs.SqlServer
 		public List<string> Sql = new List<string>();
 		/// <summary>Variables used, as "@name" in lower case (also the SQLite parameter name).</summary>
 		public List<string> Vars = new List<string>();
+		/// <summary>Other databases named as db..table (SQLite schemas of their own name, attached for the statement).</summary>
+		public List<string> Databases = new List<string>();
 		/// <summary>For SELECT @a = x, @b = y: the variables assigned from the last row.</summary>
 		public List<string> Assign;
 		/// <summary>Result column types given by CAST/CONVERT in the select list (null where none).</summary>
@@ -24,7 +26,7 @@ namespace Stubs.SqlServer
 	internal class Translator
 	{
 		private readonly Translation tr = new Translation();
-		private readonly bool inMaster;
+		private readonly string currentDb;
 		private readonly Func<string, SqlType> varType;
 
 		private static readonly HashSet<string> TableHints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -38,16 +40,16 @@ namespace Stubs.SqlServer
 			{ "CONCAT", "CONCAT" }, { "CHARINDEX", "CHARINDEX" }, { "DATALENGTH", "DATALENGTH" }, { "CEILING", "CEIL" }
 		};
 
-		private Translator(bool inMaster, Func<string, SqlType> varType)
+		private Translator(string currentDb, Func<string, SqlType> varType)
 		{
-			this.inMaster = inMaster;
+			this.currentDb = currentDb;
 			this.varType = varType;
 		}
 
 		/// <summary>Translates a data statement (SqlStmt) into one or more SQLite statements.</summary>
-		public static Translation Statement(List<Token> tokens, string kind, bool inMaster, Func<string, SqlType> varType)
+		public static Translation Statement(List<Token> tokens, string kind, string currentDb, Func<string, SqlType> varType)
 		{
-			Translator x = new Translator(inMaster, varType);
+			Translator x = new Translator(currentDb, varType);
 			List<Token> t = new List<Token>(tokens);
 			string k = kind;
 			if (k == "TRUNCATE")
@@ -124,9 +126,9 @@ namespace Stubs.SqlServer
 		}
 
 		/// <summary>Translates an expression for "SELECT expr"; a condition comes back as 1/0.</summary>
-		public static Translation Expression(List<Token> tokens, bool condition, bool inMaster, Func<string, SqlType> varType)
+		public static Translation Expression(List<Token> tokens, bool condition, string currentDb, Func<string, SqlType> varType)
 		{
-			Translator x = new Translator(inMaster, varType);
+			Translator x = new Translator(currentDb, varType);
 			string e = x.Emit(tokens, 0, tokens.Count);
 			x.tr.Sql.Add(condition ? "SELECT CASE WHEN (" + e + ") THEN 1 ELSE 0 END" : "SELECT " + e);
 			return x.tr;
@@ -365,12 +367,21 @@ namespace Stubs.SqlServer
 					case Tk.Word:
 						if (next != null && next.Kind == Tk.Dot)
 						{
-							// [db].[dbo].name, db..name, dbo.name: the schema goes; master becomes main inside master.
+							// [db].[dbo].name, db..name, dbo.name: the schema goes; the current database becomes main,
+							// master stays master, another database is a schema of its own name.
 							if (string.Equals(a.Text, "dbo", StringComparison.OrdinalIgnoreCase)) { i++; continue; }
+							bool db = i + 2 < to && (t[i + 2].Kind == Tk.Dot || t[i + 2].IsName && i + 3 < to && t[i + 3].Kind == Tk.Dot);
 							if (i + 2 < to && t[i + 2].Kind == Tk.Dot) i++;
-							if (string.Equals(a.Text, "master", StringComparison.OrdinalIgnoreCase))
+							bool master = string.Equals(a.Text, "master", StringComparison.OrdinalIgnoreCase);
+							if (db || master)
 							{
-								s = inMaster ? "main" : "master";
+								if (string.Equals(a.Text, currentDb, StringComparison.OrdinalIgnoreCase)) s = "main";
+								else if (master) s = "master";
+								else
+								{
+									if (!tr.Databases.Contains(a.Text)) tr.Databases.Add(a.Text);
+									s = "\"" + a.Text.Replace("\"", "\"\"") + "\"";
+								}
 								break;
 							}
 						}

@@ -267,7 +267,7 @@ public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 		Assert.Equal("Küche", p.Domains.Item(0).Rooms.Item(0).Name);
 	}
 
-	[Fact(Skip = "ListProjectInfos needs xp_dirtree, INSERT ... EXEC and [db]..table names, which the SQL Server stand-in lacks")]
+	[Fact]
 	public void ProjectInfosListTheDatabasesOfAFolder()
 	{
 		string folder = Path.Combine(Root, "Liste");
