@@ -10,8 +10,18 @@ using Stubs.SqlServer;
 using Xunit;
 
 // The project database (016's scripts in Projects/SQLScripts) through PrjDatabase on the SQL Server stand-in.
-public class ProjectDatabaseTests
+public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 {
+	// Stops the server and removes its folder after the class has run.
+	public class Cleanup : IDisposable
+	{
+		public void Dispose()
+		{
+			server.Stop();
+			Directory.Delete(Root, true);
+		}
+	}
+
 	static readonly string Root = Path.Combine(Path.GetTempPath(), "prjdb-tests-" + Guid.NewGuid().ToString("N"));
 	static readonly string Folder = Path.Combine(Root, "Projects");
 	static readonly string Bin = Path.GetDirectoryName(typeof(PrjDatabase).Assembly.Location);
@@ -257,7 +267,7 @@ public class ProjectDatabaseTests
 		Assert.Equal("Küche", p.Domains.Item(0).Rooms.Item(0).Name);
 	}
 
-	[Fact(Skip = "ListProjectInfos needs xp_dirtree, INSERT ... EXEC and [db]..table names, which the SQL Server stand-in lacks")]
+	[Fact]
 	public void ProjectInfosListTheDatabasesOfAFolder()
 	{
 		string folder = Path.Combine(Root, "Liste");
