@@ -81,9 +81,6 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
 			protected Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
-			private Chn_Lichtszenen(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
 			public override string[] Applications
 			{
 				get { return new string[] { "App_LightSceneActor" }; }
@@ -128,9 +125,6 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			private Chn_Bedienelement() { }
 			// Channel is ISerializable: a copy of a device (its snapshot) builds the channel with this.
 			protected Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-			// Ein Gerät wird über die Serialisierung kopiert: Channel liest hier seine Felder zurück.
-			private Chn_Bedienelement(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
 			public override string[] Applications
 			{
