@@ -11,8 +11,14 @@ using Xunit;
 /// default CUPS queue "PDF" (cups-pdf, README install step), whose PDF is read back as text.
 /// One class, so that the print jobs run one after another.
 /// </summary>
-public class PrintReportTests : IDisposable
+public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Cleanup>
 {
+	// Stops the SQL Server stand-in after the class, so that other test processes get its browser port.
+	public class Cleanup : IDisposable
+	{
+		public void Dispose() { ProjectDatabase.Stop(); }
+	}
+
 	const string PdfFolder = "/var/spool/cups-pdf/PDF";
 	readonly string dir = Path.Combine(Path.GetTempPath(), "PrintReport.Tests." + Guid.NewGuid().ToString("N"));
 
@@ -104,6 +110,38 @@ public class PrintReportTests : IDisposable
 		for (int i = 1; i <= 8; i++)
 			Assert.Contains("Parameter Column" + i + " = " + columns[i - 1], text);
 		Assert.Contains("Parameter Projekt-ID = 3", text);
+	}
+
+	// The parameter settings report of a project database (German project): the room, the device
+	// with its address, and its visible parameters with their values, the option text of an enum.
+	[Fact]
+	public void ParameterSettingsPrintPortrait()
+	{
+		string file = ProjectDatabase.Make(1031);
+		bool landscape;
+		string text = Print(out landscape, "/RN:" + Path.Combine(dir, "Parameter_Settings.rpt"), "/DB:" + file);
+		Assert.False(landscape);
+		Assert.Contains("Projekt: Haus", text);
+		Assert.Contains("Parametereinstellungen", text);
+		Assert.Contains("Hall", text);
+		Assert.Contains("Netzankoppler UP triton 3fach mit Lichtszenenfunktion", text);
+		Assert.Contains("[1.1.5]", text);
+		Assert.Contains("Anzahl der Lichtszenen:", text);
+		Assert.Contains("Aktor 1: Schalt- oder Jalousieaktor", text);
+		Assert.Contains("Szene 1: Szene 1", text);
+	}
+
+	// The _L report of an English project prints landscape.
+	[Fact]
+	public void ParameterSettingsLPrintLandscape()
+	{
+		string file = ProjectDatabase.Make(1033);
+		bool landscape;
+		string text = Print(out landscape, "/RN:" + Path.Combine(dir, "Parameter_Settings_L.rpt"), "/DB:" + file);
+		Assert.True(landscape);
+		Assert.Contains("Project: Haus", text);
+		Assert.Contains("Parameter settings", text);
+		Assert.Contains("Szene 1: Szene 1", text);
 	}
 
 	[Fact]
