@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using PDBEnums;
 using MELMENEX.pp.BLogic;
 using MELMENEX.pp.ProductData;
 

@@ -551,7 +551,7 @@ namespace MELMENEX.pp.ImExport
 			string codeBase = Assembly.GetExecutingAssembly().CodeBase;
 			if (codeBase.StartsWith("file:///"))
 			{
-				codeBase = codeBase.Substring(8);
+				codeBase = new Uri(codeBase).LocalPath;
 			}
 			DirectoryInfo myDir = Directory.GetParent(Path.GetDirectoryName(codeBase));
 			string pluginDir;
