@@ -8,6 +8,7 @@ using System.Diagnostics;
 using MELMENEX.pp.Utilities;
 using MELMENEX.pp.ProductData;
 using MELMENEX.pp.PDBEnums;
+using ProductTypeEnum = MELMENEX.pp.PDBEnums.ProductType;
 
 namespace MELMENEX.pp.DeviceImage {
     public class DeviceImage {
@@ -2273,7 +2274,7 @@ namespace MELMENEX.pp.DeviceImage {
 									bool hasMask = r.ReadBoolean();
 									if (hasMask) {
 										seg2.UseMask(0);
-	                                	seg2.Data = r.ReadBytes((int)allocSize);
+	                                	seg2.Mask = r.ReadBytes((int)allocSize);
 									}
 								}
                             }
