@@ -1,6 +1,6 @@
 // Plays the user at the plug-in's modal dialogs under Xvfb: a Windows Forms timer on the test's thread
 // ticks inside the dialog's message loop, types the file name into an open file dialog and presses
-// Open, and closes every message box, keeping its text.
+// Open (Cancel without a file name), and closes every message box, keeping its text.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,7 +25,11 @@ sealed class Dialogs : IDisposable
 		foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
 		{
 			Button open = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
-			if (open != null)
+			if (open != null && fileName == null)
+			{
+				form.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+			}
+			else if (open != null)
 			{
 				// Mono's file dialog: the file name box is the editable combo box.
 				form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
