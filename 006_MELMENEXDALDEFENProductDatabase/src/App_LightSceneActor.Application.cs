@@ -29,9 +29,13 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		{
 			CreateImageData.ChannelData channelData = data.Channels[channelNumber];
 			CreateImageContext.GetTotalParameterSize(ref channelData.ParameterData);
-			// 4: the block holds the channel number (offset 0) and the object index (offset 2) written
-			// below; the light scene actor has no parameter with an address in the image.
-			uint parameterOffset = ctxt.CreateStdParameters(4, ref channelData.ParameterData, changeHint);
+			// The block holds the channel number (offset 0) and the object index (offset 2) written
+			// below, then the scenes' presets at their offsets (from 4 on): it ends after the last one.
+			uint size = 4;
+			foreach (CreateImageData.ParameterData p in channelData.ParameterData)
+				if (p.Parameter.AddressAttribute == AddrAttribute.Relative)
+					size = Math.Max(size, p.Parameter.Addr + p.Parameter.Size);
+			uint parameterOffset = ctxt.CreateStdParameters(size, ref channelData.ParameterData, changeHint);
 			uint objectIndex = ctxt.CreateDaldefenCommunicationObjects(ref channelData.CommunicationObjectData, ref data, changeHint);
 			objectIndex++;
 			uint functionIndex = ctxt.CreateStdFunctionTabEntry(parameterOffset, 0x80, changeHint);

@@ -225,6 +225,23 @@ public class DeviceTests
 		db.Close(name);
 	}
 
+	// A second light scene brings its presets, which lie in the channel's parameter block after
+	// the first scene's: the block grows to hold them.
+	[Fact]
+	public void SceneActorWithTwoScenesHasItsImage()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IDevice actor = Add(room, SceneActor);
+		room.Devices.Update(actor);
+		int oneScene = actor.ProjectedImage.Length;
+		Find(actor.Parameters, "Anzahl der Lichtszenen").Value = 2;
+		((Device)actor).CreateImage();
+		Assert.True(actor.ProjectedImage.Length > oneScene);
+		db.Close(name);
+	}
+
 	class Callback : IOperationCallback
 	{
 		public void OnProgress(int percent, int status) { }
