@@ -131,6 +131,10 @@ namespace MELMENEX.pp.Persistence
 			AttachEvents();
 			CloneFactory.SetSceneCommand((SceneCommand) data);
 			SetParent((ISceneCommand) data);
+			// The copy commands the action of the original, not the clone of it that it brought along.
+			IAction action = ((ISceneCommand) data).Action;
+			if (action != null && CloneFactory.GetAction(action.ItemID) != null)
+				((ISceneCommand) data).Action = CloneFactory.GetAction(action.ItemID);
 			return data;
 		}
 

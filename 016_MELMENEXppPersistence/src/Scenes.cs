@@ -100,6 +100,11 @@ namespace MELMENEX.pp.Persistence
 			AttachEvents();
 			CloneFactory.SetScene((Scene) data);
 			SetParent((IScene) data);
+			// The copy is started by the original's trigger action, not by the clone of it that it
+			// brought along (which is in no room's list).
+			IAction trigger = ((IScene) data).TriggerAction;
+			if (trigger != null && CloneFactory.GetAction(trigger.ItemID) != null)
+				((IScene) data).TriggerAction = CloneFactory.GetAction(trigger.ItemID);
 			return data;
 		}
 
@@ -188,7 +193,8 @@ namespace MELMENEX.pp.Persistence
 
 		/// <summary>
 		/// Sortiert nach Nummer; liefert die Nummer hinter der ersten Lücke, sonst die höchste
-		/// Nummer plus eins, 1 bei leerer Liste (wie Rooms.GetNextFreeNumber).
+		/// Nummer plus eins, 1 bei leerer Liste (wie Rooms.GetNextFreeNumber). Eine Nummer, die
+		/// zweimal vorkommt (eine Kopie trägt bis zur Vergabe die des Originals), ist keine Lücke.
 		/// </summary>
 		public int GetNextFreeNumber()
 		{
@@ -197,7 +203,7 @@ namespace MELMENEX.pp.Persistence
 			for(int i=0; i<Count; i++)
 			{
 				iRet = ((IScene)Item(i)).Number + 1;
-				if(i+1 < Count && ((IScene)Item(i+1)).Number != iRet)
+				if(i+1 < Count && ((IScene)Item(i+1)).Number > iRet)
 				{
 					return iRet;
 				}

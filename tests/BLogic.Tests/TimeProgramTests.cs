@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MELMENEX.pp.BLogic;
 using MELMENEX.pp.PDBEnums;
 using Xunit;
@@ -189,6 +190,13 @@ public class TimeProgramTests
 		Assert.Equal("Eve(1)", copy.Name);
 		Assert.Equal("Scene(1)", copy.TriggerAction.Name);
 		Assert.NotEqual(address, copy.TriggerAction.GroupAddress);
+		// The next copy gets the next number, although the first copy had the original's until
+		// it got its own. A recursive copy brings the commands, for the original's actions.
+		Assert.Equal(3, controller.Scenes.AddCopyOf(scene, Options.FlatCopyForActualization, AssignmetOption.Position).Number);
+		IScene deep = controller.Scenes.AddCopyOf(scene, Options.RecursiveCopyForActualization, AssignmetOption.GroupAddressAndPosition);
+		Assert.Equal(4, deep.Number);
+		Assert.Same(lamp, deep.SceneCommands.Item(0).Action);
+		room.Actions.Update(lamp);
 
 		// Inverting swaps the on/off values of the commands.
 		scene.Invert();
@@ -196,8 +204,8 @@ public class TimeProgramTests
 
 		project = Reopen();
 		IScenes scenes = project.Controllers.Item(0).Scenes;
-		Assert.Equal(2, scenes.Count);
-		ISceneCommand saved = (scenes.Item(0).Number == 1 ? scenes.Item(0) : scenes.Item(1)).SceneCommands.Item(0);
+		Assert.Equal(4, scenes.Count);
+		ISceneCommand saved = scenes.Cast<IScene>().Single(s => s.Number == 1).SceneCommands.Item(0);
 		Assert.Equal("Lamp", saved.Action.Name);
 		Assert.Equal("0", saved.Value);
 		db.Close(name);
