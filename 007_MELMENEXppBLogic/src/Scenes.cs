@@ -246,9 +246,10 @@ namespace MELMENEX.pp.BLogic
 			try
 			{
 				// Time events that point at the scene are deleted first so none refers to a
-				// removed scene. Deleting while enumerating depends on the collection allowing it.
-				foreach(ITimeEvent timeEvent in scene.Controller.TimeEvents)
+				// removed scene. Backwards, so that a deletion does not skip the next one.
+				for (int i = scene.Controller.TimeEvents.Count - 1; i >= 0; i--)
 				{
+					ITimeEvent timeEvent = scene.Controller.TimeEvents.Item(i);
 					if (timeEvent.Scene != null && timeEvent.Scene.ItemID == scene.ItemID)
 						scene.Controller.TimeEvents.Delete(timeEvent);
 				}

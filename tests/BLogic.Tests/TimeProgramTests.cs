@@ -283,7 +283,20 @@ public class TimeProgramTests
 		Assert.Equal(1, controller.TimeEvents.Count);
 		Assert.Equal("Lamp", controller.TimeEvents.Item(0).Action.Name);
 		project = Reopen();
-		Assert.Equal(1, project.Controllers.Item(0).TimeEvents.Count);
+		controller = project.Controllers.Item(0);
+		Assert.Equal(1, controller.TimeEvents.Count);
+
+		// Both, also for a scene not saved yet (whose deletion takes nothing along in the database).
+		controller.Scenes.AddNew(out scene, out i);
+		for (int hour = 8; hour < 10; hour++)
+		{
+			controller.TimeEvents.AddNew(out atScene, out i);
+			atScene.Scene = scene;
+			atScene.EventTime = new DateTime(2000, 1, 1, hour, 0, 0);
+			controller.TimeEvents.Update(atScene);
+		}
+		controller.Scenes.Delete(scene);
+		Assert.Equal(1, controller.TimeEvents.Count);
 		db.Close(name);
 	}
 }
