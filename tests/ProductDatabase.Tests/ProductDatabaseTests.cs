@@ -150,6 +150,45 @@ public class ProductDatabaseTests
 		Assert.IsType<System.Drawing.Bitmap>(media.ImageList[0]);
 	}
 
+	// Every variable that a parameter of a product or of an application on its channels names is
+	// found by the parameter's own lookup (nested in its application, else at the top of the
+	// database), with every condition let through (ProductFactory.createAllElements); a text
+	// variable has the length that its name gives, a choice its options.
+	[Fact]
+	public void FindsTheVariableThatEachParameterNames()
+	{
+		IProject project = NewProject(77);
+		Dictionary<string, Variable> variables = new Dictionary<string, Variable>();
+		Action<IPrjParameters> find = parameters =>
+		{
+			foreach (IPrjParameter p in All(parameters).Where(p => !string.IsNullOrEmpty(p.Parameter.Variable)))
+				Assert.NotNull(variables[p.Parameter.TypeName] = ((PrjParameter)p).GetVariable());
+		};
+		ProductFactory.createAllElements = true;
+		try
+		{
+			foreach (IProductDescription product in project.Products)
+			{
+				IDevice device = NewDevice(project, product.ProductTypeName);
+				find(device.PrjParameters);
+				foreach (IPrjChannel channel in device.PrjChannels)
+					foreach (Application app in channel.Applications.Cast<Application>().ToArray())
+					{
+						channel.SetPrjApplication(app);
+						find(channel.PrjApplication.PrjParameters);
+					}
+			}
+		}
+		finally
+		{
+			ProductFactory.createAllElements = false;
+		}
+
+		Assert.Equal(5u, ((Variable_String)variables["App_MediaTaster04+Par_ButtonOK"]).Len);
+		IOptionStruct options = ((Variable_Enum)variables["App_MdStopTaster+Par_ObjectType"]).Option;
+		Assert.Equal(new long[] { 1, 2, 3 }, Enumerable.Range(0, options.Count).Select(i => options[i].Key));
+	}
+
 	// The catalogue text in the project's language: 1031 German, others English.
 	[Fact]
 	public void ReadsTheCatalogueInGermanAndEnglish()
