@@ -112,8 +112,9 @@ public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Clea
 		Assert.Contains("Parameter Projekt-ID = 3", text);
 	}
 
-	// The parameter settings report of a project database (German project): the room, the device
-	// with its address, and its visible parameters with their values, the option text of an enum.
+	// The parameter settings report of a project database (German project): the room, the devices
+	// with their addresses, and their visible parameters with their values, the option text of an
+	// enum, a text; a hidden parameter stays off.
 	[Fact]
 	public void ParameterSettingsPrintPortrait()
 	{
@@ -129,6 +130,9 @@ public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Clea
 		Assert.Contains("Anzahl der Lichtszenen:", text);
 		Assert.Contains("Aktor 1: Schalt- oder Jalousieaktor", text);
 		Assert.Contains("Szene 1: Szene 1", text);
+		Assert.Contains("Controlpanel Color [1.1.6]", text);
+		Assert.Contains("Beschriftung Text ein/heller: Ein", text);
+		Assert.DoesNotContain("Bedienung", text);	// the slider's hidden parameter
 	}
 
 	// The _L report of an English project prints landscape.

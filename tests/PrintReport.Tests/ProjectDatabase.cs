@@ -4,10 +4,12 @@ using MELMENEX.pp.BLogic;
 
 // The parameter settings report's project database: the SQL Server stand-in, started in this test
 // process at the first one (the program finds it as .\pp40), and a project database made through
-// BLogic as the main window makes it, with the room "Hall" and the light scene actor at 1.1.5.
+// BLogic as the main window makes it, with the room "Hall", the light scene actor at 1.1.5 and the
+// control panel at 1.1.6.
 static class ProjectDatabase
 {
 	const string SceneActor = "Pr_BCU1_6920U_6322_101_Netzankoppler_UP_triton_3f_Lsz";
+	const string Panel = "Pr_BCU7_6936_100C_Controlpanel_color";
 	static readonly string root = Path.Combine(Path.GetTempPath(), "PrintReport.Tests.sql." + Guid.NewGuid().ToString("N"));
 	static Stubs.SqlServer.Server server;
 
@@ -68,6 +70,10 @@ static class ProjectDatabase
 		room.Devices.AddNew(out device, out i);
 		device.ProductTypeName = SceneActor;
 		device.PhysAddr = 0x1105;
+		room.Devices.UpdateAll(device);
+		room.Devices.AddNew(out device, out i);
+		device.ProductTypeName = Panel;
+		device.PhysAddr = 0x1106;
 		room.Devices.UpdateAll(device);
 		db.Close(name);
 		return folder + name + ".mdf";
