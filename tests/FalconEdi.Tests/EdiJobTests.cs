@@ -29,15 +29,15 @@ class Sink : ICustomcEmiMessageEvent
 
 	public void NewMessage(FalconMessage2 msg) { lock (messages) { messages.Add(msg); Monitor.PulseAll(messages); } }
 
-	/// <summary>The frames (cEMI messages) received so far, waiting up to 3 s for the first with the given message code.</summary>
-	public List<byte[]> FramesUntil(byte code)
+	/// <summary>The frames (cEMI messages) received so far, waiting up to 3 s for the first with the given message code and for at least count frames.</summary>
+	public List<byte[]> FramesUntil(byte code, int count = 1)
 	{
 		lock (messages)
 			for (DateTime end = DateTime.Now.AddSeconds(3); ; Monitor.Wait(messages, 100))
 			{
 				List<byte[]> frames = messages.Where(m => m.eService == FalconService.dwcEmiMessageService)
 					.Select(m => m.rMessage.cData.Take(m.rMessage.wLength).ToArray()).ToList();
-				if (frames.Any(f => f[0] == code) || DateTime.Now > end) return frames;
+				if (frames.Any(f => f[0] == code) && frames.Count >= count || DateTime.Now > end) return frames;
 			}
 	}
 
@@ -159,12 +159,13 @@ public class EdiJobTests : IClassFixture<DeviceFixture>
 		Assert.Equal(ConnectionState.dwcConnecting, edi.State);
 		((IEdicEmi)edi).Write(Message(GroupWrite));
 		((IEdicEmi)edi).Write(Message(GroupRead));
-		List<byte[]> frames = sink.FramesUntil(0x29);
+		List<byte[]> frames = sink.FramesUntil(0x29, 5);
 		Assert.Equal(CommunicationFlags.dwcCommunicationActive, edi.CheckCommunication(parameters));
 		edi.Unadvise(cookie);
 		edi.Close();
-		Assert.Equal(new byte[] { 0x11, 0x2E, 0x11, 0x2E, 0x29 }, frames.Select(fr => fr[0]));
+		// The device's indication comes on the receive thread and may overtake the second confirmation.
+		Assert.Equal(new byte[] { 0x11, 0x2E, 0x11, 0x2E }, frames.Where(fr => fr[0] != 0x29).Select(fr => fr[0]));
 		Assert.Equal(new byte[] { 0xFF, 0x01 }, frames[1].Skip(4).Take(2));		// confirmed from the tool's own address
-		Assert.Equal(0x41, frames[4][10]);
+		Assert.Equal(0x41, frames.Single(fr => fr[0] == 0x29)[10]);
 	}
 }
