@@ -383,9 +383,6 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
                 // info): an 11-byte reply gives four value bytes. An offset equal to the length
                 // gives an empty array.
                 int nDataOffset         =   7;
-                if (nDataOffset > abyData.Length) {
-                    return null;
-                }
                 int nProperyDataLength  =   abyData.Length - nDataOffset;
                 byte[] abyPropertyData  =   new byte[nProperyDataLength];
                 for (int i=0, j=nDataOffset; i < abyPropertyData.Length; i++, j++) {
