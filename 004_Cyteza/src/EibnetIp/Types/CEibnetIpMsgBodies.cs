@@ -388,17 +388,13 @@ namespace Cyteza.EibnetIp.Types
 	}
 
 	/// <summary>
-	/// Connection state request body: channel id, a reserved byte and the control endpoint.
+	/// Channel id, a reserved byte and the control endpoint: the body of the connection state and
+	/// disconnect requests.
 	/// </summary>
-	public class CConnectionStateRequestBody : CEibnetIpMsgBody
+	public abstract class CChannelEndpointBody : CEibnetIpMsgBody
 	{
 		protected byte m_byChannelId = 0;
 		protected CIpv4Hpai m_ControlEndpoint = new CIpv4Hpai();
-
-		public CConnectionStateRequestBody()
-		{
-			m_eServiceType = SvcType.ServiceTypeConnectionStateRequest;
-		}
 
 		public override CoreResult ToProtocolRep(ref ArrayList Packet)
 		{
@@ -419,7 +415,7 @@ namespace Cyteza.EibnetIp.Types
 			return m_ControlEndpoint.GetSize(nDerivedTotalSize + 2);
 		}
 
-		public byte CommunicationChannelId
+		public byte ChannelId
 		{
 			get { return m_byChannelId; }
 			set { m_byChannelId = value; }
@@ -429,6 +425,23 @@ namespace Cyteza.EibnetIp.Types
 		{
 			get { return m_ControlEndpoint; }
 			set { m_ControlEndpoint = value; }
+		}
+	}
+
+	public class CConnectionStateRequestBody : CChannelEndpointBody
+	{
+		public CConnectionStateRequestBody()
+		{
+			m_eServiceType = SvcType.ServiceTypeConnectionStateRequest;
+		}
+
+		/// <summary>
+		/// The channel id under the name the heartbeat of the connection (Cyteza.EibnetIp) uses.
+		/// </summary>
+		public byte CommunicationChannelId
+		{
+			get { return m_byChannelId; }
+			set { m_byChannelId = value; }
 		}
 	}
 
@@ -480,48 +493,11 @@ namespace Cyteza.EibnetIp.Types
 		}
 	}
 
-	/// <summary>
-	/// Disconnect request body: channel id, a reserved byte and the control endpoint.
-	/// </summary>
-	public class CDisconnectRequestBody : CEibnetIpMsgBody
+	public class CDisconnectRequestBody : CChannelEndpointBody
 	{
-		protected byte m_byChannelId = 0;
-		protected CIpv4Hpai m_ControlEndpoint = new CIpv4Hpai();
-
 		public CDisconnectRequestBody()
 		{
 			m_eServiceType = SvcType.ServiceTypeDisconnectRequest;
-		}
-
-		public override CoreResult ToProtocolRep(ref ArrayList Packet)
-		{
-			Packet.Add(m_byChannelId);
-			Packet.Add((byte)0);
-			return m_ControlEndpoint.ToProtocolRep(ref Packet);
-		}
-
-		public override CoreResult Initialize(ref ArrayList Packet)
-		{
-			m_byChannelId = CProtocolRep.GetByte(ref Packet);
-			CProtocolRep.GetByte(ref Packet); // reserved
-			return m_ControlEndpoint.Initialize(ref Packet);
-		}
-
-		public override int GetSize(int nDerivedTotalSize)
-		{
-			return m_ControlEndpoint.GetSize(nDerivedTotalSize + 2);
-		}
-
-		public byte ChannelId
-		{
-			get { return m_byChannelId; }
-			set { m_byChannelId = value; }
-		}
-
-		public CIpv4Hpai ControlEndpoint
-		{
-			get { return m_ControlEndpoint; }
-			set { m_ControlEndpoint = value; }
 		}
 	}
 
