@@ -17,16 +17,8 @@ namespace MELMENEX.toolB.ProductData
     public abstract class GenericApplication
     {
         private Channel channel;
-        private int version;
         private AppType type;
-        private ushort reference;
-        private ushort flags;
         private string nameTextKey;
-        private object data;
-
-        protected GenericApplication()
-        {
-        }
 
         public Channel Channel
         {
@@ -39,12 +31,8 @@ namespace MELMENEX.toolB.ProductData
 
         protected void Initialize(int version, AppType type, ushort reference, ushort flags, string nameTextKey, object data)
         {
-            this.version = version;
             this.type = type;
-            this.reference = reference;
-            this.flags = flags;
             this.nameTextKey = nameTextKey;
-            this.data = data;
         }
 
         protected abstract ushort ConfigBlockOffset { get; }
