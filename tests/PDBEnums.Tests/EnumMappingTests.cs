@@ -1,8 +1,8 @@
 using MELMENEX.pp.PDBEnums;
 using Xunit;
 
-// Until ProductData builds, these check that the names the parts use keep the values the image
-// compiler, Persistence, BLogic and ImExport compare, cast and store.
+// The names the parts use keep the values the image compiler, Persistence, BLogic and ImExport
+// compare, cast and store.
 public class EnumMappingTests
 {
 	[Fact]
