@@ -15,11 +15,6 @@ namespace FalconEibnetEdi
 		/// Falcon HRESULT raised when the host name in IpAddr cannot be resolved.
 		/// </summary>
 		public const uint FALCON_E_HOST_NOT_FOUND = 0xC0042A4C ;
-
-		[DllImport("IPAddressLookup.dll", EntryPoint="Load", PreserveSig=false)]
-		private static extern void Load();
-		[DllImport("IPAddressLookup.dll", EntryPoint="FindNext", CharSet=CharSet.Unicode, PreserveSig=false)]
-		private static extern void FindNext([MarshalAs(UnmanagedType.BStr)] out string address, [MarshalAs(UnmanagedType.BStr)] out string name, out bool nextOneFound);
 		
 		public static IPAddress GetLocalIpAddressFromNicName( string NicName )
 		{

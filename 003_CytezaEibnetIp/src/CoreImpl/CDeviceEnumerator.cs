@@ -67,16 +67,6 @@ namespace Cyteza.EibnetIp.CoreImpl
 		}
 
 		/// <summary>
-		/// Native helper used to list adapter addresses on newer Windows; Load must run before
-		/// FindNext.
-		/// </summary>
-		[DllImport("IPAddressLookup.dll", EntryPoint = "Load", PreserveSig = false)]
-		private static extern void Load();
-
-		[DllImport("IPAddressLookup.dll", EntryPoint = "FindNext", CharSet = CharSet.Unicode, PreserveSig = false)]
-		private static extern void FindNext([MarshalAs(UnmanagedType.BStr)] out string address, [MarshalAs(UnmanagedType.BStr)] out string name, out bool nextOneFound);
-
-		/// <summary>
 		/// Logger object
 		/// </summary>
 		public Cyteza.Auxiliary.CytezaLogHelper Log = new Cyteza.Auxiliary.CytezaLogHelper();
