@@ -676,6 +676,16 @@ namespace MELMENEX.pp.BLogic
 		internal Data()
 		{
 		}
+
+		/// <summary>
+		/// <para>Attaches a list of this object to its persistence list (Parent is set before PersObject).</para>
+		/// </summary>
+		internal Collection Attach(Collection collection, object persCollection)
+		{
+			collection.Parent = this;
+			collection.PersObject = (ThisPersistence.Collection)persCollection;
+			return collection;
+		}
 		#endregion
 	}
 

@@ -87,13 +87,6 @@ namespace MELMENEX.pp.BLogic
 			return action == null ? null : ((Action)action).PersAction;
 		}
 
-		private Collection Attach(Collection collection, object persCollection)
-		{
-			collection.Parent = this;
-			collection.PersObject = (PersObjects.Collection)persCollection;
-			return collection;
-		}
-
 		#region Listen
 
 		IScenes IController.Scenes

@@ -58,13 +58,6 @@ namespace MELMENEX.pp.BLogic
 			get { return (PersObjects.Domains)this.PersDomain.Project.Domains; }
 		}
 
-		private Collection Attach(Collection collection, object persCollection)
-		{
-			collection.Parent = this;
-			collection.PersObject = (PersObjects.Collection)persCollection;
-			return collection;
-		}
-
 		#region Listen
 
 		IRooms IDomain.Rooms

@@ -63,13 +63,6 @@ namespace MELMENEX.pp.BLogic
 			}
 		}
 
-		private Collection Attach(Collection collection, object persCollection)
-		{
-			collection.Parent = this;
-			collection.PersObject = (PersObjects.Collection)persCollection;
-			return collection;
-		}
-
 		IActionsList IFunction.Actions
 		{
 			get

@@ -50,16 +50,6 @@ namespace MELMENEX.pp.BLogic
 			set { this.database = value; }
 		}
 
-		/// <summary>
-		/// Hängt eine Liste dieses Projekts an ihre Persistence-Liste.
-		/// </summary>
-		private Collection Attach(Collection collection, object persCollection)
-		{
-			collection.Parent = this;
-			collection.PersObject = (PersObjects.Collection)persCollection;
-			return collection;
-		}
-
 		#region Listen
 
 		IDomains IProject.Domains

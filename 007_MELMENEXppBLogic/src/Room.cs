@@ -92,13 +92,6 @@ namespace MELMENEX.pp.BLogic
 			set { ((PersObjects.Data)this.PersRoom).PlugIn = value; }
 		}
 
-		private Collection Attach(Collection collection, object persCollection)
-		{
-			collection.Parent = this;
-			collection.PersObject = (PersObjects.Collection)persCollection;
-			return collection;
-		}
-
 		#region Listen
 
 		IDevices IRoom.Devices
