@@ -9,6 +9,7 @@ using Xunit;
 
 // BLogic's device jobs through new PrjDatabase() on the SQL Server stand-in, with devices of the
 // catalogue (MELMENEX.DALDEFEN.ProductDatabase) and, for the bus, the Falcon stand-in.
+[Collection("StandIn")]
 public class DeviceTests
 {
 	const string Panel = "Pr_BCU7_6936_100C_Controlpanel_color";

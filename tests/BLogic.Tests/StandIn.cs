@@ -4,9 +4,24 @@ using MELMENEX.pp.BLogic;
 
 // The SQL Server stand-in for the BLogic tests, started once in-process, and the project
 // databases the tests work on: each one in its own folder, created and opened the way the main
-// window does it, with one project.
-static class StandIn
+// window does it, with one project. The test classes share it as one collection, after which it
+// is stopped and its folder removed.
+[Xunit.CollectionDefinition("StandIn")]
+public class StandInCollection : Xunit.ICollectionFixture<StandIn.Cleanup>
 {
+}
+
+public static class StandIn
+{
+	public class Cleanup : IDisposable
+	{
+		public void Dispose()
+		{
+			server.Stop();
+			Directory.Delete(Root, true);
+		}
+	}
+
 	public static readonly string Root = Path.Combine(Path.GetTempPath(), "blogic-tests-" + Guid.NewGuid().ToString("N"));
 	private static readonly Stubs.SqlServer.Server server = Start();
 

@@ -8,6 +8,7 @@ using Xunit;
 // Group addresses, associations, controllers, scenes, special days and time events through
 // new PrjDatabase(), as the main window calls them, on the SQL Server stand-in with devices of
 // the catalogue (MELMENEX.DALDEFEN.ProductDatabase).
+[Collection("StandIn")]
 public class TimeProgramTests
 {
 	private IPrjDatabase db;

@@ -10,8 +10,18 @@ using Xunit;
 // plug-in handed database and project as the main window does; its dialogs are answered under Xvfb.
 // One class: the plug-in reads one filter file (Plugin/DevFilter.xml one folder above the test's
 // output), which each test writes, and keeps its log position in static fields.
-public class ImExportTests
+public class ImExportTests : IClassFixture<ImExportTests.Cleanup>
 {
+	// Stops the server and removes its folder after the class.
+	public class Cleanup : IDisposable
+	{
+		public void Dispose()
+		{
+			server.Stop();
+			Directory.Delete(Root, true);
+		}
+	}
+
 	private static readonly string Root = Path.Combine(Path.GetTempPath(), "imexport-tests-" + Guid.NewGuid().ToString("N"));
 	private static readonly Stubs.SqlServer.Server server = StartServer();
 
