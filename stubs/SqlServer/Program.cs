@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (stubs/SqlServer): the server program.
-//   mono SqlServer.exe <data folder> [--port N] [--instance NAME]
+//   mono SqlServer.exe <data folder> [--port N]
 // Listens for TDS on 127.0.0.1:N (default: a free port) and answers the SQL Browser request for
-// the instance (default PP40) on UDP 127.0.0.1:1434, which needs root or
+// the instance PP40 on UDP 127.0.0.1:1434, which needs root or
 // net.ipv4.ip_unprivileged_port_start <= 1434. Runs until Ctrl+C.
 using System;
 using System.Threading;
@@ -14,15 +14,11 @@ namespace Stubs.SqlServer
 		{
 			if (args.Length < 1)
 			{
-				Console.Error.WriteLine("usage: SqlServer.exe <data folder> [--port N] [--instance NAME]");
+				Console.Error.WriteLine("usage: SqlServer.exe <data folder> [--port N]");
 				return 2;
 			}
 			Server server = new Server(args[0]);
-			for (int i = 1; i + 1 < args.Length; i += 2)
-			{
-				if (args[i] == "--port") server.Port = int.Parse(args[i + 1]);
-				else if (args[i] == "--instance") server.InstanceName = args[i + 1];
-			}
+			if (args.Length > 2 && args[1] == "--port") server.Port = int.Parse(args[2]);
 			server.BrowserWait = TimeSpan.Zero;
 			server.Start();
 			Console.WriteLine("SQL Server stand-in: instance {0} on tcp 127.0.0.1:{1} (browser udp 127.0.0.1:{2}), data in {3}", server.InstanceName, server.Port, server.BrowserPort, server.DataFolder);

@@ -19,7 +19,7 @@ namespace Stubs.SqlServer
 		public readonly string DataFolder;
 		/// <summary>TCP port; 0 takes a free one. After Start the port in use.</summary>
 		public int Port;
-		public string InstanceName = "PP40";
+		public readonly string InstanceName = "PP40";
 		public int BrowserPort = 1434;
 		/// <summary>How long Start waits for the browser port while another server holds it.</summary>
 		public TimeSpan BrowserWait = TimeSpan.FromMinutes(10);
@@ -124,7 +124,7 @@ namespace Stubs.SqlServer
 			}
 		}
 
-		/// <summary>SSRP: CLNT_UCAST_INST (0x04 name 0x00) for this instance, CLNT_UCAST_EX/BCAST_EX (0x03/0x02) for all.</summary>
+		/// <summary>SSRP: CLNT_UCAST_INST (0x04 name 0x00) for this instance.</summary>
 		private void Browse()
 		{
 			byte[] buffer = new byte[1024];
@@ -134,14 +134,9 @@ namespace Stubs.SqlServer
 				int n;
 				try { n = browser.ReceiveFrom(buffer, ref from); }
 				catch (Exception) { return; }
-				if (n < 1) continue;
-				bool answer = buffer[0] == 0x02 || buffer[0] == 0x03;
-				if (buffer[0] == 0x04 && n > 1)
-				{
-					string name = Encoding.ASCII.GetString(buffer, 1, n - 1).TrimEnd('\0');
-					answer = string.Equals(name, InstanceName, StringComparison.OrdinalIgnoreCase);
-				}
-				if (!answer) continue;
+				if (n < 2 || buffer[0] != 0x04) continue;
+				string name = Encoding.ASCII.GetString(buffer, 1, n - 1).TrimEnd('\0');
+				if (!string.Equals(name, InstanceName, StringComparison.OrdinalIgnoreCase)) continue;
 				string text = "ServerName;" + Environment.MachineName + ";InstanceName;" + InstanceName + ";IsClustered;No;Version;11.0.0.0;tcp;" + Port + ";;";
 				byte[] body = Encoding.ASCII.GetBytes(text);
 				byte[] reply = new byte[body.Length + 3];
