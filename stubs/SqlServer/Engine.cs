@@ -21,13 +21,11 @@
 //     sp_renamedb @dbname, @newname; sp_executesql @stmt, @params, args; xp_dirtree path, depth
 //     (0: all levels), files (1: files too): rows of subdirectory, depth[, file].
 // Control flow and variables
-//   - DECLARE @v type [= expr], ... ; SET @v = expr (also += -=); SELECT @a = expr, @b = expr
-//     [FROM ...] (assigns from the last row; no row leaves the variables as they were).
-//   - IF cond stmt [ELSE stmt]; WHILE cond stmt; BREAK; CONTINUE; BEGIN ... END.
-//   - PRINT expr; RAISERROR('text %s %d', severity, state, args) (number 50000; severity <= 10 is
-//     a message only); THROW number, 'text', state.
-//   - SET NOCOUNT ON|OFF; other SET options are accepted and ignored.
-//   - BEGIN TRAN[SACTION], COMMIT, ROLLBACK.
+//   - DECLARE @v type; SET @v = expr; SELECT @a = expr, @b = expr [FROM ...] (assigns from the
+//     last row; no row leaves the variables as they were).
+//   - IF cond stmt; WHILE cond stmt; BEGIN ... END.
+//   - RAISERROR('text %s', severity, state, args) (number 50000).
+//   - SET NOCOUNT ON|OFF.
 //   - @@ROWCOUNT, @@IDENTITY, @@SPID, @@VERSION, @@ERROR (always 0), DB_NAME(), OBJECT_ID('name').
 // Data statements (run by SQLite after translation)
 //   - SELECT (result set; SELECT TOP n ... becomes LIMIT n), INSERT [INTO] ... VALUES|SELECT,
@@ -111,7 +109,6 @@ namespace Stubs.SqlServer
 	}
 
 	internal class ReturnSignal : Exception { public int Value; }
-	internal class BreakSignal : Exception { public bool Continue; }
 
 	internal class Engine
 	{
@@ -154,7 +151,6 @@ namespace Stubs.SqlServer
 					Exec(st, f);
 			}
 			catch (ReturnSignal) { }
-			catch (BreakSignal) { }
 			catch (SqliteException e) { throw Map(e); }
 		}
 
@@ -214,51 +210,33 @@ namespace Stubs.SqlServer
 			{
 				IfStmt i = (IfStmt)st;
 				if (Condition(i.Cond, f)) Exec(i.Then, f);
-				else if (i.Else != null) Exec(i.Else, f);
 				return;
 			}
 			if (st is WhileStmt)
 			{
 				WhileStmt w = (WhileStmt)st;
-				while (Condition(w.Cond, f))
-				{
-					try { Exec(w.Body, f); }
-					catch (BreakSignal b) { if (!b.Continue) break; }
-				}
+				while (Condition(w.Cond, f)) Exec(w.Body, f);
 				return;
 			}
 			if (st is DeclareStmt)
 			{
-				// As in T-SQL, a DECLARE run again (in a loop) keeps the value unless it has an initializer.
-				foreach (Tuple<string, SqlType, List<Token>> d in ((DeclareStmt)st).Vars)
-				{
-					Var v;
-					if (!f.Vars.TryGetValue(d.Item1, out v))
-						f.Vars[d.Item1] = v = new Var { Type = d.Item2 };
-					if (d.Item3 != null)
-						v.Value = d.Item2.Coerce(Eval(d.Item3, f));
-				}
+				// As in T-SQL, a DECLARE run again (in a loop) keeps the value.
+				DeclareStmt d = (DeclareStmt)st;
+				if (!f.Vars.ContainsKey(d.Name))
+					f.Vars[d.Name] = new Var { Type = d.Type };
 				return;
 			}
 			if (st is SetVarStmt)
 			{
 				SetVarStmt sv = (SetVarStmt)st;
 				Var v = Lookup(sv.Name, f);
-				List<Token> expr = sv.Expr;
-				if (sv.Op != "=")
-				{
-					expr = new List<Token> { new Token { Kind = Tk.Var, Text = sv.Name }, new Token { Kind = Tk.Op, Text = sv.Op.Substring(0, 1) }, new Token { Kind = Tk.LParen, Text = "(" } };
-					expr.AddRange(sv.Expr);
-					expr.Add(new Token { Kind = Tk.RParen, Text = ")" });
-				}
-				v.Value = v.Type.Coerce(Eval(expr, f));
+				v.Value = v.Type.Coerce(Eval(sv.Expr, f));
 				s.RowCount = 1;
 				return;
 			}
-			if (st is SetOptionStmt)
+			if (st is SetNoCountStmt)
 			{
-				SetOptionStmt o = (SetOptionStmt)st;
-				if (o.Option == "NOCOUNT") s.NoCount = o.On;
+				s.NoCount = ((SetNoCountStmt)st).On;
 				return;
 			}
 			if (st is ReturnStmt)
@@ -267,16 +245,10 @@ namespace Stubs.SqlServer
 				object v = r.Expr == null ? null : Eval(r.Expr, f);
 				throw new ReturnSignal { Value = v == null ? 0 : (int)Value.ToLong(v) };
 			}
-			if (st is BreakStmt) throw new BreakSignal { Continue = ((BreakStmt)st).Continue };
 			if (st is UseStmt)
 			{
 				if (f.InProc) throw new SqlError(154, "a USE database statement is not allowed in a procedure, function or trigger.");
 				s.ChangeDatabase(Name(((UseStmt)st).Db, f));
-				return;
-			}
-			if (st is PrintStmt)
-			{
-				Out.Message(false, 0, 1, 0, Value.ToStr(Eval(((PrintStmt)st).Expr, f)) ?? "", "", st.Line);
 				return;
 			}
 			if (st is RaiseStmt) { Raise((RaiseStmt)st, f); return; }
@@ -307,46 +279,27 @@ namespace Stubs.SqlServer
 		private void Raise(RaiseStmt r, Frame f)
 		{
 			List<object> a = r.Args.ConvertAll(x => Eval(x, f));
-			if (r.Throw)
+			// printf-style placeholders take the following arguments in turn.
+			string text = Value.ToStr(a[0]) ?? "";
+			StringBuilder sb = new StringBuilder();
+			int next = 3;
+			for (int i = 0; i < text.Length; i++)
 			{
-				if (a.Count < 3) throw new SqlError(40000, "THROW without arguments is not supported by this server.");
-				throw new SqlError((int)Value.ToLong(a[0]), Value.ToStr(a[1]), 16, (byte)Value.ToLong(a[2]));
-			}
-			int number = 50000;
-			string text;
-			if (a[0] is long)
-			{
-				number = (int)(long)a[0];
-				text = "Error " + number + ".";
-			}
-			else
-			{
-				// printf-style placeholders take the following arguments in turn.
-				text = Value.ToStr(a[0]) ?? "";
-				StringBuilder sb = new StringBuilder();
-				int next = 3;
-				for (int i = 0; i < text.Length; i++)
+				if (text[i] == '%' && i + 1 < text.Length)
 				{
-					if (text[i] == '%' && i + 1 < text.Length)
-					{
-						int j = i + 1;
-						while (j < text.Length && !char.IsLetter(text[j]) && text[j] != '%') j++;
-						while (j < text.Length && (text[j] == 'l' || text[j] == 'h' || text[j] == 'I')) j++;
-						if (j < text.Length && text[j] == '%') { sb.Append('%'); i = j; continue; }
-						sb.Append(next < a.Count ? Value.ToStr(a[next++]) : "(null)");
-						i = j;
-						continue;
-					}
-					sb.Append(text[i]);
+					int j = i + 1;
+					while (j < text.Length && !char.IsLetter(text[j]) && text[j] != '%') j++;
+					while (j < text.Length && (text[j] == 'l' || text[j] == 'h' || text[j] == 'I')) j++;
+					if (j < text.Length && text[j] == '%') { sb.Append('%'); i = j; continue; }
+					sb.Append(next < a.Count ? Value.ToStr(a[next++]) : "(null)");
+					i = j;
+					continue;
 				}
-				text = sb.ToString();
+				sb.Append(text[i]);
 			}
 			byte severity = a.Count > 1 ? (byte)Value.ToLong(a[1]) : (byte)16;
 			byte state = a.Count > 2 ? (byte)Value.ToLong(a[2]) : (byte)1;
-			if (severity <= 10)
-				Out.Message(false, number, state, severity, text, "", r.Line);
-			else
-				throw new SqlError(number, text, severity, state);
+			throw new SqlError(50000, sb.ToString(), severity, state);
 		}
 
 		// ---- expressions ----
@@ -435,7 +388,7 @@ namespace Stubs.SqlServer
 				}
 				catch (SqliteException e) when (!attach || e.Message.Contains("already in use"))
 				{
-					// Within a transaction it stays attached until a later statement that names it ends.
+					// Attached already, or still busy: it stays attached until a later statement that names it ends.
 				}
 			}
 		}
@@ -485,20 +438,6 @@ namespace Stubs.SqlServer
 
 		private void RunSql(SqlStmt st, Frame f)
 		{
-			if (st.Kind == "TRAN")
-			{
-				string verb = st.Tokens[0].Text;
-				try
-				{
-					using (SqliteCommand cmd = new SqliteCommand(verb, s.Db())) cmd.ExecuteNonQuery();
-				}
-				catch (SqliteException)
-				{
-					if (verb == "BEGIN") throw;
-					throw new SqlError(3902, "The " + verb + " TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-				}
-				return;
-			}
 			if (st.Exec != null) { InsertExec(st, f); return; }
 			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb, VarType(f));
 			Others(tr, true);
@@ -820,7 +759,6 @@ namespace Stubs.SqlServer
 			{
 				rc = r.Value;
 			}
-			catch (BreakSignal) { }
 			finally
 			{
 				s.NoCount = noCount;

@@ -160,16 +160,14 @@ namespace Stubs.SqlServer
 	internal abstract class Stmt { public int Line; }
 
 	internal class BlockStmt : Stmt { public List<Stmt> Body = new List<Stmt>(); }
-	internal class IfStmt : Stmt { public List<Token> Cond; public Stmt Then, Else; }
+	internal class IfStmt : Stmt { public List<Token> Cond; public Stmt Then; }
 	internal class WhileStmt : Stmt { public List<Token> Cond; public Stmt Body; }
-	internal class DeclareStmt : Stmt { public List<Tuple<string, SqlType, List<Token>>> Vars = new List<Tuple<string, SqlType, List<Token>>>(); }
-	internal class SetVarStmt : Stmt { public string Name; public string Op; public List<Token> Expr; }
-	internal class SetOptionStmt : Stmt { public string Option; public bool On; }
+	internal class DeclareStmt : Stmt { public string Name; public SqlType Type; }
+	internal class SetVarStmt : Stmt { public string Name; public List<Token> Expr; }
+	internal class SetNoCountStmt : Stmt { public bool On; }
 	internal class ReturnStmt : Stmt { public List<Token> Expr; }
-	internal class BreakStmt : Stmt { public bool Continue; }
 	internal class UseStmt : Stmt { public Token Db; }
-	internal class PrintStmt : Stmt { public List<Token> Expr; }
-	internal class RaiseStmt : Stmt { public List<List<Token>> Args; public bool Throw; }
+	internal class RaiseStmt : Stmt { public List<List<Token>> Args; }
 	internal class ExecArg { public string Name; public List<Token> Expr; public bool Output; }
 	internal class ExecStmt : Stmt { public string ReturnVar; public string Proc; public List<ExecArg> Args = new List<ExecArg>(); public List<Token> Dynamic; }
 	internal class ProcParam { public string Name; public SqlType Type; public List<Token> Default; public bool Output; }
@@ -195,9 +193,8 @@ namespace Stubs.SqlServer
 
 		private static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
-			"SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "WHILE", "BEGIN", "END", "RETURN",
-			"EXEC", "EXECUTE", "CREATE", "ALTER", "DROP", "USE", "PRINT", "RAISERROR", "THROW", "BACKUP", "RESTORE",
-			"DBCC", "TRUNCATE", "BREAK", "CONTINUE", "COMMIT", "ROLLBACK", "GOTO"
+			"SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "END", "RETURN",
+			"EXEC", "EXECUTE", "CREATE", "ALTER", "DROP", "USE", "RAISERROR", "BACKUP", "RESTORE", "DBCC", "TRUNCATE"
 		};
 
 		public Parser(string text)
@@ -286,8 +283,6 @@ namespace Stubs.SqlServer
 					case "SELECT": case "INSERT": case "UPDATE": case "DELETE": case "WITH": case "TRUNCATE":
 						return Sql();
 					case "BEGIN":
-						if (Peek(1).Is("TRAN") || Peek(1).Is("TRANSACTION"))
-							return Transaction("BEGIN");
 						p++;
 						BlockStmt b = new BlockStmt();
 						while (!Cur.Is("END"))
@@ -298,18 +293,10 @@ namespace Stubs.SqlServer
 						}
 						p++;
 						return b;
-					case "COMMIT": case "ROLLBACK":
-						return Transaction(c.Text.ToUpperInvariant());
 					case "IF":
 						p++;
 						IfStmt i = new IfStmt { Cond = Expr(false) };
 						i.Then = Statement();
-						while (Cur.Kind == Tk.Semi) p++;
-						if (Cur.Is("ELSE"))
-						{
-							p++;
-							i.Else = Statement();
-						}
 						return i;
 					case "WHILE":
 						p++;
@@ -323,31 +310,15 @@ namespace Stubs.SqlServer
 					case "RETURN":
 						p++;
 						return new ReturnStmt { Expr = AtBoundary(false) ? null : Expr(false) };
-					case "BREAK": case "CONTINUE":
-						p++;
-						return new BreakStmt { Continue = c.Is("CONTINUE") };
 					case "USE":
 						p++;
 						return new UseStmt { Db = Next() };
-					case "PRINT":
-						p++;
-						return new PrintStmt { Expr = Expr(false) };
 					case "RAISERROR":
 						p++;
 						ExpectKind(Tk.LParen);
 						RaiseStmt r = new RaiseStmt { Args = ArgList() };
 						ExpectKind(Tk.RParen);
-						if (Cur.Is("WITH")) { p++; Expr(false); }
 						return r;
-					case "THROW":
-						p++;
-						RaiseStmt th = new RaiseStmt { Throw = true, Args = new List<List<Token>>() };
-						while (!AtBoundary(false))
-						{
-							th.Args.Add(Expr(true));
-							if (Cur.Kind == Tk.Comma) p++;
-						}
-						return th;
 					case "EXEC": case "EXECUTE":
 						return Exec();
 					case "CREATE": case "ALTER":
@@ -381,14 +352,6 @@ namespace Stubs.SqlServer
 				if (Cur.Kind != Tk.Comma) return args;
 				p++;
 			}
-		}
-
-		private Stmt Transaction(string verb)
-		{
-			p++;
-			if (Cur.Is("TRAN") || Cur.Is("TRANSACTION") || Cur.Is("WORK")) p++;
-			if (Cur.Kind == Tk.Word && !Starters.Contains(Cur.Text) || Cur.Kind == Tk.Ident) p++;
-			return new SqlStmt { Kind = "TRAN", Tokens = new List<Token> { new Token { Kind = Tk.Word, Text = verb } } };
 		}
 
 		/// <summary>A data statement up to its end, with the clauses that start with a statement keyword kept in it.</summary>
@@ -434,25 +397,8 @@ namespace Stubs.SqlServer
 		private Stmt Declare()
 		{
 			p++;
-			DeclareStmt d = new DeclareStmt();
-			while (true)
-			{
-				if (Cur.Kind != Tk.Var) throw Syntax(Cur);
-				string name = Next().Text;
-				if (Cur.Is("AS")) p++;
-				if (Cur.Is("TABLE") || Cur.Is("CURSOR"))
-					throw new SqlError(40000, "DECLARE of a " + Cur.Text + " variable is not supported by this server; use a #temporary table.");
-				SqlType type = Type();
-				List<Token> init = null;
-				if (Cur.Kind == Tk.Op && Cur.Text == "=")
-				{
-					p++;
-					init = Expr(true);
-				}
-				d.Vars.Add(Tuple.Create(name, type, init));
-				if (Cur.Kind != Tk.Comma) return d;
-				p++;
-			}
+			if (Cur.Kind != Tk.Var) throw Syntax(Cur);
+			return new DeclareStmt { Name = Next().Text, Type = Type() };
 		}
 
 		public SqlType Type()
@@ -482,17 +428,12 @@ namespace Stubs.SqlServer
 			if (Cur.Kind == Tk.Var)
 			{
 				string name = Next().Text;
-				if (Cur.Kind != Tk.Op || !Cur.Text.EndsWith("=")) throw Syntax(Cur);
-				string op = Next().Text;
-				return new SetVarStmt { Name = name, Op = op, Expr = Expr(false) };
-			}
-			SetOptionStmt o = new SetOptionStmt { Option = Next().Text.ToUpperInvariant() };
-			while (!AtBoundary(false))
-			{
-				if (Cur.Is("ON")) o.On = true;
+				if (Cur.Kind != Tk.Op || Cur.Text != "=") throw Syntax(Cur);
 				p++;
+				return new SetVarStmt { Name = name, Expr = Expr(false) };
 			}
-			return o;
+			Expect("NOCOUNT");
+			return new SetNoCountStmt { On = Next().Is("ON") };
 		}
 
 		/// <summary>A procedure name: optional database and schema parts are dropped.</summary>
@@ -642,11 +583,11 @@ namespace Stubs.SqlServer
 				}
 				if (Cur.Is("SET"))
 				{
-					// SET SINGLE_USER [WITH ROLLBACK IMMEDIATE] moves the other sessions out; other options are accepted and ignored.
+					// SET SINGLE_USER [WITH ROLLBACK IMMEDIATE] moves the other sessions out; SET MULTI_USER does nothing.
 					p++;
 					d.Verb = "SET";
 					d.SingleUser = Cur.Is("SINGLE_USER");
-					while (Cur.Kind != Tk.End && Cur.Kind != Tk.Semi && !(Cur.Kind == Tk.Word && Starters.Contains(Cur.Text) && !t[p - 1].Is("WITH"))) p++;
+					while (!AtBoundary(false)) p++;
 					return d;
 				}
 				throw Syntax(Cur);
