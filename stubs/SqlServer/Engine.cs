@@ -8,14 +8,13 @@
 //   - Statements end at ';' or where the next statement keyword begins. -- and /* */ comments.
 //   - An error ends the whole batch or procedure call (SqlException with its number on the client).
 // Procedures
-//   - CREATE PROC[EDURE] name [(] @p type [= literal] [OUTPUT], ... [)] AS body;
-//     ALTER PROCEDURE and CREATE OR ALTER PROCEDURE replace; DROP PROCEDURE [IF EXISTS] name.
+//   - CREATE PROCEDURE name @p type [= literal] [OUTPUT], ... AS body; DROP PROCEDURE name.
 //     The text is kept in the database's table sysprocedures and parsed and run on each call with
 //     the parameters bound; names match without regard to case (procedures and variables).
 //   - RETURN [int expr] gives the return status (RETURNSTATUS; the client's RETURN_VALUE).
-//   - OUTPUT parameters come back to the client (RETURNVALUE tokens) and to EXEC ... OUTPUT.
-//   - EXEC[UTE] [@rc =] proc [@p =] value|@var [OUTPUT], ... ; EXEC ('text' + @var + ...) runs
-//     dynamic SQL. A procedure is looked up in the current database, sp_* also in master.
+//   - OUTPUT parameters come back to the client (RETURNVALUE tokens).
+//   - EXEC proc [@p =] value|@var, ... : a stored procedure (in the current database) takes its
+//     arguments by name, as the client's RPC requests do; a system procedure also in order.
 //   - System procedures: sp_attach_db @dbname, @filename1; sp_attach_single_file_db @dbname,
 //     @physname; sp_detach_db @dbname (error 3703 while another connection uses the database);
 //     sp_renamedb @dbname, @newname; sp_executesql @stmt, @params, args; xp_dirtree path, depth
@@ -104,7 +103,6 @@ namespace Stubs.SqlServer
 		public string Name;
 		public object Value;
 		public bool Output;
-		public bool Default;
 		public TdsType ClientType;
 	}
 
@@ -256,12 +254,9 @@ namespace Stubs.SqlServer
 			if (st is CreateProcStmt) { CreateProc((CreateProcStmt)st); return; }
 			if (st is DropProcStmt)
 			{
-				DropProcStmt d = (DropProcStmt)st;
-				foreach (string n in d.Names)
-				{
-					if (NonQuery("DELETE FROM sysprocedures WHERE name = @n", n) == 0 && !d.IfExists)
-						throw new SqlError(3701, "Cannot drop the procedure '" + n + "', because it does not exist or you do not have permission.");
-				}
+				string n = ((DropProcStmt)st).Name;
+				if (NonQuery("DELETE FROM sysprocedures WHERE name = @n", n) == 0)
+					throw new SqlError(3701, "Cannot drop the procedure '" + n + "', because it does not exist or you do not have permission.");
 				return;
 			}
 			if (st is DbStmt) { Database((DbStmt)st, f); return; }
@@ -582,10 +577,8 @@ namespace Stubs.SqlServer
 
 		private void CreateProc(CreateProcStmt c)
 		{
-			bool exists = Convert.ToInt64(Single("SELECT COUNT(*) FROM sysprocedures WHERE name = @n", c.Name)) > 0;
-			if (exists && !c.Alter)
+			if (Convert.ToInt64(Single("SELECT COUNT(*) FROM sysprocedures WHERE name = @n", c.Name)) > 0)
 				throw new SqlError(2714, "There is already an object named '" + c.Name + "' in the database.");
-			if (exists) NonQuery("DELETE FROM sysprocedures WHERE name = @n", c.Name);
 			NonQuery("INSERT INTO sysprocedures (name, definition) VALUES (@n, @d)", c.Name, c.Text);
 		}
 
@@ -601,8 +594,6 @@ namespace Stubs.SqlServer
 		private CreateProcStmt LoadProc(string name)
 		{
 			object text = Single("SELECT definition FROM sysprocedures WHERE name = @n", name);
-			if ((text == null || text is DBNull) && !s.InMaster && name.StartsWith("sp_", StringComparison.OrdinalIgnoreCase))
-				text = Single("SELECT definition FROM master.sysprocedures WHERE name = @n", name);
 			if (text == null || text is DBNull)
 				throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
 			lock (ProcCache)
@@ -619,47 +610,10 @@ namespace Stubs.SqlServer
 
 		private void ExecProc(ExecStmt e, Frame f)
 		{
-			if (e.Dynamic != null)
-			{
-				// EXEC ('text' + @var + ...): the parts are joined as strings.
-				StringBuilder sb = new StringBuilder();
-				List<Token> part = new List<Token>();
-				int depth = 0;
-				foreach (Token t in e.Dynamic)
-				{
-					if (t.Kind == Tk.LParen) depth++;
-					if (t.Kind == Tk.RParen) depth--;
-					if (depth == 0 && t.Kind == Tk.Op && t.Text == "+") { sb.Append(Value.ToStr(Eval(part, f))); part = new List<Token>(); continue; }
-					part.Add(t);
-				}
-				sb.Append(Value.ToStr(Eval(part, f)));
-				ExecBatch(sb.ToString(), new Frame { InProc = f.InProc, Depth = f.Depth + 1 });
-				return;
-			}
 			List<ProcArg> args = new List<ProcArg>();
 			foreach (ExecArg a in e.Args)
-			{
-				ProcArg pa = new ProcArg { Name = a.Name, Output = a.Output };
-				if (a.Expr.Count == 1 && a.Expr[0].Is("DEFAULT")) pa.Default = true;
-				else pa.Value = Eval(a.Expr, f);
-				if (a.Output && (a.Expr.Count != 1 || a.Expr[0].Kind != Tk.Var))
-					throw new SqlError(179, "Cannot use the OUTPUT option when passing a constant to a stored procedure.");
-				args.Add(pa);
-			}
-			int rc = CallProc(e.Proc, args, f);
-			for (int i = 0; i < args.Count; i++)
-			{
-				if (args[i].Output)
-				{
-					Var v = Lookup(e.Args[i].Expr[0].Text, f);
-					v.Value = v.Type.Coerce(args[i].Value);
-				}
-			}
-			if (e.ReturnVar != null)
-			{
-				Var rv = Lookup(e.ReturnVar, f);
-				rv.Value = rv.Type.Coerce((long)rc);
-			}
+				args.Add(new ProcArg { Name = a.Name, Value = Eval(a.Expr, f) });
+			CallProc(e.Proc, args, f);
 		}
 
 		private static object Arg(List<ProcArg> args, int pos, string name)
@@ -719,22 +673,11 @@ namespace Stubs.SqlServer
 		{
 			Frame pf = new Frame { InProc = true, Depth = caller.Depth + 1 };
 			Dictionary<ProcParam, ProcArg> map = new Dictionary<ProcParam, ProcArg>();
-			int positional = 0;
 			foreach (ProcArg a in args)
 			{
-				ProcParam p;
-				if (a.Name == null)
-				{
-					if (positional >= def.Params.Count)
-						throw new SqlError(8144, "Procedure or function " + def.Name + " has too many arguments specified.");
-					p = def.Params[positional++];
-				}
-				else
-				{
-					p = def.Params.Find(x => string.Equals(x.Name, a.Name, StringComparison.OrdinalIgnoreCase));
-					if (p == null)
-						throw new SqlError(8145, a.Name + " is not a parameter for procedure " + def.Name + ".");
-				}
+				ProcParam p = def.Params.Find(x => string.Equals(x.Name, a.Name, StringComparison.OrdinalIgnoreCase));
+				if (p == null)
+					throw new SqlError(8145, a.Name + " is not a parameter for procedure " + def.Name + ".");
 				if (a.Output && !p.Output)
 					throw new SqlError(8162, "The formal parameter \"" + p.Name + "\" was not declared as an OUTPUT parameter, but the actual parameter passed in requested output.");
 				map[p] = a;
@@ -743,7 +686,7 @@ namespace Stubs.SqlServer
 			{
 				ProcArg a;
 				object v;
-				if (map.TryGetValue(p, out a) && !a.Default) v = a.Value;
+				if (map.TryGetValue(p, out a)) v = a.Value;
 				else if (p.Default != null) v = Eval(p.Default, pf);
 				else throw new SqlError(201, "Procedure or function '" + def.Name + "' expects parameter '" + p.Name + "', which was not supplied.");
 				pf.Vars[p.Name] = new Var { Type = p.Type, Value = p.Type.Coerce(v) };
@@ -820,18 +763,12 @@ namespace Stubs.SqlServer
 			List<ProcParam> ps = new List<ProcParam>();
 			if (!string.IsNullOrEmpty(decl))
 				ps = ((CreateProcStmt)new Parser("CREATE PROCEDURE x " + decl + " AS RETURN").ParseBatch()[0]).Params;
-			for (int i = 0; i < ps.Count; i++)
+			foreach (ProcParam p in ps)
 			{
-				ProcArg a = args.Find(x => string.Equals(x.Name, ps[i].Name, StringComparison.OrdinalIgnoreCase));
-				if (a == null && i + 2 < args.Count && args[i + 2].Name == null) a = args[i + 2];
-				f.Vars[ps[i].Name] = new Var { Type = ps[i].Type, Value = ps[i].Type.Coerce(a == null ? null : a.Value) };
+				ProcArg a = args.Find(x => string.Equals(x.Name, p.Name, StringComparison.OrdinalIgnoreCase));
+				f.Vars[p.Name] = new Var { Type = p.Type, Value = p.Type.Coerce(a == null ? null : a.Value) };
 			}
 			ExecBatch(text, f);
-			foreach (ProcArg a in args)
-			{
-				Var v;
-				if (a.Output && a.Name != null && f.Vars.TryGetValue(a.Name, out v)) a.Value = v.Value;
-			}
 			return 0;
 		}
 

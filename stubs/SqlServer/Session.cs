@@ -269,9 +269,7 @@ namespace Stubs.SqlServer
 					return;
 				}
 				if (!r.AtEnd) r.Byte();
-				// [db].[dbo].[name] -> name
-				string[] parts = name.Replace("[", "").Replace("]", "").Split('.');
-				engine.RunRpc(parts[parts.Length - 1], args);
+				engine.RunRpc(name, args);
 			}
 		}
 	}

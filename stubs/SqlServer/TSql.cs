@@ -168,11 +168,11 @@ namespace Stubs.SqlServer
 	internal class ReturnStmt : Stmt { public List<Token> Expr; }
 	internal class UseStmt : Stmt { public Token Db; }
 	internal class RaiseStmt : Stmt { public List<List<Token>> Args; }
-	internal class ExecArg { public string Name; public List<Token> Expr; public bool Output; }
-	internal class ExecStmt : Stmt { public string ReturnVar; public string Proc; public List<ExecArg> Args = new List<ExecArg>(); public List<Token> Dynamic; }
+	internal class ExecArg { public string Name; public List<Token> Expr; }
+	internal class ExecStmt : Stmt { public string Proc; public List<ExecArg> Args = new List<ExecArg>(); }
 	internal class ProcParam { public string Name; public SqlType Type; public List<Token> Default; public bool Output; }
-	internal class CreateProcStmt : Stmt { public string Name; public bool Alter; public List<ProcParam> Params = new List<ProcParam>(); public List<Stmt> Body; public string Text; }
-	internal class DropProcStmt : Stmt { public List<string> Names = new List<string>(); public bool IfExists; }
+	internal class CreateProcStmt : Stmt { public string Name; public List<ProcParam> Params = new List<ProcParam>(); public List<Stmt> Body; public string Text; }
+	internal class DropProcStmt : Stmt { public string Name; }
 	/// <summary>Database-level statements: CREATE/ALTER/DROP DATABASE, BACKUP, RESTORE, DBCC.</summary>
 	internal class DbStmt : Stmt
 	{
@@ -194,7 +194,7 @@ namespace Stubs.SqlServer
 		private static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
 			"SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "END", "RETURN",
-			"EXEC", "EXECUTE", "CREATE", "ALTER", "DROP", "USE", "RAISERROR", "BACKUP", "RESTORE", "DBCC", "TRUNCATE"
+			"EXEC", "CREATE", "ALTER", "DROP", "USE", "RAISERROR", "BACKUP", "RESTORE", "DBCC", "TRUNCATE"
 		};
 
 		public Parser(string text)
@@ -319,7 +319,7 @@ namespace Stubs.SqlServer
 						RaiseStmt r = new RaiseStmt { Args = ArgList() };
 						ExpectKind(Tk.RParen);
 						return r;
-					case "EXEC": case "EXECUTE":
+					case "EXEC":
 						return Exec();
 					case "CREATE": case "ALTER":
 						return CreateOrAlter();
@@ -371,7 +371,7 @@ namespace Stubs.SqlServer
 				if (depth == 0 && cases == 0 && c.Kind == Tk.Word && Starters.Contains(c.Text))
 				{
 					if (c.Is("SELECT") && allowSelect) allowSelect = false;
-					else if ((c.Is("EXEC") || c.Is("EXECUTE")) && allowSelect && kind == "INSERT")
+					else if (c.Is("EXEC") && allowSelect && kind == "INSERT")
 						return new SqlStmt { Tokens = list, Kind = kind, Exec = (ExecStmt)Exec() };
 					else if (c.Is("SET") && allowSet) allowSet = false;
 					else if (allowDml && (c.Is("INSERT") || c.Is("UPDATE") || c.Is("DELETE") || c.Is("SELECT")))
@@ -436,40 +436,17 @@ namespace Stubs.SqlServer
 			return new SetNoCountStmt { On = Next().Is("ON") };
 		}
 
-		/// <summary>A procedure name: optional database and schema parts are dropped.</summary>
 		private string ObjectName()
 		{
 			Token n = Next();
 			if (!n.IsName) throw Syntax(n);
-			string name = n.Text;
-			while (Cur.Kind == Tk.Dot)
-			{
-				p++;
-				if (Cur.Kind == Tk.Dot) continue;
-				Token part = Next();
-				if (!part.IsName) throw Syntax(part);
-				name = part.Text;
-			}
-			return name;
+			return n.Text;
 		}
 
 		private Stmt Exec()
 		{
 			p++;
-			ExecStmt e = new ExecStmt();
-			if (Cur.Kind == Tk.LParen)
-			{
-				p++;
-				e.Dynamic = Expr(false);
-				ExpectKind(Tk.RParen);
-				return e;
-			}
-			if (Cur.Kind == Tk.Var && Peek(1).Kind == Tk.Op && Peek(1).Text == "=")
-			{
-				e.ReturnVar = Next().Text;
-				p++;
-			}
-			e.Proc = ObjectName();
+			ExecStmt e = new ExecStmt { Proc = ObjectName() };
 			while (!AtBoundary(false))
 			{
 				ExecArg a = new ExecArg();
@@ -478,8 +455,7 @@ namespace Stubs.SqlServer
 					a.Name = Next().Text;
 					p++;
 				}
-				a.Expr = Expr(true, "OUTPUT", "OUT");
-				if (Cur.Is("OUTPUT") || Cur.Is("OUT")) { a.Output = true; p++; }
+				a.Expr = Expr(true);
 				e.Args.Add(a);
 				if (Cur.Kind != Tk.Comma) break;
 				p++;
@@ -491,41 +467,23 @@ namespace Stubs.SqlServer
 		{
 			int start = p;
 			bool alter = Cur.Is("ALTER");
-			Token verb = Cur;
 			p++;
-			if (!alter && Cur.Is("OR") && Peek(1).Is("ALTER")) { p += 2; alter = true; }
-			if (Cur.Is("PROC") || Cur.Is("PROCEDURE"))
+			if (!alter && Cur.Is("PROCEDURE"))
 			{
 				p++;
-				CreateProcStmt c = new CreateProcStmt { Alter = alter, Name = ObjectName() };
-				if (Cur.Kind == Tk.Semi && Peek(1).Kind == Tk.Num) p += 2;
-				bool paren = Cur.Kind == Tk.LParen;
-				if (paren) p++;
+				CreateProcStmt c = new CreateProcStmt { Name = ObjectName() };
 				while (Cur.Kind == Tk.Var)
 				{
-					ProcParam pp = new ProcParam { Name = Next().Text };
-					if (Cur.Is("AS")) p++;
-					pp.Type = Type();
-					if (Cur.Is("VARYING")) p++;
+					ProcParam pp = new ProcParam { Name = Next().Text, Type = Type() };
 					if (Cur.Kind == Tk.Op && Cur.Text == "=")
 					{
 						p++;
 						pp.Default = new List<Token> { Next() };
-						if (pp.Default[0].Kind == Tk.Op && pp.Default[0].Text == "-") pp.Default.Add(Next());
 					}
-					while (Cur.Is("OUTPUT") || Cur.Is("OUT") || Cur.Is("READONLY"))
-					{
-						if (!Cur.Is("READONLY")) pp.Output = true;
-						p++;
-					}
+					if (Cur.Is("OUTPUT")) { pp.Output = true; p++; }
 					c.Params.Add(pp);
 					if (Cur.Kind != Tk.Comma) break;
 					p++;
-				}
-				if (paren) ExpectKind(Tk.RParen);
-				if (Cur.Is("WITH"))
-				{
-					while (!Cur.Is("AS") && Cur.Kind != Tk.End) p++;
 				}
 				Expect("AS");
 				c.Body = ParseBatch();
@@ -594,12 +552,11 @@ namespace Stubs.SqlServer
 			}
 			if (Cur.Is("TRIGGER") || Cur.Is("FUNCTION"))
 				throw new SqlError(40000, "CREATE " + Cur.Text.ToUpperInvariant() + " is not supported by this server.");
-			if (Cur.Is("VIEW"))
+			if (!alter && Cur.Is("VIEW"))
 			{
 				// A view is the rest of the batch: CREATE VIEW name AS SELECT ...
 				List<Token> list = new List<Token>();
 				p = start;
-				if (alter) throw new SqlError(40000, "ALTER VIEW is not supported by this server; drop and create the view.");
 				while (Cur.Kind != Tk.End) list.Add(Next());
 				return new SqlStmt { Tokens = list, Kind = "CREATE" };
 			}
@@ -609,17 +566,10 @@ namespace Stubs.SqlServer
 
 		private Stmt Drop()
 		{
-			if (Peek(1).Is("PROC") || Peek(1).Is("PROCEDURE"))
+			if (Peek(1).Is("PROCEDURE"))
 			{
 				p += 2;
-				DropProcStmt d = new DropProcStmt();
-				if (Cur.Is("IF") && Peek(1).Is("EXISTS")) { d.IfExists = true; p += 2; }
-				while (true)
-				{
-					d.Names.Add(ObjectName());
-					if (Cur.Kind != Tk.Comma) return d;
-					p++;
-				}
+				return new DropProcStmt { Name = ObjectName() };
 			}
 			if (Peek(1).Is("DATABASE"))
 			{
