@@ -15,10 +15,10 @@
 //   - OUTPUT parameters come back to the client (RETURNVALUE tokens).
 //   - EXEC proc [@p =] value|@var, ... : a stored procedure (in the current database) takes its
 //     arguments by name, as the client's RPC requests do; a system procedure also in order.
-//   - System procedures: sp_attach_db @dbname, @filename1; sp_attach_single_file_db @dbname,
-//     @physname; sp_detach_db @dbname (error 3703 while another connection uses the database);
-//     sp_renamedb @dbname, @newname; sp_executesql @stmt, @params, args; xp_dirtree path, depth
-//     (0: all levels), files (1: files too): rows of subdirectory, depth[, file].
+//   - System procedures: sp_attach_single_file_db @dbname, @physname; sp_detach_db @dbname (error
+//     3703 while another connection uses the database); sp_executesql @stmt, @params, @p = value,
+//     ... (also the client's form of a text command with parameters); xp_dirtree path, 1, 1: rows
+//     of subdirectory, depth, file (1 for a file) for the entries of the folder.
 // Control flow and variables
 //   - DECLARE @v type; SET @v = expr; SELECT @a = expr, @b = expr [FROM ...] (assigns from the
 //     last row; no row leaves the variables as they were).
@@ -56,25 +56,25 @@
 // Server-level statements (master procedures)
 //   - sysdatabases (name, filename) in master lists the attached databases (master..sysdatabases);
 //     sysobjects (id, name, type 'P'/'U'/'V') in each database lists procedures, tables, views.
-//   - CREATE DATABASE name [ON (NAME = x, FILENAME = 'file')] [FOR ATTACH]; DROP DATABASE name;
-//     ALTER DATABASE name MODIFY NAME = new; ALTER DATABASE name MODIFY FILE (NAME = x,
-//     FILENAME = 'file') (moves the file now); ALTER DATABASE name SET SINGLE_USER [WITH ROLLBACK
-//     IMMEDIATE] (the other connections in it are moved to master; SET options are otherwise
-//     ignored). Database names may also be given as @variables and file names as expressions.
-//   - BACKUP DATABASE name TO DISK = file [WITH ...]: a consistent copy of the SQLite file.
-//   - RESTORE DATABASE name FROM DISK = file [WITH MOVE 'x' TO 'file', REPLACE, ...]: replaces or
+//   - CREATE DATABASE name (an empty name.mdf); ALTER DATABASE name MODIFY NAME = new;
+//     ALTER DATABASE name MODIFY FILE (NAME = x, FILENAME = 'file') (moves the file now);
+//     ALTER DATABASE name SET SINGLE_USER WITH ROLLBACK IMMEDIATE (the other connections in it are
+//     moved to master), SET MULTI_USER (nothing to do). Database names may also be given as
+//     @variables and file names as expressions.
+//   - BACKUP DATABASE name TO DISK = file [WITH INIT]: a consistent copy of the SQLite file.
+//   - RESTORE DATABASE name FROM DISK = file [WITH MOVE 'x' TO 'file' | REPLACE]: replaces or
 //     creates the database (error 3101 while another connection uses it). A file that is not a
 //     SQLite database is taken as a T-SQL script (batches split on GO) that builds the new
 //     database: a template.
-//   - DBCC SHRINKDATABASE (name|'name'|0) and DBCC SHRINKFILE: VACUUM.
+//   - DBCC SHRINKDATABASE ('name'): VACUUM.
 //   - Files without a folder go to the data folder (databases) and its Backup folder (backups).
 // Error numbers: 102 syntax, 137 undeclared variable, 201 missing parameter, 207 column, 208
 // object, 245 conversion, 515 NULL, 547 foreign key, 911 database does not exist, 1801 database
 // exists, 2627 duplicate key, 2714 object exists, 2812 no such procedure, 3101/3102 restore while
 // in use, 3201 no backup file, 3701 drop of a missing procedure, 3703 detach while in use, 5030
-// rename while in use, 5120 no database file, 8144/8145 wrong arguments, 8162 OUTPUT mismatch,
-// 15010 no such database, 3702 drop while in use, 4060 login to a missing database, 50000
-// RAISERROR text, 40000 anything outside this subset (the message names the SQLite statement).
+// rename while in use, 5120 no database file, 8145 no such parameter, 8162 OUTPUT mismatch,
+// 15010 no such database, 4060 login to a missing database, 50000 RAISERROR text, 40000
+// anything outside this subset (the message names the SQLite statement).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -629,29 +629,27 @@ namespace Stubs.SqlServer
 			Catalog cat = s.Server.Catalog;
 			switch (name.ToLowerInvariant())
 			{
-				case "sp_attach_db":
-					cat.Attach(s, Value.ToStr(Arg(args, 0, "@dbname")), Value.ToStr(Arg(args, 1, "@filename1")));
-					return 0;
 				case "sp_attach_single_file_db":
 					cat.Attach(s, Value.ToStr(Arg(args, 0, "@dbname")), Value.ToStr(Arg(args, 1, "@physname")));
 					return 0;
 				case "sp_detach_db":
 					cat.Detach(s, Value.ToStr(Arg(args, 0, "@dbname")));
 					return 0;
-				case "sp_renamedb":
-					cat.Rename(s, Value.ToStr(Arg(args, 0, "@dbname")), Value.ToStr(Arg(args, 1, "@newname")));
-					return 0;
 				case "sp_executesql":
 					return ExecuteSql(args, caller);
 				case "xp_dirtree":
 				{
-					// xp_dirtree path, depth (0: all levels), files (1: the files too, and a column file).
-					bool files = args.Count > 2 && Value.ToLong(args[2].Value) != 0;
-					int n = files ? 3 : 2;
+					// xp_dirtree path, 1, 1: the folders and files of the folder (depth 1; file 0 or 1).
+					string path = Value.ToStr(args[0].Value);
+					if (Path.DirectorySeparatorChar == '/') path = path.Replace('\\', '/');
 					List<object[]> rows = new List<object[]>();
-					DirTree(Value.ToStr(args[0].Value), 1, args.Count > 1 ? Value.ToLong(args[1].Value) : 0, files, rows);
+					if (Directory.Exists(path))
+					{
+						foreach (string d in Directory.GetDirectories(path)) rows.Add(new object[] { Path.GetFileName(d), 1L, 0L });
+						foreach (string file in Directory.GetFiles(path)) rows.Add(new object[] { Path.GetFileName(file), 1L, 1L });
+					}
 					List<SqlType> types = new List<SqlType> { SqlType.Parse("nvarchar(255)"), SqlType.Parse("int"), SqlType.Parse("int") };
-					Send(new List<string> { "subdirectory", "depth", "file" }.GetRange(0, n), types.GetRange(0, n), files ? rows : rows.ConvertAll(r => new[] { r[0], r[1] }), caller);
+					Send(new List<string> { "subdirectory", "depth", "file" }, types, rows, caller);
 					return 0;
 				}
 			}
@@ -718,21 +716,6 @@ namespace Stubs.SqlServer
 			return rc;
 		}
 
-		/// <summary>xp_dirtree path, depth (0: all levels), files (1: files too): a row per entry of the folder.</summary>
-		private static void DirTree(string path, long level, long depth, bool files, List<object[]> rows)
-		{
-			if (Path.DirectorySeparatorChar == '/') path = path.Replace('\\', '/');
-			if (!Directory.Exists(path)) return;
-			foreach (string d in Directory.GetDirectories(path))
-			{
-				rows.Add(new object[] { Path.GetFileName(d), level, 0L });
-				if (depth == 0 || level < depth) DirTree(d, level + 1, depth, files, rows);
-			}
-			if (files)
-				foreach (string file in Directory.GetFiles(path))
-					rows.Add(new object[] { Path.GetFileName(file), level, 1L });
-		}
-
 		/// <summary>INSERT [INTO] t [(columns)] EXEC proc ...: the rows of the procedure's result sets go into t.</summary>
 		private void InsertExec(SqlStmt st, Frame f)
 		{
@@ -788,11 +771,7 @@ namespace Stubs.SqlServer
 			switch (d.Verb)
 			{
 				case "CREATE DATABASE":
-					if (d.ForAttach) cat.Attach(s, Name(d.Db, f), file);
-					else cat.Create(s, Name(d.Db, f), file);
-					return;
-				case "DROP DATABASE":
-					cat.Drop(s, Name(d.Db, f));
+					cat.Create(s, Name(d.Db, f));
 					return;
 				case "RENAME":
 					cat.Rename(s, Name(d.Db, f), Name(d.NewName[0], f));
@@ -809,27 +788,11 @@ namespace Stubs.SqlServer
 				case "RESTORE":
 					cat.Restore(s, Name(d.Db, f), file, d.NewName == null ? null : Value.ToStr(Eval(d.NewName, f)));
 					return;
-				case "DBCC SHRINKDATABASE":
-				{
-					string db = s.CurrentDb;
-					if (d.Args.Count > 0)
-					{
-						List<Token> a = d.Args[0];
-						if (a.Count == 1 && a[0].IsName) db = a[0].Text;
-						else
-						{
-							object v = Eval(a, f);
-							if (!(v is long && (long)v == 0)) db = Value.ToStr(v);
-						}
-					}
-					cat.Shrink(s, db);
-					return;
-				}
-				case "DBCC SHRINKFILE":
-					cat.Shrink(s, s.CurrentDb);
+				case "SHRINK":
+					cat.Shrink(s, file);
 					return;
 			}
-			throw new SqlError(2526, "Incorrect DBCC statement. Check the documentation for the correct DBCC syntax and options.");
+			throw new SqlError(40000, "Statement not supported by this server.");
 		}
 	}
 }

@@ -193,8 +193,8 @@ namespace Stubs.SqlServer
 			Exec(c, "PRAGMA foreign_keys = ON");
 			Exec(c, "PRAGMA busy_timeout = 10000");
 			Exec(c, "CREATE TABLE IF NOT EXISTS sysprocedures (name nvarchar(128) COLLATE NOCASE PRIMARY KEY, definition ntext)");
-			Exec(c, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT rowid AS id, name, 'P' AS type, 'P' AS xtype FROM sysprocedures " +
-				"UNION ALL SELECT rowid, name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END, CASE type WHEN 'table' THEN 'U' ELSE 'V' END FROM sqlite_master WHERE type IN ('table', 'view')");
+			Exec(c, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT rowid AS id, name, 'P' AS type FROM sysprocedures " +
+				"UNION ALL SELECT rowid, name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END FROM sqlite_master WHERE type IN ('table', 'view')");
 			return c;
 		}
 
@@ -301,27 +301,16 @@ namespace Stubs.SqlServer
 			Exec(master, "DELETE FROM sysdatabases WHERE name = @n", null, db);
 		}
 
-		public void Create(Session me, string db, string file)
+		public void Create(Session me, string db)
 		{
 			if (Canonical(db) != null)
 				throw new SqlError(1801, "Database '" + db + "' already exists. Choose a different database name.");
-			file = Full(file ?? db + ".mdf", false);
+			string file = Full(db + ".mdf", false);
 			if (File.Exists(file))
 				throw new SqlError(5170, "Cannot create file '" + file + "' because it already exists. Change the file path or the file name, and retry the operation.");
 			Directory.CreateDirectory(Path.GetDirectoryName(file));
 			OpenFile(file).Dispose();
 			Add(db, file);
-		}
-
-		public void Drop(Session me, string db)
-		{
-			db = Existing(db);
-			NotMaster(db);
-			if (Users(db).Count > 0)
-				throw new SqlError(3702, "Cannot drop database \"" + db + "\" because it is currently in use.");
-			string file = FileOf(db);
-			Exec(master, "DELETE FROM sysdatabases WHERE name = @n", null, db);
-			File.Delete(file);
 		}
 
 		public void Rename(Session me, string db, string newName)

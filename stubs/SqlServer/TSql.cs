@@ -173,14 +173,13 @@ namespace Stubs.SqlServer
 	internal class ProcParam { public string Name; public SqlType Type; public List<Token> Default; public bool Output; }
 	internal class CreateProcStmt : Stmt { public string Name; public List<ProcParam> Params = new List<ProcParam>(); public List<Stmt> Body; public string Text; }
 	internal class DropProcStmt : Stmt { public string Name; }
-	/// <summary>Database-level statements: CREATE/ALTER/DROP DATABASE, BACKUP, RESTORE, DBCC.</summary>
+	/// <summary>Database-level statements: CREATE/ALTER DATABASE, BACKUP, RESTORE, DBCC SHRINKDATABASE.</summary>
 	internal class DbStmt : Stmt
 	{
 		public string Verb;
 		public Token Db;
 		public List<Token> File, NewName;
-		public bool ForAttach, Replace, SingleUser;
-		public List<List<Token>> Args = new List<List<Token>>();
+		public bool SingleUser;
 	}
 	/// <summary>A statement that SQLite runs after translation.</summary>
 	internal class SqlStmt : Stmt { public List<Token> Tokens; public string Kind; public ExecStmt Exec; }
@@ -328,15 +327,12 @@ namespace Stubs.SqlServer
 					case "BACKUP": case "RESTORE":
 						return BackupRestore();
 					case "DBCC":
+						// DBCC SHRINKDATABASE ('name'): the name (an expression) stands in File.
 						p++;
-						DbStmt d = new DbStmt { Verb = "DBCC " + Next().Text.ToUpperInvariant() };
-						if (Cur.Kind == Tk.LParen)
-						{
-							p++;
-							if (Cur.Kind != Tk.RParen) d.Args = ArgList();
-							ExpectKind(Tk.RParen);
-						}
-						if (Cur.Is("WITH")) { p++; Expr(false); }
+						Expect("SHRINKDATABASE");
+						ExpectKind(Tk.LParen);
+						DbStmt d = new DbStmt { Verb = "SHRINK", File = Expr(false) };
+						ExpectKind(Tk.RParen);
 						return d;
 				}
 			}
@@ -495,22 +491,7 @@ namespace Stubs.SqlServer
 				p++;
 				DbStmt d = new DbStmt { Verb = alter ? "ALTER DATABASE" : "CREATE DATABASE", Db = Next() };
 				if (!alter)
-				{
-					// CREATE DATABASE name [ON [PRIMARY] (NAME = ..., FILENAME = 'file', ...) ...] [FOR ATTACH]
-					while (!AtBoundary(false))
-					{
-						if (Cur.Is("FILENAME") && d.File == null)
-						{
-							p++;
-							if (Cur.Kind == Tk.Op && Cur.Text == "=") p++;
-							d.File = Expr(true);
-							continue;
-						}
-						if (Cur.Is("FOR") && Peek(1).Is("ATTACH")) d.ForAttach = true;
-						p++;
-					}
 					return d;
-				}
 				if (Cur.Is("MODIFY") && Peek(1).Is("NAME"))
 				{
 					p += 2;
@@ -571,11 +552,6 @@ namespace Stubs.SqlServer
 				p += 2;
 				return new DropProcStmt { Name = ObjectName() };
 			}
-			if (Peek(1).Is("DATABASE"))
-			{
-				p += 2;
-				return new DbStmt { Verb = "DROP DATABASE", Db = Next() };
-			}
 			List<Token> list = new List<Token> { Next() };
 			while (!AtBoundary(false) || (Cur.Is("IF") && list.Count == 2)) list.Add(Next());
 			if (Cur.Kind == Tk.Semi) p++;
@@ -585,8 +561,7 @@ namespace Stubs.SqlServer
 		private Stmt BackupRestore()
 		{
 			string verb = Next().Text.ToUpperInvariant();
-			if (!Cur.Is("DATABASE")) throw new SqlError(40000, verb + " " + Cur.Text + " is not supported by this server; use " + verb + " DATABASE.");
-			p++;
+			Expect("DATABASE");
 			DbStmt d = new DbStmt { Verb = verb, Db = Next() };
 			Expect(verb == "BACKUP" ? "TO" : "FROM");
 			Expect("DISK");
@@ -597,7 +572,6 @@ namespace Stubs.SqlServer
 				p++;
 				while (!AtBoundary(false))
 				{
-					if (Cur.Is("REPLACE")) d.Replace = true;
 					if (Cur.Is("MOVE"))
 					{
 						// MOVE 'logical name' TO 'file': the first move names the data file.
