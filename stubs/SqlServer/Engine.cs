@@ -25,37 +25,25 @@
 //   - IF cond stmt; WHILE cond stmt; BEGIN ... END.
 //   - RAISERROR('text %s', severity, state, args) (number 50000).
 //   - SET NOCOUNT ON|OFF.
-//   - @@ROWCOUNT, @@IDENTITY, @@SPID, @@VERSION, @@ERROR (always 0), DB_NAME(), OBJECT_ID('name').
+//   - @@ROWCOUNT, DB_NAME().
 // Data statements (run by SQLite after translation)
-//   - SELECT (result set; SELECT TOP n ... becomes LIMIT n), INSERT [INTO] ... VALUES|SELECT,
-//     INSERT [INTO] t [(cols)] EXEC[UTE] proc ... (the rows of the procedure's result sets),
-//     UPDATE ... SET ... [FROM other tables] [WHERE], DELETE [FROM] t [WHERE], TRUNCATE TABLE,
-//     WITH cte AS (...) statement (recursive CTEs allowed).
+//   - SELECT (result set; SELECT TOP n ... becomes LIMIT n), INSERT INTO ... VALUES|SELECT,
+//     INSERT INTO t [(cols)] EXEC proc ... (the rows of the procedure's result sets),
+//     UPDATE ... SET ... [WHERE], DELETE FROM t [WHERE].
 //   - CREATE TABLE (also #temp tables: TEMP tables of the connection, dropped at the end of the
-//     procedure that made them), ALTER TABLE t ADD col type [, col type], DROP TABLE [IF EXISTS],
-//     CREATE [UNIQUE] INDEX ix ON t (cols), CREATE VIEW v AS SELECT ...
-//   - Column types: uniqueidentifier, int, tinyint, smallint, bigint, bit, datetime, float,
-//     nvarchar(n|max), nchar(n), varchar(n), ntext, varbinary(n|max), binary(n), image. The
+//     procedure that made them), ALTER TABLE t ADD col type, CREATE VIEW v AS SELECT ...
+//   - Column types: uniqueidentifier, int, tinyint, bigint, bit, datetime, nvarchar(n), image. The
 //     declared type is the type of the result column (INT, TINYINT, BIGINT, BIT, UNIQUEIDENTIFIER,
-//     DATETIME, FLOAT, NVARCHAR, VARBINARY); text and uniqueidentifier columns compare without
-//     regard to case. PRIMARY KEY, UNIQUE, NOT NULL, DEFAULT, CHECK, FOREIGN KEY ... REFERENCES
-//     [ON DELETE CASCADE] (enforced). int IDENTITY(1,1) [PRIMARY KEY] is an auto-increment key;
-//     beside another primary key an IDENTITY column is numbered on insert (MAX + 1).
-//     CLUSTERED/NONCLUSTERED, ON [PRIMARY], WITH (NOLOCK) and COLLATE names are dropped.
-//   - A computed result column is typed by CAST(x AS type)/CONVERT(type, x), or by the variable
-//     it names, else by its value (integer: int/bigint, text: nvarchar, blob: varbinary).
-//   - Names: [x], "x", dbo.x, db.dbo.x, db..x (db: master, the current or another attached database).
-//   - Functions: ISNULL, COALESCE, NULLIF, LEN, SUBSTRING, LEFT, RIGHT, CHARINDEX, REPLACE, UPPER,
-//     LOWER, LTRIM, RTRIM, CONCAT, DATALENGTH, ABS, ROUND, CEILING, FLOOR, NEWID(), GETDATE(),
-//     GETUTCDATE(), CAST, CONVERT(type, x), COUNT/SUM/MIN/MAX/AVG, CASE, EXISTS, IN, LIKE, BETWEEN.
-//   - Strings are joined with CONCAT(...), || or + (+ joins when a string literal or a text
-//     variable stands on either side of it; between columns + adds numbers).
-//   - ROW_NUMBER() OVER (...) and the other window functions of SQLite.
-//   - Not in the subset: triggers, user functions, cursors, table variables, SELECT ... INTO,
-//     UPDATE/DELETE with the target table repeated in FROM, TRY/CATCH, GOTO.
+//     DATETIME, NVARCHAR, VARBINARY); text and uniqueidentifier columns compare without regard to
+//     case. PRIMARY KEY, NULL, NOT NULL.
+//   - A computed result column is typed by the variable it names, else by its value (integer:
+//     int/bigint, text: nvarchar, blob: varbinary).
+//   - Names: x, [x], db..x (db: master, the current or another attached database).
+//   - Functions: CONCAT, LEN, LEFT, REPLACE, COALESCE, NULLIF, NEWID(), CAST(x AS type), COUNT,
+//     EXISTS, IN, LIKE.
 // Server-level statements (master procedures)
 //   - sysdatabases (name, filename) in master lists the attached databases (master..sysdatabases);
-//     sysobjects (id, name, type 'P'/'U'/'V') in each database lists procedures, tables, views.
+//     sysobjects (name, type 'P'/'U'/'V') in each database lists procedures, tables, views.
 //   - CREATE DATABASE name (an empty name.mdf); ALTER DATABASE name MODIFY NAME = new;
 //     ALTER DATABASE name MODIFY FILE (NAME = x, FILENAME = 'file') (moves the file now);
 //     ALTER DATABASE name SET SINGLE_USER WITH ROLLBACK IMMEDIATE (the other connections in it are
@@ -69,12 +57,12 @@
 //   - DBCC SHRINKDATABASE ('name'): VACUUM.
 //   - Files without a folder go to the data folder (databases) and its Backup folder (backups).
 // Error numbers: 102 syntax, 137 undeclared variable, 201 missing parameter, 207 column, 208
-// object, 245 conversion, 515 NULL, 547 foreign key, 911 database does not exist, 1801 database
-// exists, 2627 duplicate key, 2714 object exists, 2812 no such procedure, 3101/3102 restore while
-// in use, 3201 no backup file, 3701 drop of a missing procedure, 3703 detach while in use, 5030
-// rename while in use, 5120 no database file, 8145 no such parameter, 8162 OUTPUT mismatch,
-// 15010 no such database, 4060 login to a missing database, 50000 RAISERROR text, 40000
-// anything outside this subset (the message names the SQLite statement).
+// object, 245 conversion, 515 NULL, 911 database does not exist, 1801 database exists, 2627
+// duplicate key, 2714 object exists, 2812 no such procedure, 3101/3102 restore while in use, 3201
+// no backup file, 3701 drop of a missing procedure, 3703 detach while in use, 5030 rename while in
+// use, 5120 no database file, 8145 no such parameter, 8162 OUTPUT mismatch, 15010 no such
+// database, 4060 login to a missing database, 50000 RAISERROR text, 40000 anything outside this
+// subset (the message names the SQLite statement).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -310,18 +298,12 @@ namespace Stubs.SqlServer
 					case Tk.Var: return Lookup(t.Text, f).Value;
 					case Tk.Str: return t.Text;
 					case Tk.Num: return Number(t.Text, false);
-					case Tk.Hex: return HexBytes(t.Text);
 					case Tk.Word: if (t.Is("NULL")) return null; break;
 				}
 			}
 			if (e.Count == 2 && e[0].Kind == Tk.Op && e[0].Text == "-" && e[1].Kind == Tk.Num)
 				return Number(e[1].Text, true);
-			return Scalar(Translator.Expression(e, false, s.CurrentDb, VarType(f)), f);
-		}
-
-		private static Func<string, SqlType> VarType(Frame f)
-		{
-			return name => { Var v; return f.Vars.TryGetValue(name, out v) ? v.Type : null; };
+			return Scalar(Translator.Expression(e, false, s.CurrentDb), f);
 		}
 
 		private static object Number(string text, bool negative)
@@ -332,17 +314,9 @@ namespace Stubs.SqlServer
 			return negative ? -d : d;
 		}
 
-		private static byte[] HexBytes(string hex)
-		{
-			if (hex.Length % 2 == 1) hex = "0" + hex;
-			byte[] b = new byte[hex.Length / 2];
-			for (int i = 0; i < b.Length; i++) b[i] = Convert.ToByte(hex.Substring(i * 2, 2), 16);
-			return b;
-		}
-
 		private bool Condition(List<Token> e, Frame f)
 		{
-			return Value.ToLong(Scalar(Translator.Expression(e, true, s.CurrentDb, VarType(f)), f)) != 0;
+			return Value.ToLong(Scalar(Translator.Expression(e, true, s.CurrentDb), f)) != 0;
 		}
 
 		private object Scalar(Translation tr, Frame f)
@@ -409,9 +383,7 @@ namespace Stubs.SqlServer
 				switch (v)
 				{
 					case "@__rowcount": value = s.RowCount; break;
-					case "@__spid": value = (long)s.Spid; break;
 					case "@__dbname": value = s.CurrentDb; break;
-					case "@__version": value = "Microsoft SQL Server stand-in 11.0 (SQLite " + s.Db().ServerVersion + ")"; break;
 					default: value = Lookup(v, f).Value; break;
 				}
 				cmd.Parameters.AddWithValue(Translator.ParamName(v), Value.ToSqlite(value));
@@ -434,7 +406,7 @@ namespace Stubs.SqlServer
 		private void RunSql(SqlStmt st, Frame f)
 		{
 			if (st.Exec != null) { InsertExec(st, f); return; }
-			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb, VarType(f));
+			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb);
 			Others(tr, true);
 			try
 			{
@@ -469,7 +441,7 @@ namespace Stubs.SqlServer
 				else
 				{
 					int n = cmd.ExecuteNonQuery();
-					bool dml = st.Kind == "INSERT" || st.Kind == "UPDATE" || st.Kind == "DELETE" || st.Kind == "TRUNCATE";
+					bool dml = st.Kind == "INSERT" || st.Kind == "UPDATE" || st.Kind == "DELETE";
 					s.RowCount = dml ? Math.Max(n, 0) : 0;
 					if (dml && !s.NoCount)
 						Out.Done(f.InProc ? TdsWriter.TokDoneInProc : TdsWriter.TokDone, TdsWriter.DoneMore | TdsWriter.DoneCount, s.RowCount, st.Kind == "INSERT" ? 0xC3 : st.Kind == "UPDATE" ? 0xC5 : 0xC4);
@@ -488,8 +460,8 @@ namespace Stubs.SqlServer
 				{
 					string name = r.GetName(i);
 					names.Add(name.StartsWith("@") || name.IndexOfAny(new[] { '(', ' ', '\'' }) >= 0 ? "" : name);
-					SqlType t = tr.Hints != null && i < tr.Hints.Count ? tr.Hints[i] : null;
-					if (t == null && tr.HintVars != null && i < tr.HintVars.Count && tr.HintVars[i] != null)
+					SqlType t = null;
+					if (tr.HintVars != null && i < tr.HintVars.Count && tr.HintVars[i] != null)
 						t = Lookup(tr.HintVars[i], f).Type;
 					types.Add(t ?? SqlType.Parse(r.GetDataTypeName(i)));
 				}
@@ -566,8 +538,6 @@ namespace Stubs.SqlServer
 			if (m.Contains("syntax error") || m.Contains("incomplete input")) return new SqlError(102, "Incorrect syntax (" + m + ") in the statement as SQLite got it: " + sql, 15, 1);
 			if (m.Contains("UNIQUE constraint") || m.Contains("PRIMARY KEY")) return new SqlError(2627, "Violation of PRIMARY KEY or UNIQUE constraint. Cannot insert duplicate key (" + detail + ").", 14, 1);
 			if (m.Contains("NOT NULL constraint")) return new SqlError(515, "Cannot insert the value NULL into column '" + detail + "'; column does not allow nulls.");
-			if (m.Contains("FOREIGN KEY constraint")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
-			if (m.Contains("CHECK constraint")) return new SqlError(547, "The statement conflicted with the CHECK constraint (" + detail + ").");
 			if (m.Contains("already exists")) return new SqlError(2714, "There is already an object named '" + detail + "' in the database.");
 			if (m.Contains("duplicate column name")) return new SqlError(2705, "Column names in each table must be unique (" + detail + ").");
 			return new SqlError(40000, sql == null ? m : m + " (SQLite statement: " + sql + ")");
@@ -723,7 +693,7 @@ namespace Stubs.SqlServer
 			capture = rows;
 			try { ExecProc(st.Exec, f); }
 			finally { capture = outer; }
-			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb, VarType(f));
+			Translation tr = Translator.Statement(st.Tokens, st.Kind, s.CurrentDb);
 			foreach (object[] row in rows)
 			{
 				string[] ps = new string[row.Length];

@@ -190,11 +190,10 @@ namespace Stubs.SqlServer
 			SqliteConnectionStringBuilder b = new SqliteConnectionStringBuilder { DataSource = file };
 			SqliteConnection c = new SqliteConnection(b.ConnectionString);
 			c.Open();
-			Exec(c, "PRAGMA foreign_keys = ON");
 			Exec(c, "PRAGMA busy_timeout = 10000");
 			Exec(c, "CREATE TABLE IF NOT EXISTS sysprocedures (name nvarchar(128) COLLATE NOCASE PRIMARY KEY, definition ntext)");
-			Exec(c, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT rowid AS id, name, 'P' AS type FROM sysprocedures " +
-				"UNION ALL SELECT rowid, name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END FROM sqlite_master WHERE type IN ('table', 'view')");
+			Exec(c, "CREATE VIEW IF NOT EXISTS sysobjects AS SELECT name, 'P' AS type FROM sysprocedures " +
+				"UNION ALL SELECT name, CASE type WHEN 'table' THEN 'U' ELSE 'V' END FROM sqlite_master WHERE type IN ('table', 'view')");
 			return c;
 		}
 
@@ -441,18 +440,6 @@ namespace Stubs.SqlServer
 			public override object Invoke(object[] a) { return Guid.NewGuid().ToString(); }
 		}
 
-		[SqliteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
-		public class GetDate : SqliteFunction
-		{
-			public override object Invoke(object[] a) { return DateTime.Now.ToString(Value.DateFormat, CultureInfo.InvariantCulture); }
-		}
-
-		[SqliteFunction(Name = "GETUTCDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
-		public class GetUtcDate : SqliteFunction
-		{
-			public override object Invoke(object[] a) { return DateTime.UtcNow.ToString(Value.DateFormat, CultureInfo.InvariantCulture); }
-		}
-
 		[SqliteFunction(Name = "CONCAT", Arguments = -1, FuncType = FunctionType.Scalar)]
 		public class Concat : SqliteFunction
 		{
@@ -464,18 +451,6 @@ namespace Stubs.SqlServer
 			}
 		}
 
-		[SqliteFunction(Name = "CHARINDEX", Arguments = -1, FuncType = FunctionType.Scalar)]
-		public class CharIndex : SqliteFunction
-		{
-			public override object Invoke(object[] a)
-			{
-				string find = Str(a[0]), s = Str(a[1]);
-				if (find == null || s == null) return null;
-				int start = a.Length > 2 && !(a[2] is DBNull) ? Math.Max(0, Convert.ToInt32(a[2]) - 1) : 0;
-				return start > s.Length ? 0L : (long)(s.IndexOf(find, start, StringComparison.OrdinalIgnoreCase) + 1);
-			}
-		}
-
 		[SqliteFunction(Name = "__LEFT", Arguments = 2, FuncType = FunctionType.Scalar)]
 		public class Left : SqliteFunction
 		{
@@ -484,43 +459,6 @@ namespace Stubs.SqlServer
 				string s = Str(a[0]);
 				if (s == null || a[1] is DBNull) return null;
 				return s.Substring(0, Math.Max(0, Math.Min(s.Length, Convert.ToInt32(a[1]))));
-			}
-		}
-
-		[SqliteFunction(Name = "__RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
-		public class Right : SqliteFunction
-		{
-			public override object Invoke(object[] a)
-			{
-				string s = Str(a[0]);
-				if (s == null || a[1] is DBNull) return null;
-				int n = Math.Max(0, Math.Min(s.Length, Convert.ToInt32(a[1])));
-				return s.Substring(s.Length - n);
-			}
-		}
-
-		[SqliteFunction(Name = "DATALENGTH", Arguments = 1, FuncType = FunctionType.Scalar)]
-		public class DataLength : SqliteFunction
-		{
-			public override object Invoke(object[] a)
-			{
-				if (a[0] is DBNull) return null;
-				if (a[0] is byte[]) return (long)((byte[])a[0]).Length;
-				if (a[0] is string) return (long)((string)a[0]).Length * 2;
-				return 8L;
-			}
-		}
-
-		/// <summary>OBJECT_ID's argument without brackets and schema: N'[dbo].[X]' -> X.</summary>
-		[SqliteFunction(Name = "__OBJNAME", Arguments = 1, FuncType = FunctionType.Scalar)]
-		public class ObjName : SqliteFunction
-		{
-			public override object Invoke(object[] a)
-			{
-				string s = Str(a[0]);
-				if (s == null) return null;
-				string[] parts = s.Replace("[", "").Replace("]", "").Split('.');
-				return parts[parts.Length - 1];
 			}
 		}
 	}

@@ -7,7 +7,7 @@ using System.Text;
 
 namespace Stubs.SqlServer
 {
-	internal enum Tk { Word, Ident, Var, SysVar, Temp, Str, Num, Hex, Op, LParen, RParen, Comma, Semi, Dot, End }
+	internal enum Tk { Word, Ident, Var, SysVar, Temp, Str, Num, Op, LParen, RParen, Comma, Semi, Dot, End }
 
 	internal class Token
 	{
@@ -68,11 +68,6 @@ namespace Stubs.SqlServer
 					t.Kind = Tk.Ident;
 					t.Text = Quoted(s, ref i, '[', ']', ref line);
 				}
-				else if (c == '"')
-				{
-					t.Kind = Tk.Ident;
-					t.Text = Quoted(s, ref i, '"', '"', ref line);
-				}
 				else if (c == '@' || c == '#')
 				{
 					i++;
@@ -80,13 +75,6 @@ namespace Stubs.SqlServer
 					while (i < s.Length && IsNameChar(s[i])) i++;
 					t.Text = s.Substring(start, i - start);
 					t.Kind = c == '#' ? Tk.Temp : t.Text.StartsWith("@@") ? Tk.SysVar : Tk.Var;
-				}
-				else if (c == '0' && i + 1 < s.Length && (s[i + 1] == 'x' || s[i + 1] == 'X'))
-				{
-					i += 2;
-					while (i < s.Length && Uri.IsHexDigit(s[i])) i++;
-					t.Kind = Tk.Hex;
-					t.Text = s.Substring(start + 2, i - start - 2);
 				}
 				else if (char.IsDigit(c) || (c == '.' && i + 1 < s.Length && char.IsDigit(s[i + 1])))
 				{
@@ -193,7 +181,7 @@ namespace Stubs.SqlServer
 		private static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
 			"SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "END", "RETURN",
-			"EXEC", "CREATE", "ALTER", "DROP", "USE", "RAISERROR", "BACKUP", "RESTORE", "DBCC", "TRUNCATE"
+			"EXEC", "CREATE", "ALTER", "DROP", "USE", "RAISERROR", "BACKUP", "RESTORE", "DBCC"
 		};
 
 		public Parser(string text)
@@ -279,7 +267,7 @@ namespace Stubs.SqlServer
 			{
 				switch (c.Text.ToUpperInvariant())
 				{
-					case "SELECT": case "INSERT": case "UPDATE": case "DELETE": case "WITH": case "TRUNCATE":
+					case "SELECT": case "INSERT": case "UPDATE": case "DELETE":
 						return Sql();
 					case "BEGIN":
 						p++;
@@ -357,7 +345,7 @@ namespace Stubs.SqlServer
 			int depth = 0, cases = 0;
 			string kind = Cur.Text.ToUpperInvariant();
 			// Which statement keywords may still follow inside this statement.
-			bool allowSelect = kind == "INSERT", allowSet = kind == "UPDATE", allowDml = kind == "WITH";
+			bool allowSelect = kind == "INSERT", allowSet = kind == "UPDATE";
 			list.Add(Next());
 			while (true)
 			{
@@ -370,17 +358,9 @@ namespace Stubs.SqlServer
 					else if (c.Is("EXEC") && allowSelect && kind == "INSERT")
 						return new SqlStmt { Tokens = list, Kind = kind, Exec = (ExecStmt)Exec() };
 					else if (c.Is("SET") && allowSet) allowSet = false;
-					else if (allowDml && (c.Is("INSERT") || c.Is("UPDATE") || c.Is("DELETE") || c.Is("SELECT")))
-					{
-						allowDml = false;
-						allowSelect = c.Is("INSERT");
-						allowSet = c.Is("UPDATE");
-						if (kind == "WITH") kind = c.Text.ToUpperInvariant();
-					}
 					else break;
 				}
 				if (depth == 0 && c.Is("VALUES")) allowSelect = false;
-				if (depth == 0 && (c.Is("UNION") || c.Is("EXCEPT") || c.Is("INTERSECT"))) allowSelect = true;
 				if (c.Kind == Tk.LParen) depth++;
 				if (c.Kind == Tk.RParen) depth--;
 				if (c.Is("CASE")) cases++;
@@ -531,8 +511,6 @@ namespace Stubs.SqlServer
 				}
 				throw Syntax(Cur);
 			}
-			if (Cur.Is("TRIGGER") || Cur.Is("FUNCTION"))
-				throw new SqlError(40000, "CREATE " + Cur.Text.ToUpperInvariant() + " is not supported by this server.");
 			if (!alter && Cur.Is("VIEW"))
 			{
 				// A view is the rest of the batch: CREATE VIEW name AS SELECT ...
@@ -547,15 +525,9 @@ namespace Stubs.SqlServer
 
 		private Stmt Drop()
 		{
-			if (Peek(1).Is("PROCEDURE"))
-			{
-				p += 2;
-				return new DropProcStmt { Name = ObjectName() };
-			}
-			List<Token> list = new List<Token> { Next() };
-			while (!AtBoundary(false) || (Cur.Is("IF") && list.Count == 2)) list.Add(Next());
-			if (Cur.Kind == Tk.Semi) p++;
-			return new SqlStmt { Tokens = list, Kind = "DROP" };
+			p++;
+			Expect("PROCEDURE");
+			return new DropProcStmt { Name = ObjectName() };
 		}
 
 		private Stmt BackupRestore()
