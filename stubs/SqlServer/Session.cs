@@ -154,7 +154,7 @@ namespace Stubs.SqlServer
 					lock (Server.Gate)
 					{
 						Out = new TdsWriter();
-						if ((m.Status & (TdsStream.StatusReset | TdsStream.StatusResetSkipTran)) != 0)
+						if ((m.Status & TdsStream.StatusReset) != 0)
 						{
 							// A pooled connection is handed out again: back to the login state.
 							CloseDb();

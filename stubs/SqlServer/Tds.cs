@@ -21,7 +21,7 @@ namespace Stubs.SqlServer
 	internal class TdsStream
 	{
 		public const byte Batch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
-		public const byte StatusEom = 0x01, StatusReset = 0x08, StatusResetSkipTran = 0x10;
+		public const byte StatusEom = 0x01, StatusReset = 0x08;
 
 		private readonly Stream stream;
 		public int PacketSize = 4096;
@@ -262,21 +262,18 @@ namespace Stubs.SqlServer
 	/// <summary>
 	/// One TDS data type with its TYPE_INFO: read from an RPC parameter, or chosen for a result
 	/// column from its SQL type name. Values travel as the engine's .NET values (long, bool, Guid,
-	/// DateTime, double, string, byte[], null).
+	/// DateTime, string, byte[], null).
 	/// </summary>
 	internal class TdsType
 	{
-		public const byte GuidN = 0x24, IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, FloatN = 0x6D, NVarChar = 0xE7, NChar = 0xEF,
-			VarChar = 0xA7, Char = 0xAF, VarBinary = 0xA5, Binary = 0xAD, Image = 0x22, Text = 0x23, NText = 0x63,
-			DecimalN = 0x6A, NumericN = 0x6C, Int1 = 0x30, Bit = 0x32, Int2 = 0x34, Int4 = 0x38, Int8 = 0x7F,
-			DateTime = 0x3D, Float8 = 0x3E, Real4 = 0x3B;
+		public const byte GuidN = 0x24, IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, NVarChar = 0xE7, NChar = 0xEF,
+			VarBinary = 0xA5, Binary = 0xAD;
 
 		public byte Code;
-		/// <summary>Byte length for the fixed and N types, maximal byte length for the variable ones.</summary>
+		/// <summary>Byte length for the N types, maximal byte length for the variable ones.</summary>
 		public int Length;
 		public bool Plp;
 		public byte[] Collation = TdsWriter.Collation;
-		public byte Precision, Scale;
 
 		private static readonly System.DateTime Epoch = new System.DateTime(1900, 1, 1);
 
@@ -286,17 +283,15 @@ namespace Stubs.SqlServer
 			switch (t.Name)
 			{
 				case "int": case "integer": return new TdsType { Code = IntN, Length = 4 };
-				case "smallint": return new TdsType { Code = IntN, Length = 2 };
 				case "tinyint": return new TdsType { Code = IntN, Length = 1 };
 				case "bigint": return new TdsType { Code = IntN, Length = 8 };
 				case "bit": return new TdsType { Code = BitN, Length = 1 };
 				case "uniqueidentifier": return new TdsType { Code = GuidN, Length = 16 };
-				case "datetime": case "smalldatetime": case "date": case "datetime2": return new TdsType { Code = DateTimeN, Length = 8 };
-				case "float": case "real": case "decimal": case "numeric": case "money": case "smallmoney": return new TdsType { Code = FloatN, Length = 8 };
+				case "datetime": return new TdsType { Code = DateTimeN, Length = 8 };
 			}
 			if (t.IsBinary)
 				return new TdsType { Code = VarBinary, Length = t.Length > 0 && t.Length <= 8000 ? t.Length : 8000, Plp = t.Length < 0 || t.Length > 8000 || t.Name == "image" };
-			return new TdsType { Code = NVarChar, Length = t.Length > 0 && t.Length <= 4000 ? t.Length * 2 : 8000, Plp = t.Length < 0 || t.Length > 4000 || t.Name == "ntext" || t.Name == "text" };
+			return new TdsType { Code = NVarChar, Length = t.Length > 0 && t.Length <= 4000 ? t.Length * 2 : 8000, Plp = t.Length < 0 || t.Length > 4000 };
 		}
 
 		/// <summary>Makes a variable-length column wide enough (or PLP) for a value it is about to carry.</summary>
@@ -320,7 +315,7 @@ namespace Stubs.SqlServer
 			}
 		}
 
-		public bool IsText { get { return Code == NVarChar || Code == NChar || Code == VarChar || Code == Char || Code == Text || Code == NText; } }
+		public bool IsText { get { return Code == NVarChar || Code == NChar; } }
 
 		/// <summary>Reads the TYPE_INFO of an RPC parameter.</summary>
 		public static TdsType ReadTypeInfo(TdsReader r)
@@ -328,19 +323,10 @@ namespace Stubs.SqlServer
 			TdsType t = new TdsType { Code = r.Byte() };
 			switch (t.Code)
 			{
-				case Int1: case Bit: t.Length = 1; break;
-				case Int2: t.Length = 2; break;
-				case Int4: case Real4: t.Length = 4; break;
-				case Int8: case DateTime: case Float8: t.Length = 8; break;
-				case GuidN: case IntN: case BitN: case DateTimeN: case FloatN:
+				case GuidN: case IntN: case BitN: case DateTimeN:
 					t.Length = r.Byte();
 					break;
-				case DecimalN: case NumericN:
-					t.Length = r.Byte();
-					t.Precision = r.Byte();
-					t.Scale = r.Byte();
-					break;
-				case NVarChar: case NChar: case VarChar: case Char:
+				case NVarChar: case NChar:
 					t.Length = r.UShort();
 					t.Plp = t.Length == 0xFFFF;
 					t.Collation = r.Bytes(5);
@@ -348,13 +334,6 @@ namespace Stubs.SqlServer
 				case VarBinary: case Binary:
 					t.Length = r.UShort();
 					t.Plp = t.Length == 0xFFFF;
-					break;
-				case Text: case NText:
-					t.Length = r.Int();
-					t.Collation = r.Bytes(5);
-					break;
-				case Image:
-					t.Length = r.Int();
 					break;
 				default:
 					throw new SqlError(8016, "The incoming TDS RPC protocol stream is incorrect: data type 0x" + t.Code.ToString("X2") + " is not supported by this server.");
@@ -365,37 +344,20 @@ namespace Stubs.SqlServer
 		/// <summary>Reads a value of this type as the engine's .NET value.</summary>
 		public object ReadValue(TdsReader r)
 		{
-			switch (Code)
-			{
-				case Int1: return (long)r.Byte();
-				case Int2: return (long)(short)r.UShort();
-				case Int4: return (long)r.Int();
-				case Int8: return r.Long();
-				case Bit: return r.Byte() != 0;
-				case Float8: return BitConverter.ToDouble(r.Bytes(8), 0);
-				case Real4: return (double)BitConverter.ToSingle(r.Bytes(4), 0);
-				case DateTime: return ReadDateTime(r);
-			}
 			if (Plp)
 			{
 				byte[] b = r.Plp();
-				return b == null ? null : IsText ? Decode(b) : (object)b;
+				return b == null ? null : IsText ? Encoding.Unicode.GetString(b) : (object)b;
 			}
 			int len;
 			switch (Code)
 			{
-				case NVarChar: case NChar: case VarChar: case Char: case VarBinary: case Binary:
+				case NVarChar: case NChar: case VarBinary: case Binary:
 					len = r.UShort();
 					if (len == 0xFFFF)
 						return null;
 					byte[] b = r.Bytes(len);
-					return IsText ? Decode(b) : (object)b;
-				case Text: case NText: case Image:
-					len = r.Int();
-					if (len == -1)
-						return null;
-					byte[] t = r.Bytes(len);
-					return IsText ? Decode(t) : (object)t;
+					return IsText ? Encoding.Unicode.GetString(b) : (object)b;
 			}
 			len = r.Byte();
 			if (len == 0)
@@ -403,39 +365,15 @@ namespace Stubs.SqlServer
 			switch (Code)
 			{
 				case IntN:
-					return len == 1 ? r.Byte() : len == 2 ? (short)r.UShort() : len == 4 ? r.Int() : r.Long();
+					return len == 1 ? r.Byte() : len == 4 ? r.Int() : r.Long();
 				case BitN: return r.Byte() != 0;
 				case GuidN: return new Guid(r.Bytes(16));
-				case FloatN: return len == 4 ? (double)BitConverter.ToSingle(r.Bytes(4), 0) : BitConverter.ToDouble(r.Bytes(8), 0);
 				case DateTimeN:
-					if (len == 4)
-					{
-						ushort days = r.UShort();
-						ushort minutes = r.UShort();
-						return Epoch.AddDays(days).AddMinutes(minutes);
-					}
-					return ReadDateTime(r);
-				case DecimalN: case NumericN:
-					bool positive = r.Byte() == 1;
-					byte[] mag = r.Bytes(len - 1);
-					int[] bits = new int[4];
-					for (int i = 0; i < mag.Length && i < 12; i++)
-						bits[i / 4] |= mag[i] << (8 * (i % 4));
-					return (double)new decimal(bits[0], bits[1], bits[2], !positive, Scale);
+					int days = r.Int();
+					uint ticks = (uint)r.Int();
+					return Epoch.AddDays(days).AddMilliseconds(Math.Round(ticks * 10.0 / 3.0));
 			}
 			throw new SqlError(8016, "Unsupported parameter type.");
-		}
-
-		private string Decode(byte[] b)
-		{
-			return Code == NVarChar || Code == NChar || Code == NText ? Encoding.Unicode.GetString(b) : Encoding.GetEncoding(28591).GetString(b);
-		}
-
-		private static object ReadDateTime(TdsReader r)
-		{
-			int days = r.Int();
-			uint ticks = (uint)r.Int();
-			return Epoch.AddDays(days).AddMilliseconds(Math.Round(ticks * 10.0 / 3.0));
 		}
 
 		public void WriteTypeInfo(TdsWriter w)
@@ -443,25 +381,15 @@ namespace Stubs.SqlServer
 			w.Byte(Code);
 			switch (Code)
 			{
-				case GuidN: case IntN: case BitN: case DateTimeN: case FloatN:
+				case GuidN: case IntN: case BitN: case DateTimeN:
 					w.Byte((byte)Length);
 					break;
-				case DecimalN: case NumericN:
-					w.Byte((byte)Length); w.Byte(Precision); w.Byte(Scale);
-					break;
-				case NVarChar: case NChar: case VarChar: case Char:
+				case NVarChar: case NChar:
 					w.UShort(Plp ? 0xFFFF : Length);
 					w.Bytes(Collation);
 					break;
 				case VarBinary: case Binary:
 					w.UShort(Plp ? 0xFFFF : Length);
-					break;
-				case Text: case NText:
-					w.Int(Length);
-					w.Bytes(Collation);
-					break;
-				case Image:
-					w.Int(Length);
 					break;
 			}
 		}
@@ -469,20 +397,9 @@ namespace Stubs.SqlServer
 		/// <summary>Writes a value in this type, converting the engine's value as needed.</summary>
 		public void WriteValue(TdsWriter w, object v)
 		{
-			switch (Code)
+			if (IsText || Code == VarBinary || Code == Binary)
 			{
-				case Int1: w.Byte((byte)Value.ToLong(v)); return;
-				case Int2: w.UShort((short)Value.ToLong(v)); return;
-				case Int4: w.Int((int)Value.ToLong(v)); return;
-				case Int8: w.Long(Value.ToLong(v)); return;
-				case Bit: w.Byte((byte)(Value.ToBool(v) ? 1 : 0)); return;
-				case Float8: w.Bytes(BitConverter.GetBytes(Value.ToDouble(v))); return;
-				case Real4: w.Bytes(BitConverter.GetBytes((float)Value.ToDouble(v))); return;
-				case DateTime: WriteDateTime(w, Value.ToDateTime(v)); return;
-			}
-			if (IsText || Code == VarBinary || Code == Binary || Code == Image)
-			{
-				byte[] data = v == null ? null : IsText ? Encode(Value.ToStr(v)) : Value.ToBytes(v);
+				byte[] data = v == null ? null : IsText ? Encoding.Unicode.GetBytes(Value.ToStr(v)) : Value.ToBytes(v);
 				if (Plp)
 				{
 					if (data == null) { w.Long(-1); return; }
@@ -491,24 +408,9 @@ namespace Stubs.SqlServer
 					w.Int(0);
 					return;
 				}
-				if (Code == Text || Code == NText || Code == Image)
-				{
-					// Not used for results; parameters of these types come back as their bytes.
-					if (data == null) { w.Byte(0); return; }
-					w.Byte(16); w.Bytes(new byte[16]); w.Bytes(new byte[8]); w.Int(data.Length); w.Bytes(data);
-					return;
-				}
 				if (data == null) { w.UShort(0xFFFF); return; }
 				if (data.Length > Length)
 					Array.Resize(ref data, Length);
-				if (Code == NChar || Code == Char || Code == Binary)
-				{
-					// Fixed-length types are padded to their length.
-					int old = data.Length;
-					Array.Resize(ref data, Length);
-					for (int i = old; i < data.Length; i++)
-						data[i] = Code == Binary ? (byte)0 : (byte)(Code == NChar && (i % 2) == 1 ? 0 : 0x20);
-				}
 				w.UShort(data.Length);
 				w.Bytes(data);
 				return;
@@ -524,7 +426,6 @@ namespace Stubs.SqlServer
 					w.Byte((byte)Length);
 					long l = Value.ToLong(v);
 					if (Length == 1) w.Byte((byte)l);
-					else if (Length == 2) w.UShort((short)l);
 					else if (Length == 4) w.Int((int)l);
 					else w.Long(l);
 					return;
@@ -536,37 +437,12 @@ namespace Stubs.SqlServer
 					w.Byte(16);
 					w.Bytes(Value.ToGuid(v).ToByteArray());
 					return;
-				case FloatN:
-					w.Byte((byte)Length);
-					if (Length == 4) w.Bytes(BitConverter.GetBytes((float)Value.ToDouble(v)));
-					else w.Bytes(BitConverter.GetBytes(Value.ToDouble(v)));
-					return;
 				case DateTimeN:
 					w.Byte(8);
 					WriteDateTime(w, Value.ToDateTime(v));
 					return;
-				case DecimalN: case NumericN:
-					decimal scaled = decimal.Truncate(Math.Abs((decimal)Value.ToDouble(v)) * Pow10(Scale));
-					int[] mb = decimal.GetBits(scaled);
-					w.Byte((byte)Length);
-					w.Byte((byte)(Value.ToDouble(v) < 0 ? 0 : 1));
-					for (int i = 0; i < Length - 1; i++)
-						w.Byte(i < 12 ? (byte)(mb[i / 4] >> (8 * (i % 4))) : (byte)0);
-					return;
 			}
 			throw new SqlError(8016, "Unsupported result type.");
-		}
-
-		private static decimal Pow10(int n)
-		{
-			decimal d = 1;
-			for (int i = 0; i < n; i++) d *= 10;
-			return d;
-		}
-
-		private byte[] Encode(string s)
-		{
-			return Code == NVarChar || Code == NChar || Code == NText ? Encoding.Unicode.GetBytes(s) : Encoding.GetEncoding(28591).GetBytes(s);
 		}
 
 		private static void WriteDateTime(TdsWriter w, System.DateTime d)

@@ -48,16 +48,15 @@ namespace Stubs.SqlServer
 				int n;
 				t.Length = arg == "max" || (int.TryParse(arg, out n) && n > 8000) ? -1 : int.TryParse(arg, out n) ? n : 0;
 			}
-			else if (t.Name == "ntext" || t.Name == "text" || t.Name == "image")
+			else if (t.Name == "image")
 				t.Length = -1;
 			return t;
 		}
 
-		public bool IsBinary { get { return Name == "varbinary" || Name == "binary" || Name == "image" || Name == "blob" || Name == "timestamp" || Name == "rowversion"; } }
-		public bool IsInteger { get { return Name == "int" || Name == "integer" || Name == "bigint" || Name == "smallint" || Name == "tinyint"; } }
-		public bool IsFloat { get { return Name == "float" || Name == "real" || Name == "decimal" || Name == "numeric" || Name == "money" || Name == "smallmoney"; } }
-		public bool IsDate { get { return Name == "datetime" || Name == "smalldatetime" || Name == "date" || Name == "datetime2"; } }
-		public bool IsText { get { return !IsBinary && !IsInteger && !IsFloat && !IsDate && Name != "bit" && Name != "uniqueidentifier"; } }
+		public bool IsBinary { get { return Name == "varbinary" || Name == "image" || Name == "blob"; } }
+		public bool IsInteger { get { return Name == "int" || Name == "integer" || Name == "bigint" || Name == "tinyint"; } }
+		public bool IsDate { get { return Name == "datetime"; } }
+		public bool IsText { get { return !IsBinary && !IsInteger && !IsDate && Name != "bit" && Name != "uniqueidentifier"; } }
 
 		/// <summary>Converts a value to this type, as an assignment to a variable of this type does.</summary>
 		public object Coerce(object v)
@@ -70,7 +69,6 @@ namespace Stubs.SqlServer
 				if (Name == "bit") return Value.ToBool(v);
 				if (Name == "uniqueidentifier") return Value.ToGuid(v);
 				if (IsDate) return Value.ToDateTime(v);
-				if (IsFloat) return Value.ToDouble(v);
 				if (IsBinary) return Value.ToBytes(v);
 				string s = Value.ToStr(v);
 				return Length > 0 && s.Length > Length ? s.Substring(0, Length) : s;
@@ -91,7 +89,7 @@ namespace Stubs.SqlServer
 		}
 	}
 
-	/// <summary>Conversions of the engine's values: long, bool, double, Guid, DateTime, string, byte[], null.</summary>
+	/// <summary>Conversions of the engine's values: long, bool, Guid, DateTime, string, byte[], null.</summary>
 	internal static class Value
 	{
 		public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
@@ -116,13 +114,6 @@ namespace Stubs.SqlServer
 			return ToLong(v) != 0;
 		}
 
-		public static double ToDouble(object v)
-		{
-			if (v is string) return double.Parse((string)v, NumberStyles.Float, CultureInfo.InvariantCulture);
-			if (v is bool) return (bool)v ? 1 : 0;
-			return Convert.ToDouble(v, CultureInfo.InvariantCulture);
-		}
-
 		public static Guid ToGuid(object v)
 		{
 			if (v is Guid) return (Guid)v;
@@ -133,9 +124,7 @@ namespace Stubs.SqlServer
 		public static DateTime ToDateTime(object v)
 		{
 			if (v is DateTime) return (DateTime)v;
-			if (v is string) return DateTime.Parse((string)v, CultureInfo.InvariantCulture);
-			// A number counts days from 1900-01-01, as in T-SQL.
-			return new DateTime(1900, 1, 1).AddDays(ToDouble(v));
+			return DateTime.Parse(ToStr(v), CultureInfo.InvariantCulture);
 		}
 
 		public static string ToStr(object v)
@@ -182,7 +171,6 @@ namespace Stubs.SqlServer
 		{
 			if (v is long) return SqlType.Parse((long)v >= int.MinValue && (long)v <= int.MaxValue ? "int" : "bigint");
 			if (v is bool) return SqlType.Parse("bit");
-			if (v is double) return SqlType.Parse("float");
 			if (v is Guid) return SqlType.Parse("uniqueidentifier");
 			if (v is DateTime) return SqlType.Parse("datetime");
 			if (v is byte[]) return SqlType.Parse("varbinary(max)");
