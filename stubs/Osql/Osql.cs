@@ -3,7 +3,6 @@
 //   osql.exe /U user /P password /S server\instance /d database /i script.sql
 // Splits the script on lines holding only GO, runs each batch through System.Data.SqlClient,
 // prints result sets and messages, and exits with 0 when every batch ran, 1 after an error.
-// (/Q "query" runs one query instead of a file; other switches are accepted and ignored.)
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -22,14 +21,11 @@ namespace Stubs.Osql
 				string a = args[i];
 				if (a.Length < 2 || (a[0] != '/' && a[0] != '-')) continue;
 				char key = a[1];
-				if ("UPSdiQqtlo".IndexOf(key) < 0) { opt[key] = ""; continue; }
+				if ("UPSdi".IndexOf(key) < 0) continue;
 				opt[key] = a.Length > 2 ? a.Substring(2) : i + 1 < args.Length ? args[++i] : "";
 			}
-			string text;
-			if (opt.ContainsKey('i')) text = File.ReadAllText(opt['i']);
-			else if (opt.ContainsKey('Q')) text = opt['Q'];
-			else if (opt.ContainsKey('q')) text = opt['q'];
-			else { Console.Error.WriteLine("usage: osql /U user /P password /S server /d database /i file"); return 1; }
+			if (!opt.ContainsKey('i')) { Console.Error.WriteLine("usage: osql /U user /P password /S server /d database /i file"); return 1; }
+			string text = File.ReadAllText(opt['i']);
 			SqlConnectionStringBuilder b = new SqlConnectionStringBuilder
 			{
 				DataSource = Get(opt, 'S', "."),
