@@ -34,8 +34,6 @@ namespace Stubs.SqlServer
 				io = new TdsStream(client.GetStream()) { Spid = (ushort)spid };
 		}
 
-		public bool InMaster { get { return string.Equals(CurrentDb, "master", StringComparison.OrdinalIgnoreCase); } }
-
 		/// <summary>The SQLite connection of the current database, opened on first use.</summary>
 		public SqliteConnection Db()
 		{
