@@ -41,7 +41,7 @@ namespace Stubs.Osql
 				{
 					conn.InfoMessage += (s, e) => { foreach (SqlError m in e.Errors) if (m.Number != 5701) Console.WriteLine(m.Message); };
 					conn.Open();
-					foreach (string batch in SplitGo(text))
+					foreach (string batch in Stubs.SqlServer.Session.SplitGo(text))
 					{
 						try { Run(conn, batch); }
 						catch (SqlException e)
@@ -89,24 +89,6 @@ namespace Stubs.Osql
 					Console.WriteLine("({0} row{1} affected)", rows, rows == 1 ? "" : "s");
 				} while (r.NextResult());
 			}
-		}
-
-		private static List<string> SplitGo(string text)
-		{
-			List<string> batches = new List<string>();
-			StringBuilder sb = new StringBuilder();
-			foreach (string line in text.Replace("\r\n", "\n").Split('\n'))
-			{
-				if (line.Trim().Equals("GO", StringComparison.OrdinalIgnoreCase))
-				{
-					if (sb.ToString().Trim().Length > 0) batches.Add(sb.ToString());
-					sb.Length = 0;
-					continue;
-				}
-				sb.Append(line).Append('\n');
-			}
-			if (sb.ToString().Trim().Length > 0) batches.Add(sb.ToString());
-			return batches;
 		}
 	}
 }
