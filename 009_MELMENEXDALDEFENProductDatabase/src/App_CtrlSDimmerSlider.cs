@@ -246,7 +246,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_DimmerSlider myInstance=new Par_DimmerSlider();
 				myInstance.Initialize(
 					5,										// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x04,									// bit mask
 					2,										// bit offset
@@ -272,7 +272,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_SignedUnsigned myInstance=new Par_SignedUnsigned();
 				myInstance.Initialize(
 					5,										// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x02,									// bit mask
 					1,										// bit offset
@@ -298,7 +298,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_CtrlButtonName myInstance=new Par_CtrlButtonName();
 				myInstance.Initialize(
 					6,										// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					118,
 					0x00,									// value isn't used by PString
 					0,										// bit offset of zero
@@ -327,7 +327,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Bedienung myInstance=new Par_Bedienung();
 				myInstance.Initialize(
 					4,										// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x70,									// bit mask
 					4,										// bit offset
@@ -354,7 +354,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_EnableTouch myInstance=new Par_EnableTouch();
 				myInstance.Initialize(
 					246,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x04,									// bit mask
 					2,										// bit offset
@@ -379,7 +379,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_DoubleFold myInstance=new Par_DoubleFold();
 				myInstance.Initialize(
 					246,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x08,									// bit mask
 					3,										// bit offset
@@ -405,7 +405,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Wert_0_100Min myInstance=new Par_Wert_0_100Min();
 				myInstance.Initialize(
 					156,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					4,										// 4xByte (Wert)
 					0xFFFFFFFF,								// bit mask
 					0,										// bit offset
@@ -431,7 +431,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Wert_0_100Max myInstance=new Par_Wert_0_100Max();
 				myInstance.Initialize(
 					160,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					4,										// 4xByte (Wert)
 					0xFFFFFFFF,								// bit mask
 					0,										// bit offset
@@ -457,7 +457,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Wert_0_100ObjMin myInstance=new Par_Wert_0_100ObjMin();
 				myInstance.Initialize(
 					181,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					4,										// 4xByte (Wert)
 					0xFFFFFFFF,								// bit mask
 					0,										// bit offset
@@ -483,7 +483,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Wert_0_100ObjMax myInstance=new Par_Wert_0_100ObjMax();
 				myInstance.Initialize(
 					185,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					4,										// 4xByte (Wert)
 					0xFFFFFFFF,								// bit mask
 					0,										// bit offset
@@ -509,7 +509,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Percent myInstance=new Par_Percent();
 				myInstance.Initialize(
 					164,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					16,
 					0x00,									// value isn't used by PString
 					0,										// bit offset of zero
@@ -539,7 +539,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Schrittweite_0_100 myInstance=new Par_Schrittweite_0_100();
 				myInstance.Initialize(
 					180,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0xFF,									// bit mask
 					0,										// bit offset 
@@ -565,7 +565,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Verhalten myInstance=new Par_Verhalten();
 				myInstance.Initialize(
 					246,									// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0x30,									// bit mask
 					4,										// bit offset
@@ -592,7 +592,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_SchaltflaechenBeschriftung myInstance=new Par_SchaltflaechenBeschriftung();
 				myInstance.Initialize(
 					0,										// address (byte)
-					AddrAttribute.Offset,
+					db_sa.sa_05,
 					1,
 					0x03,									// bit mask
 					0,										// bit offset 
@@ -619,7 +619,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonTypeText myInstance=new Par_ButtonTypeText();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x01,								// bit mask
 						0,									// bit offset 
@@ -651,7 +651,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonTypeBitmap myInstance=new Par_ButtonTypeBitmap();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x01,								// bit mask
 						0,									// bit offset 
@@ -686,7 +686,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					// so all of them must stay this size or smaller.
 					myInstance.Initialize(
 						124,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						16,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -721,7 +721,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungTextRectsHellerEin myInstance=new Par_BeschriftungTextRectsHellerEin();
 					myInstance.Initialize(
 						140,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						16,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -756,7 +756,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungTextLinksDunklerAus myInstance=new Par_BeschriftungTextLinksDunklerAus();
 					myInstance.Initialize(
 						124,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						16,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -791,7 +791,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungTextRectsDunklerAus myInstance=new Par_BeschriftungTextRectsDunklerAus();
 					myInstance.Initialize(
 						140,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						16,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -826,7 +826,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksHellerEin myInstance=new Par_BeschriftungSymbolLinksHellerEin();
 					myInstance.Initialize(
 						124,								// address (byte)			
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -862,7 +862,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksHellerEin_Blue myInstance=new Par_BeschriftungSymbolLinksHellerEin_Blue();
 					myInstance.Initialize(
 						124,								// address (byte)			
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -896,7 +896,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksHellerEin_Light myInstance=new Par_BeschriftungSymbolLinksHellerEin_Light();
 					myInstance.Initialize(
 						124,								// address (byte)			
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -928,7 +928,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksHellerEin_Black myInstance=new Par_BeschriftungSymbolLinksHellerEin_Black();
 					myInstance.Initialize(
 						124,								// address (byte)			
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -960,7 +960,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsHellerEin myInstance=new Par_BeschriftungSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -990,7 +990,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsHellerEin_Blue myInstance=new Par_BeschriftungSymbolRechtsHellerEin_Blue();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1022,7 +1022,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsHellerEin_Light myInstance=new Par_BeschriftungSymbolRechtsHellerEin_Light();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1054,7 +1054,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsHellerEin_Black myInstance=new Par_BeschriftungSymbolRechtsHellerEin_Black();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1090,7 +1090,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksDunklerAus myInstance=new Par_BeschriftungSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						124,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1120,7 +1120,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksDunklerAus_Blue myInstance=new Par_BeschriftungSymbolLinksDunklerAus_Blue();
 					myInstance.Initialize(
 						124,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1152,7 +1152,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksDunklerAus_Light myInstance=new Par_BeschriftungSymbolLinksDunklerAus_Light();
 					myInstance.Initialize(
 						124,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1184,7 +1184,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolLinksDunklerAus_Black myInstance=new Par_BeschriftungSymbolLinksDunklerAus_Black();
 					myInstance.Initialize(
 						124,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1219,7 +1219,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsDunklerAus myInstance=new Par_BeschriftungSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1249,7 +1249,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsDunklerAus_Blue myInstance=new Par_BeschriftungSymbolRechtsDunklerAus_Blue();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1281,7 +1281,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsDunklerAus_Light myInstance=new Par_BeschriftungSymbolRechtsDunklerAus_Light();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1313,7 +1313,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungSymbolRechtsDunklerAus_Black myInstance=new Par_BeschriftungSymbolRechtsDunklerAus_Black();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1349,7 +1349,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungUserSymbolLinksHellerEin myInstance=new Par_BeschriftungUserSymbolLinksHellerEin();
 					myInstance.Initialize(
 						124,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1379,7 +1379,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungUserSymbolRechtsHellerEin myInstance=new Par_BeschriftungUserSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1409,7 +1409,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungUserSymbolLinksDunklerAus myInstance=new Par_BeschriftungUserSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						124,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1439,7 +1439,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_BeschriftungUserSymbolRechtsDunklerAus myInstance=new Par_BeschriftungUserSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						140,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1474,7 +1474,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_RueckmeldungObjectType myInstance=new Par_RueckmeldungObjectType();
 				myInstance.Initialize(
 					246,									// address (byte)				
-					AddrAttribute.Offset,
+					db_sa.sa_04,
 					1,
 					0xC0,									// bit mask
 					6,										// bit offset
@@ -1509,7 +1509,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Schaltzustandsanzeige myInstance=new Par_Schaltzustandsanzeige();
 				myInstance.Initialize(
 					0,										// address (byte)	
-					AddrAttribute.Offset,
+					db_sa.sa_05,
 					1,
 					0x03,									// bit mask
 					0,										// bit offset 
@@ -1535,7 +1535,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_StateTypeText myInstance=new Par_StateTypeText();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x02,								// bit mask
 						1,									// bit offset 
@@ -1563,7 +1563,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_StateTypeBitmap myInstance=new Par_StateTypeBitmap();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x02,								// bit mask
 						1,									// bit offset 
@@ -1595,7 +1595,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonType_03 myInstance=new Par_ButtonType_03();
 					myInstance.Initialize(
 						4,									// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x0F,								// bit mask
 						0,									// bit offset 
@@ -1625,7 +1625,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					// 28 = 246), ending right before byte 246, which holds the flags.
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						28,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -1656,7 +1656,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeTextRechtsHellerEin myInstance=new Par_ZustandsanzeigeTextRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						28,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -1691,7 +1691,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeTextLinksDunklerAus myInstance=new Par_ZustandsanzeigeTextLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						28,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -1722,7 +1722,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeTextRechtsDunklerAus myInstance=new Par_ZustandsanzeigeTextRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						28,
 						0x00,								// value isn't used by PString
 						0,									// bit offset of zero
@@ -1757,7 +1757,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1787,7 +1787,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Blue myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Blue();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1819,7 +1819,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Light myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Light();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1851,7 +1851,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Black myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Black();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1883,7 +1883,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1913,7 +1913,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Blue myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Blue();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1945,7 +1945,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Light myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Light();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -1977,7 +1977,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Black myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Black();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2013,7 +2013,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2043,7 +2043,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Blue myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Blue();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2075,7 +2075,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Light myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Light();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2107,7 +2107,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Black myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Black();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2139,7 +2139,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2169,7 +2169,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Blue myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Blue();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2201,7 +2201,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Light myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Light();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2233,7 +2233,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Black myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Black();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2269,7 +2269,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolLinksHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2299,7 +2299,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2329,7 +2329,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2359,7 +2359,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2406,7 +2406,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Schaltzustandsanzeige_1Byte myInstance=new Par_Schaltzustandsanzeige_1Byte();
 				myInstance.Initialize(
 					0,										// address (byte)	
-					AddrAttribute.Offset,
+					db_sa.sa_05,
 					1,
 					0xFF,									// bit mask
 					0,										// bit offset 
@@ -2440,7 +2440,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonTypeBitmap myInstance=new Par_ButtonTypeBitmap();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x02,								// bit mask
 						1,									// bit offset 
@@ -2472,7 +2472,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonType_03 myInstance=new Par_ButtonType_03();
 					myInstance.Initialize(
 						4,									// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x0F,								// bit mask
 						0,									// bit offset 
@@ -2504,7 +2504,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonType_08 myInstance=new Par_ButtonType_08();
 					myInstance.Initialize(
 						4,									// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x0F,								// bit mask
 						0,									// bit offset 
@@ -2539,7 +2539,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2569,7 +2569,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2601,7 +2601,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2631,7 +2631,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2665,7 +2665,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolLinksHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2695,7 +2695,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2725,7 +2725,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2755,7 +2755,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2792,7 +2792,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				Par_Schaltzustandsanzeige_1ByteMDS myInstance=new Par_Schaltzustandsanzeige_1ByteMDS();
 				myInstance.Initialize(
 					0,										// address (byte)	
-					AddrAttribute.Offset,
+					db_sa.sa_05,
 					1,
 					0xFF,									// bit mask
 					0,										// bit offset 
@@ -2823,7 +2823,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonTypeBitmap myInstance=new Par_ButtonTypeBitmap();
 					myInstance.Initialize(
 						246,								// address (byte)
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x02,								// bit mask
 						1,									// bit offset 
@@ -2851,7 +2851,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonType_03 myInstance=new Par_ButtonType_03();
 					myInstance.Initialize(
 						4,									// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x0F,								// bit mask
 						0,									// bit offset 
@@ -2880,7 +2880,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ButtonType_08 myInstance=new Par_ButtonType_08();
 					myInstance.Initialize(
 						4,									// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,
 						0x0F,								// bit mask
 						0,									// bit offset 
@@ -2916,7 +2916,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Blue myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Blue();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2948,7 +2948,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Light myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Light();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -2980,7 +2980,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksHellerEin_Black myInstance=new Par_ZustandsanzeigeSymbolLinksHellerEin_Black();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3012,7 +3012,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Blue myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Blue();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3044,7 +3044,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Light myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Light();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3076,7 +3076,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsHellerEin_Black myInstance=new Par_ZustandsanzeigeSymbolRechtsHellerEin_Black();
 					myInstance.Initialize(
 						190,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3112,7 +3112,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Blue myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Blue();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3144,7 +3144,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Light myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Light();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3176,7 +3176,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolLinksDunklerAus_Black myInstance=new Par_ZustandsanzeigeSymbolLinksDunklerAus_Black();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3208,7 +3208,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Blue myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Blue();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3240,7 +3240,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Light myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Light();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3272,7 +3272,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeSymbolRechtsDunklerAus_Black myInstance=new Par_ZustandsanzeigeSymbolRechtsDunklerAus_Black();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3307,7 +3307,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolLinksHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3337,7 +3337,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsHellerEin myInstance=new Par_ZustandsanzeigeUserSymbolRechtsHellerEin();
 					myInstance.Initialize(
 						190,								// address (byte)		
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3367,7 +3367,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolLinksDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolLinksDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero
@@ -3397,7 +3397,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 					Par_ZustandsanzeigeUserSymbolRechtsDunklerAus myInstance=new Par_ZustandsanzeigeUserSymbolRechtsDunklerAus();
 					myInstance.Initialize(
 						218,								// address (byte)	
-						AddrAttribute.Offset,
+						db_sa.sa_04,
 						1,									// 1xByte
 						0xFF,								// bit mask
 						0,									// bit offset of zero

@@ -51,6 +51,13 @@ namespace MELMENEX.pp.PDBEnums {
 		RegisterAddr = Offset, Holding = Offset, LinearMemory = Offset
 	}
 
+	/// <summary>
+	/// The address attributes the dimmer slider (App_CtrlSDimmerSlider) passes: both are Offset.
+	/// </summary>
+	public static class db_sa {
+		public const AddrAttribute sa_04 = AddrAttribute.Offset, sa_05 = AddrAttribute.Offset;
+	}
+
 	public enum IconID {
 		GlobalDeviceIcon,
 		Repeater,
