@@ -106,7 +106,7 @@ namespace MELMENEX.pp.BusAccess
                 }
             }
             // An empty lookup, whether from a failed load or an empty resource, falls back to the
-            // exception's message.
+            // exception's message; one that left only the signature gets the message after it.
             if (sMsg == "" || sMsg.EndsWith("##"))
                 sMsg += e.Message;
             // Trim must be assigned; this trim also removes whitespace left after the control

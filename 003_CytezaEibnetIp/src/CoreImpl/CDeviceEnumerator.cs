@@ -407,7 +407,6 @@ namespace Cyteza.EibnetIp.CoreImpl
 				{
 
 					// open UDP socket for sending and receiving to emit IP address 
-					// this socket will throw an exception on ShutDown, so we catch it.
 					s = new Socket( AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp );
 					WorkaroundDotNet20BlockingProblem(ref s);
 			        // Binding to the multicast port on the adapter address lets replies sent to
