@@ -24,7 +24,6 @@ namespace EIBA.Falcon.Interop
 
 	public class LicensedConnectionObjectClass : IConnection, IConnectionInternal
 	{
-		static string c_licenseKey;
 		static int c_lastId;
 
 		private ConnectionMode mode = ConnectionMode.Closed;
@@ -33,7 +32,6 @@ namespace EIBA.Falcon.Interop
 
 		public static void SetLicenseKey(string key)
 		{
-			c_licenseKey = key;
 		}
 
 		/// <summary>
@@ -73,9 +71,12 @@ namespace EIBA.Falcon.Interop
 			return DeviceOpenError.Ok;
 		}
 
+		/// <summary>
+		/// Answers as a driver without a licence, whatever key is set.
+		/// </summary>
 		public void GetLicenseInfo(out LicenseMode mode, out bool demoMode, out int timeLimit)
 		{
-			mode = string.IsNullOrEmpty(c_licenseKey) ? LicenseMode.None : LicenseMode.Licensed;
+			mode = LicenseMode.None;
 			demoMode = false;
 			timeLimit = 0;
 		}

@@ -33,8 +33,7 @@ namespace EIBA.Falcon.Interop
 
 	public enum LicenseMode
 	{
-		None = 0,
-		Licensed = 1
+		None = 0
 	}
 
 	public enum Priority
