@@ -55,7 +55,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				public static Par_NumberOfObjects Create()
 				{
 					Par_NumberOfObjects d = new Par_NumberOfObjects();
-					d.Initialize(0u, AddrAttribute.NoAddress, 1u, 0xFFul, (byte)0, 1L, ParamType.V_UNSIGNED, ResourceFactory.RManager.GetString("Text_NumberOfObjects"), "", 1, 0u, true, new Guid("4CCD61B5-F99F-4A92-AADB-4480E15A4F51"));
+					d.Initialize(0u, AddrAttribute.NoAddress, 1u, 0xFFul, (byte)0, 1L, ParamType.V_UNSIGNED, ResourceFactory.RManager.GetString("Text_NumberOfObjects"), "Var_UnsignedByte", 1, 0u, true, new Guid("4CCD61B5-F99F-4A92-AADB-4480E15A4F51"));
 					return d;
 				}
 			}
@@ -68,7 +68,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				public static Par_NumberOfLightScenes Create()
 				{
 					Par_NumberOfLightScenes d = new Par_NumberOfLightScenes();
-					d.Initialize(0u, AddrAttribute.NoAddress, 1u, 0xFFul, (byte)0, 1L, ParamType.V_UNSIGNED, "Anzahl der Lichtszenen", "", 2, 0u, true, new Guid("6872AB93-C77E-4E59-B766-C540EDA0C1A6"));
+					d.Initialize(0u, AddrAttribute.NoAddress, 1u, 0xFFul, (byte)0, 1L, ParamType.V_UNSIGNED, "Anzahl der Lichtszenen", "Var_UnsignedByte", 2, 0u, true, new Guid("6872AB93-C77E-4E59-B766-C540EDA0C1A6"));
 					return d;
 				}
 			}

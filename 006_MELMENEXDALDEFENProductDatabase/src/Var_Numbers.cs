@@ -8,7 +8,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 	// nennen: ein Byte, zwei Byte ohne und mit Vorzeichen, und die Nummer eines Benutzersymbols.
 
 	/// <summary>
-	/// Variablenklasse für einen Wert ohne Vorzeichen von 0 bis 255 (Grenzen der Dimmer-Schieberegler)
+	/// Variablenklasse für einen Wert ohne Vorzeichen von 0 bis 255 (Grenzen der Dimmer-Schieberegler, Anzahlen des Lichtszenenaktors)
 	/// </summary>
 	[Serializable]
 	[VariableAttribute("F6BE776F-4367-46CF-ADCF-ABC51F0061B4")]
