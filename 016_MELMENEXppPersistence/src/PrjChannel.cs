@@ -167,13 +167,16 @@ namespace MELMENEX.pp.Persistence
 		}
 
 		/// <summary>
-		/// Bei einem neuen Kanal wird gleich die Applikation gewählt (siehe TestOfAutoApplication).
+		/// Ein neuer Kanal übernimmt die Namen des Katalogkanals, und gleich wird die Applikation
+		/// gewählt (siehe TestOfAutoApplication).
 		/// </summary>
 		internal void SetChannel(Channel channel)
 		{
 			this.channel = channel;
 			if (((IData)this).IsNew)
 			{
+				channelTextItem = channel.Name;
+				dChannelTextItem = channel.DName;
 				TestOfAutoApplication();
 			}
 		}
@@ -203,13 +206,14 @@ namespace MELMENEX.pp.Persistence
 		}
 
 		/// <summary>
-		/// Legt zur Applikation des Katalogs die Projektapplikation an.
+		/// Legt zur Applikation des Katalogs die Projektapplikation an; der Kanal übernimmt ihren Namen.
 		/// </summary>
 		private void NewPrjApplication(Application application)
 		{
 			PrjApplication prjApp = TopObject.Factory.GetPrjApplication(Guid.NewGuid());
 			prjApp.SetApplication(application);
 			SetPrjApplication(prjApp);
+			applicationTextItem = application.Name;
 			SetIsDirty(true);
 		}
 
