@@ -113,8 +113,9 @@ public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Clea
 	}
 
 	// The parameter settings report of a project database (German project): the room, the devices
-	// with their addresses, and their visible parameters with their values, the option text of an
-	// enum, a text; a hidden parameter stays off.
+	// with their addresses, their visible parameters with their values (a number, the option text of
+	// an enum, a text) and their channels with channel and application name; a hidden parameter
+	// stays off.
 	[Fact]
 	public void ParameterSettingsPrintPortrait()
 	{
@@ -127,7 +128,8 @@ public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Clea
 		Assert.Contains("Hall", text);
 		Assert.Contains("Netzankoppler UP triton 3fach mit Lichtszenenfunktion", text);
 		Assert.Contains("[1.1.5]", text);
-		Assert.Contains("Anzahl der Lichtszenen:", text);
+		Assert.Contains("Anzahl der Lichtszenen: 1", text);
+		Assert.Contains("Lichtszenen Lichtszenenaktor", text);
 		Assert.Contains("Aktor 1: Schalt- oder Jalousieaktor", text);
 		Assert.Contains("Szene 1: Szene 1", text);
 		Assert.Contains("Controlpanel Color [1.1.6]", text);
