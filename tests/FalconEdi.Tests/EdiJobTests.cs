@@ -88,8 +88,9 @@ public class EdiJobTests : IClassFixture<DeviceFixture>
 		List<byte[]> frames = sink.FramesUntil(0x29);
 		Assert.Equal(FalconService.dwcLifeTimeService, sink.First.eService);
 		Assert.Equal((byte)EdiLifeTimeInfo.Init, sink.First.rMessage.cData[2]);
-		Assert.Equal(new byte[] { 0x11, 0x2E, 0x11, 0x2E, 0x29 }, frames.Select(fr => fr[0]));	// request echoed, then its confirmation
-		Assert.Equal(0, frames[1][2] & 0x01);													// positive
+		// Each request is echoed before it is sent; its confirmation, queued by the receive thread after Write has returned, may follow the next echo.
+		Assert.Contains(BitConverter.ToString(frames.Select(fr => fr[0]).ToArray()), new[] { "11-2E-11-2E-29", "11-11-2E-2E-29" });
+		Assert.All(frames.Where(fr => fr[0] == 0x2E), fr => Assert.Equal(0, fr[2] & 0x01));		// positive
 		Assert.Equal(0x41, frames[4][10]);														// the value written, as a response
 
 		// The diagnostic queue hands out the same frames through a pointer to a CoTaskMem array.
