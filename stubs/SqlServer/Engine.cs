@@ -25,7 +25,7 @@
 //   - IF cond stmt; WHILE cond stmt; BEGIN ... END.
 //   - RAISERROR('text %s', severity, state, args) (number 50000).
 //   - SET NOCOUNT ON|OFF.
-//   - @@ROWCOUNT, DB_NAME().
+//   - @@ROWCOUNT.
 // Data statements (run by SQLite after translation)
 //   - SELECT (result set; SELECT TOP n ... becomes LIMIT n), INSERT INTO ... VALUES|SELECT,
 //     INSERT INTO t [(cols)] EXEC proc ... (the rows of the procedure's result sets),
@@ -38,13 +38,13 @@
 //     case. PRIMARY KEY, NULL, NOT NULL.
 //   - A computed result column is typed by the variable it names, else by its value (integer:
 //     int/bigint, text: nvarchar, blob: varbinary).
-//   - Names: x, [x], db..x (db: master, the current or another attached database).
+//   - Names: x, [x], db..x (db: the current or another attached database).
 //   - Functions: CONCAT, LEN, LEFT, REPLACE, COALESCE, NULLIF, NEWID(), CAST(x AS type), COUNT,
 //     EXISTS, IN, LIKE.
 // Server-level statements (master procedures)
 //   - sysdatabases (name, filename) in master lists the attached databases (master..sysdatabases);
 //     sysobjects (name, type 'P'/'U'/'V') in each database lists procedures, tables, views.
-//   - CREATE DATABASE name (an empty name.mdf); ALTER DATABASE name MODIFY NAME = new;
+//   - ALTER DATABASE name MODIFY NAME = new;
 //     ALTER DATABASE name MODIFY FILE (NAME = x, FILENAME = 'file') (moves the file now);
 //     ALTER DATABASE name SET SINGLE_USER WITH ROLLBACK IMMEDIATE (the other connections in it are
 //     moved to master), SET MULTI_USER (nothing to do). Database names may also be given as
@@ -383,7 +383,6 @@ namespace Stubs.SqlServer
 				switch (v)
 				{
 					case "@__rowcount": value = s.RowCount; break;
-					case "@__dbname": value = s.CurrentDb; break;
 					default: value = Lookup(v, f).Value; break;
 				}
 				cmd.Parameters.AddWithValue(Translator.ParamName(v), Value.ToSqlite(value));
@@ -740,9 +739,6 @@ namespace Stubs.SqlServer
 			string file = d.File == null ? null : Value.ToStr(Eval(d.File, f));
 			switch (d.Verb)
 			{
-				case "CREATE DATABASE":
-					cat.Create(s, Name(d.Db, f));
-					return;
 				case "RENAME":
 					cat.Rename(s, Name(d.Db, f), Name(d.NewName[0], f));
 					return;

@@ -300,18 +300,6 @@ namespace Stubs.SqlServer
 			Exec(master, "DELETE FROM sysdatabases WHERE name = @n", null, db);
 		}
 
-		public void Create(Session me, string db)
-		{
-			if (Canonical(db) != null)
-				throw new SqlError(1801, "Database '" + db + "' already exists. Choose a different database name.");
-			string file = Full(db + ".mdf", false);
-			if (File.Exists(file))
-				throw new SqlError(5170, "Cannot create file '" + file + "' because it already exists. Change the file path or the file name, and retry the operation.");
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			OpenFile(file).Dispose();
-			Add(db, file);
-		}
-
 		public void Rename(Session me, string db, string newName)
 		{
 			db = Existing(db);

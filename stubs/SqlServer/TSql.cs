@@ -161,7 +161,7 @@ namespace Stubs.SqlServer
 	internal class ProcParam { public string Name; public SqlType Type; public List<Token> Default; public bool Output; }
 	internal class CreateProcStmt : Stmt { public string Name; public List<ProcParam> Params = new List<ProcParam>(); public List<Stmt> Body; public string Text; }
 	internal class DropProcStmt : Stmt { public string Name; }
-	/// <summary>Database-level statements: CREATE/ALTER DATABASE, BACKUP, RESTORE, DBCC SHRINKDATABASE.</summary>
+	/// <summary>Database-level statements: ALTER DATABASE, BACKUP, RESTORE, DBCC SHRINKDATABASE.</summary>
 	internal class DbStmt : Stmt
 	{
 		public string Verb;
@@ -466,12 +466,10 @@ namespace Stubs.SqlServer
 				c.Text = source.Substring(t[start].Pos);
 				return c;
 			}
-			if (Cur.Is("DATABASE"))
+			if (alter && Cur.Is("DATABASE"))
 			{
 				p++;
-				DbStmt d = new DbStmt { Verb = alter ? "ALTER DATABASE" : "CREATE DATABASE", Db = Next() };
-				if (!alter)
-					return d;
+				DbStmt d = new DbStmt { Verb = "ALTER DATABASE", Db = Next() };
 				if (Cur.Is("MODIFY") && Peek(1).Is("NAME"))
 				{
 					p += 2;

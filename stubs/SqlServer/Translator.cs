@@ -232,11 +232,10 @@ namespace Stubs.SqlServer
 					case Tk.Word:
 						if (next != null && next.Kind == Tk.Dot && i + 2 < to && t[i + 2].Kind == Tk.Dot)
 						{
-							// db..name: the current database becomes main, master stays master, another
-							// database is a schema of its own name.
+							// db..name: the current database becomes main, another database is a schema of its
+							// own name.
 							i++;
 							if (string.Equals(a.Text, currentDb, StringComparison.OrdinalIgnoreCase)) s = "main";
-							else if (string.Equals(a.Text, "master", StringComparison.OrdinalIgnoreCase)) s = "master";
 							else
 							{
 								if (!tr.Databases.Contains(a.Text)) tr.Databases.Add(a.Text);
@@ -291,9 +290,6 @@ namespace Stubs.SqlServer
 						}
 						break;
 					}
-					case "DB_NAME":
-						i = close;
-						return Param("@__dbname");
 				}
 				string f;
 				if (Functions.TryGetValue(up, out f)) return f;
