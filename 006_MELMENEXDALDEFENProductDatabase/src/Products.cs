@@ -29,6 +29,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			p.BCU = BCUType.BCU1;
 			// Netzankoppler: BCU1 auf Powerline (PL110), die Maske, deren Systemroutinen das Image kennt.
 			p.MinMaskVersion = 0x1012;
+			// Die Applikation legt ihren Eintrag in der Funktionstabelle an (CreateStdFunctionTabEntry).
+			p.SupportsFunctionTable = true;
 			p.TopBitMap = "6322-24-101";
 			p.BottomBitMap = "6920-101_P";
 			p.ItemID = new Guid("0F404586-BF9B-4CDA-9540-775B4D7C5954");

@@ -110,6 +110,10 @@ public class DeviceImageTests : IDisposable
 		// object index
 		uint par = app.GetSegmentById(CreateImageContext.SegmentId.ChannelParameter).BaseAddr;
 		Assert.Equal(new byte[] { 0, 1, 0, 1 }, Bytes(d, par - 0x100, 4));
+		// the function table, written back to front: the application's entry (its parameter
+		// block, function code 0x80), then the count
+		uint fct = app.GetSegmentById(CreateImageContext.SegmentId.FunctionTab).BaseAddr;
+		Assert.Equal(new byte[] { (byte)par, 0x80, 1 }, Bytes(d, fct - 0x100, 3));
 		Assert.Equal(0x1FF, app.BaseAddr + d.Length);
 	}
 
