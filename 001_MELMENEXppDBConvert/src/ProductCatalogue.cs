@@ -1017,7 +1017,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                    D, Pr_BCU1_6933U_6129_Serien__Jalousieaktor_UP_Solo_3f_mit_IR
                    P, 6129_XX, 6933u_p
                 N, EIB-Solo LED-Display WaveLINE (6933 U+6730-xx)
-                   D, Pr_BCU1_6933U_6129_Serien__Jalousieaktor_UP_Solo_3f_mit_IR
+                   D, Pr_BCU1_6933U_6730_Ser_Jalaktor_UP_solo_Funk_LedGateway
                    P, 6730_solo, 6933u_p
                 N, EIB-Solo 2-fold with 2-channel Timer (6128/10-xx)
                    D, Pr_BCU1_6933U_6128_10_Ser__Jalaktor_UP_Solo_Timer
@@ -2286,7 +2286,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
                    D, Pr_BCU1_6933U_6129_Serien__Jalousieaktor_UP_Solo_3f_mit_IR
                    P, 6129_XX, 6933u_p
                 N, EIB-Solo LED-Bedienelement WaveLINE (6933 U+6730-xx)
-                   D, Pr_BCU1_6933U_6129_Serien__Jalousieaktor_UP_Solo_3f_mit_IR
+                   D, Pr_BCU1_6933U_6730_Ser_Jalaktor_UP_solo_Funk_LedGateway
                    P, 6730_solo, 6933u_p
                 N, EIB-Solo 2-fach mit 2-Kanal Zeitschaltuhr (6128/10-xx)
                    D, Pr_BCU1_6933U_6128_10_Ser__Jalaktor_UP_Solo_Timer
