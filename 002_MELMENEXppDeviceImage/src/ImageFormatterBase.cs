@@ -127,6 +127,11 @@ namespace MELMENEX.pp.DeviceImage
             // placed below it and FLOAT segments above it.
             nextAddr = seg.BaseAddr;
           }
+          else
+          {
+            // A FLOAT segment reached here starts at the current next address.
+            seg.BaseAddr = nextAddr;
+          }
 
           if (seg.HasData)
           {
