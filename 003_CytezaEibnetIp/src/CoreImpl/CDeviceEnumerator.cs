@@ -534,8 +534,11 @@ namespace Cyteza.EibnetIp.CoreImpl
 										else if (m_SpecificDevice.Equals(SearchResp.Body.ControlEndpoint.IpAddress))
 										{
 											// found IP addr
-											m_DeviceList.Clear();
-											m_DeviceList.Add(SearchResp);
+											lock (m_DeviceList.SyncRoot)
+											{
+												m_DeviceList.Clear();
+												m_DeviceList.Add(SearchResp);
+											}
 											m_SpecificDeviceFound.Set();
 											break; // out of while true
 										}
@@ -546,14 +549,23 @@ namespace Cyteza.EibnetIp.CoreImpl
 										if (SearchResp.Body.DeviceHardware.MacAddress.CompareTo(m_SpecificMacAddress))
 										{
 											// found Mac addr
-											m_DeviceList.Clear();
-											m_DeviceList.Add(SearchResp);
+											lock (m_DeviceList.SyncRoot)
+											{
+												m_DeviceList.Clear();
+												m_DeviceList.Add(SearchResp);
+											}
 											m_SpecificDeviceFound.Set();
 											break; // out of while true
 										}
 									}
 									// regular xml config usage
-									m_DeviceList.Add(SearchResp);
+									if (m_SpecificMacAddress == null && (m_SpecificDevice == null || m_SpecificDevice.Equals(new IPAddress(0))))
+									{
+										lock (m_DeviceList.SyncRoot)
+										{
+											m_DeviceList.Add(SearchResp);
+										}
+									}
 								}// required service family is supported
 							}// body svc type is search response
 						}// datagram is big enough or not from myself
@@ -669,6 +681,8 @@ namespace Cyteza.EibnetIp.CoreImpl
         public static CDescriptionResponseBody GetDeviceDescription(IPAddress LocalInterfaceAddress, CIpv4Hpai ConfigEndpoint)
         {
             Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            try
+            {
             WorkaroundDotNet20BlockingProblem(ref s);
             // it is a point to point only to one eibnetip devices, so connect
             s.Connect((EndPoint)new IPEndPoint(ConfigEndpoint.IpAddress, Convert.ToInt32(ConfigEndpoint.PortNumber)));
@@ -723,6 +737,11 @@ namespace Cyteza.EibnetIp.CoreImpl
             {
                 // A timeout, a foreign sender or an unparsable reply all give null.
                 return null; // timeout
+            }
+            }
+            finally
+            {
+                s.Close();
             }
         }
 
