@@ -267,7 +267,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 		public IPAddress GetLocalIpAddress()
 		{
 			// Use destination address if inited, if not use IP address from bind and insert it into hpai.
-			if(LocalInterfaceAddress!=null)
+			if(LocalInterfaceAddress!=null && !LocalInterfaceAddress.Equals(IPAddress.Any))
 				return LocalInterfaceAddress;
 			else
 				return GetDefaultLocalIpAddress();
@@ -732,6 +732,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 					catch(SocketException exSock)
 					{
 						Log.ErrorLog("(Disconnect) Socket exception trying to transmit disconnect request: " + exSock.ToString());
+						if(bDisconnectAlways == true)
+							m_bConnected = false;
 						// After a socket error this flag is set, which skips the wait for a
 						// response.
 						bDisconnectRequestSentOk = true;
@@ -910,9 +912,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 
                         // Check if we received an EIBnet message, process it...
                         SvcType serviceTypeReceived = unchecked((SvcType)(-1));
-                        // When info or error logging is on, a telegram that cannot be parsed is
-                        // logged and gives null. With both off, the parse exception reaches this
-                        // thread's catch-all and ends the thread.
+                        // A telegram that cannot be parsed gives null. When info or error logging
+                        // is on, it is also logged.
                         CEibnetIpMsg msg = GetEibnetIpMsgFromRawDataAndCheckHeader(nReceived, recvBuffer, ref serviceTypeReceived);
 
                         // The msg was created from data in our thread buffer, so we create a copy for further inter-thread safe processing
@@ -1028,7 +1029,8 @@ namespace Cyteza.EibnetIp.CoreImpl
                                         m_remoteDataIPEP = new IPEndPoint(m_remoteDataEP.IpAddress, (int)m_remoteDataEP.PortNumber);
                                         // The data socket is connected again so that later Send
                                         // calls go to the server's separate data endpoint.
-                                        m_localDataSocket.Connect(m_remoteDataIPEP);
+                                        if (m_localDataSocket != null)
+                                            m_localDataSocket.Connect(m_remoteDataIPEP);
                                     }
                                     else
                                         m_remoteDataIPEP = m_remoteConfigIPEP;
@@ -1190,7 +1192,14 @@ namespace Cyteza.EibnetIp.CoreImpl
             }
             else
             {
-                msg = new CEibnetIpMsg(abyData);
+                try
+                {
+                    msg = new CEibnetIpMsg(abyData);
+                }
+                catch (Exception)
+                {
+                    msg = null;
+                }
             }
 
             if(msg != null)
@@ -1315,6 +1324,8 @@ namespace Cyteza.EibnetIp.CoreImpl
                             // The mutex stays held through the ACK send and the OnReceiveData
                             // callback. Read() on other threads blocks until the handler returns.
                             m_ReceivedDataMutex.WaitOne();
+							try
+							{
 
 							// In the no-ACK test mode the counter still advances on an in-order
 							// telegram, but nothing is ACKed. Every repeat from the server is put
@@ -1431,8 +1442,11 @@ namespace Cyteza.EibnetIp.CoreImpl
 								}
 							}
 
-							m_ReceivedDataMutex.ReleaseMutex();
-
+							}
+							finally
+							{
+								m_ReceivedDataMutex.ReleaseMutex();
+							}
 						}
                         break;
 
@@ -1627,6 +1641,8 @@ namespace Cyteza.EibnetIp.CoreImpl
                     // Only one telegram is outstanding at a time. The next Write waits here until
                     // the current one is ACKed or given up.
                     m_SendDataMutex.WaitOne();  // Protect send - whole loops must not be disturbed
+                    try
+                    {
 
                     Socket actualSocket = m_localDataSocket;
                     if (m_bNatMode)
@@ -1739,7 +1755,11 @@ namespace Cyteza.EibnetIp.CoreImpl
                             break;
                     }
 
-                    m_SendDataMutex.ReleaseMutex();	// end of protected section
+                    }
+                    finally
+                    {
+                        m_SendDataMutex.ReleaseMutex();	// end of protected section
+                    }
 				}
 				catch(Exception exAll)
 				{
