@@ -268,10 +268,14 @@ namespace Cyteza.EibnetIp.Types
             throw( new ApplicationException( "CProtocolRep::Get conversion error", E ) ); }
           // Same byte reads as GetUint, but the first byte read becomes the least significant.
           // With size 4, bytes 01 02 03 04 give 0x04030201.
-          return( Convert.ToUInt32( byMSB ) +
+          uint dwValue = Convert.ToUInt32( byMSB ) +
             0x100 * Convert.ToUInt32( byMsbp ) +
             0x10000 * Convert.ToUInt32( byLsbp ) +
-            0x1000000 * Convert.ToUInt32( byLSB ) );
+            0x1000000 * Convert.ToUInt32( byLSB );
+          // Smaller sizes leave the read bytes in the top positions, so move them down.
+          if ( nSize > 0 && nSize < 4 )
+            dwValue >>= 8 * ( 4 - nSize );
+          return( dwValue );
         }
 
         /// <summary>
