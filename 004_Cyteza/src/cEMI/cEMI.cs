@@ -698,11 +698,11 @@ namespace Cyteza.cEMI
 
                     case cEmiService.LDataCon:
 
-                        // For data services the payload starts 9 bytes after the additional info.
+                        // For data services the payload starts 8 bytes after the additional info.
                         // This skips the control fields, the addresses, the length and the TPCI
                         // byte.
-                        start =11 + AddIL;
-                        start_other = 11 + other.AddIL;
+                        start =10 + AddIL;
+                        start_other = 10 + other.AddIL;
                         break;
 
                     case cEmiService.MPropWriteCon:
@@ -727,7 +727,7 @@ namespace Cyteza.cEMI
                 {
                     return 1;
                 }
-                for (int i = start; i < Data.Length - AddIL;i++)
+                for (int i = start; i < Math.Min(Data.Length, other.Data.Length - start_other + start);i++)
                 {
                     if (Data[i] < other.Data[i + start_other - start] )
                     {
@@ -765,12 +765,12 @@ namespace Cyteza.cEMI
         }
 
         /// <summary>
-        /// Builds a cEMI frame with no additional info from an EMI2 frame. The array keeps the EMI2
-        /// length, which is one byte longer than the result needs.
+        /// Builds a cEMI frame with no additional info from an EMI2 frame. The array is one byte
+        /// longer than the EMI2 frame.
         /// </summary>
         public void InitializeFromEmi2Frame (byte[] emi2Data)
         {
-            Initialize(emi2Data.Length);
+            Initialize(emi2Data.Length + 1);
             Service = (cEmiTelegram.cEmiService)emi2Data[1]; 
             AddIL = 0;
             // This forces bits 7 and 5 of control field 1 and keeps bits 1 to 4 of the EMI2
