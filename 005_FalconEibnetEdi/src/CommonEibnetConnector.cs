@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Runtime.InteropServices;
 
 using EIBA.Interop.Falcon;
@@ -92,9 +93,19 @@ namespace FalconEibnetEdi
 				{
 					_log.LogInfo("  host name: \""+sIpInfo+"\"");
 					IPHostEntry hostInfo = System.Net.Dns.GetHostEntry(sIpInfo);
-					// Only the first resolved address is used; it may be IPv6 if the resolver
-					// lists it first. An empty list throws, which is reported as host not found.
-					ipAddress = hostInfo.AddressList[0];
+					// The first resolved IPv4 address is used. A list without one throws, which is
+					// reported as host not found.
+					ipAddress = null;
+					foreach (IPAddress candidate in hostInfo.AddressList)
+					{
+						if (candidate.AddressFamily == AddressFamily.InterNetwork)
+						{
+							ipAddress = candidate;
+							break;
+						}
+					}
+					if (ipAddress == null)
+						throw new ArgumentException("host \""+sIpInfo+"\" has no IPv4 address");
 					_log.LogInfo("  IP address: " + ipAddress );
 					return new CIpv4Hpai(ipAddress, ePort);
 				}
