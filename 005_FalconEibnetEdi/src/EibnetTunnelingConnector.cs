@@ -862,8 +862,9 @@ namespace FalconEibnetEdi
 
 		public void RequestAsyncLifeTimeInfo()
 		{
-			// Throws NullReferenceException when no connection is open.
-			SendLifeTimeInfo(_gatewayCon.State == CEibnetIpConnection.ConnectionState.Valid);
+			// Reports a broken connection when no connection is open.
+			CTunnelingConnection gatewayCon = _gatewayCon;
+			SendLifeTimeInfo(gatewayCon != null && gatewayCon.State == CEibnetIpConnection.ConnectionState.Valid);
 		}
 
 		public EIBA.Interop.Falcon.CommunicationFlags CheckCommunication(object Parameters)
@@ -1475,7 +1476,7 @@ namespace FalconEibnetEdi
 							CDeviceManagementConnection _devMgmt =  new CDeviceManagementConnection(hpai, _natMode);
 							try
 							{
-								if (cemiTel.Service == cEmiTelegram.cEmiService.M_PropRead_Req)
+								if (cemiTel.Service == cEmiTelegram.cEmiService.M_FuncPropCommand_Req)
 								{
 									// The new address is big-endian in the two bytes after the
 									// three header bytes. For example 0x11 0x05 gives 0x1105.
@@ -1544,7 +1545,7 @@ namespace FalconEibnetEdi
 								}
 								else
 								{
-									// M_FuncPropCommand_Req is answered with the current local
+									// M_PropRead_Req is answered with the current local
 									// address appended big-endian, as a PropRead confirmation. For
 									// example 0x1105 becomes 0x11 0x05.
 									cemiTel.Resize(cemiTel.Length+2);
