@@ -42,9 +42,9 @@ namespace FalconEibnetEdi
             // GetIUnknownForObject adds a COM reference, which is released in the finally block
             // even if a later step throws.
             pUnknown = Marshal.GetIUnknownForObject(theThis);
-            // The pointer is written as eight lowercase hex digits, e.g. 0x1A2B gives
+            // The pointer is written as at least eight lowercase hex digits, e.g. 0x1A2B gives
             // Telegrams_00001a2b.hlg.
-            _filename += string.Format("Telegrams_{0}.hlg", pUnknown.ToInt32().ToString("x8"));
+            _filename += string.Format("Telegrams_{0}.hlg", pUnknown.ToString("x8"));
 
             //mutex name must not contain slashes and backslashes
             string Filename = _filename.Replace("\\","/");
