@@ -335,7 +335,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 				// The same 2^40 - 1 "inactive" key is used in the on/off list. It must not collide
 				// with any n * 2^32 + 1 value, and 255 * 2^32 + 1 stays below it.
 				opt[1099511627775]	= ResourceFactory.RManager.GetString("Text_Inactive");
-				var.Initialize(opt, new Guid("FC0E8FBB-71F3-4835-98F4-95A0711C41B1"));
+				var.Initialize(opt, new Guid("6307C3BD-BA41-4B0C-A663-0FD937A81240"));
 				return var;
 			}
 		
