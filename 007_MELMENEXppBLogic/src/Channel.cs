@@ -418,7 +418,7 @@ namespace MELMENEX.pp.BLogic
       {
         // Kept so the previous application can be restored if building the device image runs out
         // of resources.
-        IApplication oldApplication = this.application;
+        IApplication oldApplication = ((IChannel)this).Application;
 
         Hashtable oldAssociations = new Hashtable();
         ICommunicationObject comObj;
