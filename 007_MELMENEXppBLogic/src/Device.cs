@@ -1474,7 +1474,8 @@ namespace MELMENEX.pp.BLogic
                             room = ((Rooms)Domain.Rooms).Item(PersDevice.Room);
                         }
                     }
-                    ((Room)room).PersRoom = PersDevice.Room;
+                    if (room != null)
+                        ((Room)room).PersRoom = PersDevice.Room;
 
                     return room;
                 }
