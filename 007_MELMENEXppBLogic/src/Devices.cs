@@ -279,7 +279,7 @@ namespace MELMENEX.pp.BLogic
 						
 						if (!((Device)Original).HasAssignedActions)
 						{
-							return newDevice;
+							goto default;
 						}
 				
 						foreach ( IRoom room in Original.Room.Domain.Rooms)
