@@ -232,11 +232,11 @@ namespace MELMENEX.pp.BLogic
         {
             get
             {
-                // Without a parent parameter this calls back into the Channel getter, which only
-                // reaches here when channel is null.
+                // Without a parent parameter only the channel set via SetChannel is available; the
+                // Channel getter then fails with a wrapped exception when it is missing.
                 if (parameter == null)
                 {
-                    return ((IParameter)this).Channel;
+                    return channel;
                 }
                 else
                 {
