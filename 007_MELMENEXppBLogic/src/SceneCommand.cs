@@ -82,6 +82,7 @@ public class SceneCommand : Data,ISceneCommand
 						if(this.action != null)
 							return this.action;
 					}
+					return null;
 				}
 				(this.action as Action).PersAction = this.PersSceneCom.Action;
                 return this.action;
