@@ -17,8 +17,8 @@ public class Setting : Data, ISetting
 	{
 		get
 		{
-			// Every ISetting member reads through this property, so any access after deletion
-			// raises an ObjectDisposedException wrapped in BLogicException.
+			// ISetting members that read through this property raise, after deletion,
+			// an ObjectDisposedException wrapped in BLogicException.
 			if (PersObject.IsDeleted)
 			{
 				throw BLogicException.Translate("B955CDC0-D031-4F89-8D9D-A49F7E4B6FCB", 
@@ -93,7 +93,7 @@ public class Setting : Data, ISetting
 
 	bool ISetting.IsDeleted
 	{
-		get {return PersSetting.IsDeleted;}
+		get {return PersObject.IsDeleted;}
 	}
 	uint ISetting.Tag
 	{
