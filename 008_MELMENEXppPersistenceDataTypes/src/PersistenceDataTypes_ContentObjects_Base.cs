@@ -637,8 +637,7 @@ namespace MELMENEX.pp.PersistenceDataTypes
     }
 
     /// <summary>
-    /// For this class a completed change raises CanChange rather than Changed. Changed subscribers
-    /// therefore never run, and with no CanChange subscriber the result is false.
+    /// For this class a completed change raises Changed, as for the other event kinds.
     /// </summary>
     public class ApplicationEvent : Event
     {
@@ -648,11 +647,11 @@ namespace MELMENEX.pp.PersistenceDataTypes
         }
 
         /// <summary>
-        /// Routes to OnCanChange, so the no-subscriber result is false.
+        /// Routes to the base OnChanged, so the no-subscriber result is true.
         /// </summary>
         protected override bool OnChanged(object sender, ChangeDescription ChangeDescription)
         {
-            return OnCanChange(sender, ChangeDescription);
+            return base.OnChanged(sender, ChangeDescription);
         }
 
         public override bool CanChangeEv(object sender, ChangeDescription ChangeDescription)
