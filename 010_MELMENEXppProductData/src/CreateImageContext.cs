@@ -1533,10 +1533,11 @@ namespace MELMENEX.pp.ProductData
         {
             MemoryResource appl = MemResources[(int)MemoryResourceIndex.ApplCode];
             Segment param = appl.GetSegmentById(SegmentId.ChannelParameter);
-            // This first write uses the low byte of val and mask at offset. Both branches below
-            // overwrite offset again.
-            param.Data[offset] = (byte)((param.Data[offset] & ~mask) |
-                                        (val & mask));
+            // In little-endian order this first write uses the low byte of val and mask at offset.
+            // The branch below overwrites offset again.
+            if (!bBigEndian)
+                param.Data[offset] = (byte)((param.Data[offset] & ~mask) |
+                                            (val & mask));
             if (bBigEndian)
             {
                 param.Data[offset] = (byte)((param.Data[offset] & ~(byte)((mask >> 8) & 0xff)) |
