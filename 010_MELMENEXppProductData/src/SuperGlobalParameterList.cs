@@ -42,10 +42,10 @@ namespace MELMENEX.pp.ProductData
 
         private void InitList()
         {
-            // When list2 is empty, the dictionary is left as it is. After deserialization it is
-            // then null, so indexers and Add would throw.
+            // The dictionary is always recreated, so it is never null after deserialization,
+            // even when list2 is empty.
+            list = new Dictionary<Type, SubTypeValue>(list2 == null ? 0 : list2.Count);
             if (list2 == null || list2.Count == 0) return;
-            list = new Dictionary<Type, SubTypeValue>(list2.Count);
             foreach (SubTypeValue p in list2)
             // hier wird aus der Liste gelesen, falls mehrfache vorhanden, nimm nur die erste
             {
