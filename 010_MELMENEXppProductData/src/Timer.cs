@@ -146,7 +146,7 @@ namespace MELMENEX.pp.ProductData
 				// subtract chosen step from current timervalue
 				// but take care of underflows
 				if(step > timeValue)
-					timeValue = timeValue + step;
+					return;
 				else
 					timeValue = timeValue - step;
 
