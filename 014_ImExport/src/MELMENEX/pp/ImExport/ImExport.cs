@@ -1218,8 +1218,8 @@ namespace MELMENEX.pp.ImExport
 
         /// <summary>
         /// Imports each Device element. A missing ProductTypeName is taken from the filter entry
-        /// whose other five attributes match. One device with no resolvable type stops the
-        /// remaining devices as well.
+        /// whose other five attributes match. A device with no resolvable type is skipped and
+        /// the remaining devices are still imported.
         /// </summary>
         private void ImportDevices(XmlNode xmlDevListNode, System.Xml.XmlNamespaceManager nsmgr)
 		{
@@ -1279,7 +1279,7 @@ namespace MELMENEX.pp.ImExport
 					if (devItem.ProductTypeName == "" || devItem.ProductTypeName == null)
 					{
 						WriteLogFile(string.Format("No ProductTypeName known for product {0}", devItem.deviceName));
-						return;
+						continue;
 					}
 
 					// ManfacID must be an integer string, otherwise parsing throws and the whole
@@ -1551,10 +1551,18 @@ namespace MELMENEX.pp.ImExport
 				ObjectType objtype = (ObjectType)objecttype;
 				foreach (ICommunicationObject commObj in application.CommunicationObjects)
 				{
-					string Size = string.Format("{0}",commObj.Size);
-					// Size is compared after converting to upper case with no BYTE4 or BYTE14
-					// renaming, so FLOAT and MAXDATA entries never match here.
-					if (objtype == commObj.Type && type.Equals(string.Format("{0}",Size.ToUpper())))
+					string Size = string.Format("{0}",commObj.Size).ToUpper();
+					if (Size.Equals("BYTE4"))
+					{
+						Size = "FLOAT";
+					}
+					else if (Size.Equals("BYTE14"))
+					{
+						Size = "MAXDATA";
+					}
+					// Size is compared in upper case, under its own name or, for BYTE4 and BYTE14,
+					// as FLOAT and MAXDATA as written on export.
+					if (objtype == commObj.Type && (type.Equals(Size) || type.Equals(string.Format("{0}",commObj.Size).ToUpper())))
 					{
 						bLinkFound = true;
 						ImportActionList(xmlLinkListNode, nsmgr, commObj);
