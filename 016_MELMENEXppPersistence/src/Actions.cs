@@ -975,9 +975,10 @@ namespace MELMENEX.pp.Persistence
 				((IRoom)this).Actions.Update (action);
 				((Data)action).UpdateSubCollections();
 			}
-			foreach (IFunction function in ((IRoom)this).Functions)
+			IFunctions roomFunctions = ((IRoom)this).Functions;
+			foreach (IFunction function in roomFunctions)
 			{
-				((IRoom)this).Functions.Update (function);
+				roomFunctions.Update (function);
 				((Data)function).UpdateSubCollections();
 			}
 		}
