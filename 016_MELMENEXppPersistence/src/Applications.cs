@@ -25,12 +25,11 @@ namespace MELMENEX.pp.Persistence
 		}
 
 		/// <summary>
-		/// The argument is another Applications list, added as one element, not merged; the typed
-		/// indexer then fails to cast that element to Application.
+		/// The argument is another Applications list; its elements are merged into this one.
 		/// </summary>
 		public void AddNew (Applications applications)
 		{
-			Add (applications);
+			AddRange (applications);
 		}
 
 		/// <summary>
