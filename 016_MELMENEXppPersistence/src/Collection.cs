@@ -1154,8 +1154,8 @@ namespace MELMENEX.pp.Persistence
                 }
                 else if (informClient)
                 {
-                    // The item is removed before the client is asked, so a cancel does not put it
-                    // back.
+                    // The item is removed before the client is asked; a cancel puts it back at
+                    // its index.
                     ar.RemoveAt(index);
 
                     ChangeDescription ch = new ChangeDescription();
@@ -1168,6 +1168,7 @@ namespace MELMENEX.pp.Persistence
                     canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                     if (canceld)
                     {
+                        ar.Insert(index, data);
                         return;
                     }
                 }
