@@ -79,11 +79,12 @@ namespace MELMENEX.pp.Persistence
         this.channel = (Channel) info.GetValue("channel", typeof (Channel));
       if (!this.serializeFlat)
         this.associations = (IAssociations) info.GetValue("associations", typeof (IAssociations));
-      // Position is optional so that streams written without a "position" entry still load; a
-      // missing entry leaves -1.
+      // Position and type name are optional so that streams written without them still load; a
+      // missing position leaves -1.
       try
       {
         this.position = info.GetInt32("position");
+        this.typeName = info.GetString("typeName");
       }
       catch (Exception)
       {
@@ -120,6 +121,7 @@ namespace MELMENEX.pp.Persistence
       info.AddValue("receiveInitialized", this.receiveInitialized);
       info.AddValue("stateRequestInitialized", this.stateRequestInitialized);
       info.AddValue("position", this.position);
+      info.AddValue("typeName", (object) this.typeName);
       if (this.serializeAll)
         info.AddValue("channel", (object) this.channel);
       if (this.serializeFlat)
@@ -393,7 +395,7 @@ namespace MELMENEX.pp.Persistence
         _ = this.ProductFactory;
         ObjectType prodType = ((ICommunicationObject) this).ProdObject.PDProdObject.Type;
         bool isServiceType = prodType == ObjectType.CT_SERVICE | prodType == ObjectType.CT_SERVICE_1 | prodType == ObjectType.CT_SERVICE_2 | prodType == ObjectType.CT_SERVICE_3 | prodType == ObjectType.CT_SERVICE_4;
-        return isServiceType && ((ICommunicationObject) this).Associations.Count > 0 ? (ObjectType) ((ICommunicationObject) this).Associations.Item(0).Action.ObjectType : ((ICommunicationObject) this).ProdObject.PDProdObject.Type;
+        return isServiceType && ((ICommunicationObject) this).Associations.Count > 0 && ((ICommunicationObject) this).Associations.Item(0).Action != null ? (ObjectType) ((ICommunicationObject) this).Associations.Item(0).Action.ObjectType : ((ICommunicationObject) this).ProdObject.PDProdObject.Type;
       }
     }
 
@@ -404,7 +406,7 @@ namespace MELMENEX.pp.Persistence
         _ = this.ProductFactory;
         ObjectType prodType = ((ICommunicationObject) this).ProdObject.PDProdObject.Type;
         bool isServiceType = prodType == ObjectType.CT_SERVICE | prodType == ObjectType.CT_SERVICE_1 | prodType == ObjectType.CT_SERVICE_2 | prodType == ObjectType.CT_SERVICE_3 | prodType == ObjectType.CT_SERVICE_4;
-        return isServiceType && ((ICommunicationObject) this).Associations.Count > 0 ? ((Action) ((ICommunicationObject) this).Associations.Item(0).Action).ObjectSize : ((ICommunicationObject) this).ProdObject.PDProdObject.Size;
+        return isServiceType && ((ICommunicationObject) this).Associations.Count > 0 && ((ICommunicationObject) this).Associations.Item(0).Action != null ? ((Action) ((ICommunicationObject) this).Associations.Item(0).Action).ObjectSize : ((ICommunicationObject) this).ProdObject.PDProdObject.Size;
       }
     }
 
