@@ -174,16 +174,17 @@ namespace MELMENEX.pp.Persistence
     protected override void InitData(Connection cn, SqlDataReader reader, IData data)
     {
       ICommunicationObject communicationObject = (CommunicationObject) data;
+      ProductFactory productFactory = this.ProductFactory;
       ((Data) data).SetItemID(reader.GetGuid(0));
       if (!reader.IsDBNull(1))
       {
         ((CommunicationObject) communicationObject).SetPrjChannel(this.TopObject.Factory.GetPrjChannel((Collection) this, cn, reader.GetGuid(1)));
-        _ = ((CommunicationObject) communicationObject).ProductFactory;
+        productFactory = ((CommunicationObject) communicationObject).ProductFactory;
       }
       // SetProdObject also overwrites Position from the product object; column 5 then replaces it
       // when not NULL.
       if (!reader.IsDBNull(4))
-        ((CommunicationObject) communicationObject).SetProdObject(this.ProductFactory.GetProdObject(reader.GetString(4), true));
+        ((CommunicationObject) communicationObject).SetProdObject(productFactory.GetProdObject(reader.GetString(4), true));
       if (!reader.IsDBNull(5))
         communicationObject.Position = reader.GetInt32(5);
       if (reader.IsDBNull(6))
