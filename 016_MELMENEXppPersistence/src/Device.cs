@@ -1065,9 +1065,9 @@ namespace MELMENEX.pp.Persistence
         imageDataProduct.GlobalParameters = CopyParametersToImageData(imageDataProduct, ((IDevice)this).PrjParameters);
         IPrjChannels chans = ((IDevice)this).PrjChannels;
 
-        // Only the first channel's application decides whether the image is absolute, and that
-        // channel is expected to have an application.
-        if (chans.Count > 0 && chans.Item(0).PrjApplication.Application.Absolute)
+        // Only the first channel's application decides whether the image is absolute; a first
+        // channel without an application leaves it non-absolute.
+        if (chans.Count > 0 && chans.Item(0).PrjApplication != null && chans.Item(0).PrjApplication.Application.Absolute)
           imageDataProduct.AbsoluteImage = true;
 
         // **** check number of channels ****
