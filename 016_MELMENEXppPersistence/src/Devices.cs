@@ -130,10 +130,10 @@ namespace MELMENEX.pp.Persistence
             {
                 Remove(changedObjectGuid);
 
-                if ((changeDescription.ProductType & ProductType.Device_Repeater) != 0)
+                if ((changeDescription.ProductType & ProductType.Device_Repeater) != 0 && ReferenceCount > 0)
                     ReferenceCount--;
 
-                if ((changeDescription.ProductType & ProductType.Device_Coupler) != 0)
+                if ((changeDescription.ProductType & ProductType.Device_Coupler) != 0 && ReferenceCountCoupler > 0)
                     ReferenceCountCoupler--;
 
                 if (!IsMove)
@@ -539,7 +539,7 @@ namespace MELMENEX.pp.Persistence
                     }
                     else
                     {
-                        address = 4353;  // 1.1.1 ab address
+                        address = min;  // ab kleinster erlaubter address
                     }
                 }
                 if (i + 1 < this.GetCollection().Count && (byte)((IDevice)this.Item(i + 1)).PhysAddr != address)
