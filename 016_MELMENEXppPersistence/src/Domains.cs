@@ -419,9 +419,28 @@ namespace MELMENEX.pp.Persistence
                 if (!exists)
                     return count;
 
-            } while (exists && this.GetCollection().Count != 105);
+            } while (exists && HasFreeSubNetAddress(domain));
 
             throw new ArgumentOutOfRangeException("SubNetwork Address", this.GetCollection().Count, "Keine freie SubNetwork Addresse vorhanden.");
+        }
+
+        private bool HasFreeSubNetAddress(IDomain domain)
+        {
+            for (int address = 17; address < 127; address++)
+            {
+                bool used = false;
+                foreach (IDomain domainT in this.GetCollection())
+                {
+                    if (domainT.ItemID != domain.ItemID && domainT.SubnetworkAddress == address)
+                    {
+                        used = true;
+                        break;
+                    }
+                }
+                if (!used)
+                    return true;
+            }
+            return false;
         }
 
         #endregion
