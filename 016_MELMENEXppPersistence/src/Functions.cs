@@ -134,7 +134,7 @@ namespace MELMENEX.pp.Persistence
 			{
 				if (sender is Actions)
 				{
-					if (Parent is IRoom)
+					if (Parent is IRoom && ((Data)Parent).IsChild(((Collection)sender).Parent.ItemID))
 						Remove(changeDescription.SecondItemID);
 					else
 						// ZugehörigkeitsChange wird nicht weiter verbreitet 
