@@ -983,9 +983,12 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 		int t=0;
 		foreach(IPrjChannel child in ((PrjChannel)ch).PrjChannels)
 		{
-			// Only the first child channel is visited, and its result is returned directly, so the
-			// communication objects of a channel that has children are not examined.
-			return this.IsActionsRemoved(child);
+			// Every child channel is visited, and the channel's own communication objects are
+			// examined afterwards.
+			if (this.IsActionsRemoved(child))
+			{
+				t++;
+			}
 		}
 		foreach( ICommunicationObject co in ch.PrjApplication.CommunicationObjects)
 		{
@@ -1398,7 +1401,7 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 		}		
 	}
 
-	private bool StartScript(string ScriptName, string dbName)
+	private bool StartScript(string ScriptName, string dbName, bool retry = true)
 	{
 		try
 		{     
@@ -1430,10 +1433,15 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			{
 				return true;
 			}
-			else
+			else if (retry)
 			{
 				Trace.Write("SQL Script " + ScriptName + "konnte nicht auf dem Server aktualisiert werden \n Es wird versucht es nochmal zu starten.");
-				return this.StartScript(ScriptName, dbName);
+				return this.StartScript(ScriptName, dbName, false);
+			}
+			else
+			{
+				Trace.Write("SQL Script " + ScriptName + "konnte nicht auf dem Server aktualisiert werden \n");
+				return false;
 			}
 		}
 		catch(Exception e)
