@@ -1309,8 +1309,8 @@ namespace MELMENEX.pp.Persistence
               }
             case "Variable_Signed":
               {
-                maxValue = UInt64.Parse(((Variable_UnSigned)varFactor).Max.ToString());
-                minValue = UInt64.Parse(((Variable_UnSigned)varFactor).Min.ToString());
+                maxValue = UInt64.Parse(((Variable_Signed)varFactor).Max.ToString());
+                minValue = UInt64.Parse(((Variable_Signed)varFactor).Min.ToString());
                 break;
               }
             default:
