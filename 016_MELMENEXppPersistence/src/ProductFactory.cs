@@ -127,8 +127,8 @@ namespace MELMENEX.pp.Persistence
                     //	Wenn die Assmbly noch nicht geladen wurde, so muss sie geladen werden.
                     if (this.assembly == null)
                     {
-                        // The catalogue library is loaded once, on first access, and every check
-                        // below runs only then. The project's version string must have at least
+                        // The catalogue library is loaded on first access and kept only if every
+                        // check below passes. The project's version string must have at least
                         // four dot-separated numeric parts, or parsing throws and the failure
                         // surfaces as the wrapped ApplicationException below.
                         assembly = System.Reflection.Assembly.LoadFrom(ProductDatabasePath);
@@ -179,6 +179,7 @@ namespace MELMENEX.pp.Persistence
                     // as ApplicationException. The caller sees only that type, with the cause's
                     // message appended to the marker.
                     Trace.Write( ex.Message);
+                    this.assembly = null;
                     MELMENEX.pp.Utilities.Utilities.WriteLine("<<Exception : 881FD64C-EF98-4B4B-840C-9FC40921E7E8>>");
                     MELMENEX.pp.Utilities.Utilities.WriteLine("Die Produkt-Datenbank : " + ProductDatabasePath + " kann nicht geladen werden.");
                     MELMENEX.pp.Utilities.Utilities.WriteLine(ex);
@@ -285,7 +286,7 @@ namespace MELMENEX.pp.Persistence
                     // named by the exception message, for example "Ns.UP4711_1+Param3".
                     Type typePDParameter = ProductDataAsm.GetType(pdName,true);
 
-                    Parameter persParameter = (Parameter)CreateObject(typePDParameter,false);
+                    Parameter persParameter = (Parameter)CreateObject(typePDParameter,true);
                     if (isLocalParameterValueList)
                         ParameterValueList.List.InitValue(parameterName,persParameter.Init);
                     else
@@ -1140,6 +1141,7 @@ namespace MELMENEX.pp.Persistence
                     return;
                     
                 prjChannels = ((PrjChannel)data).PrjChannels;    
+                this.ParameterValueList = ((PrjChannel)data).ParameterValueList;
                 channels = this.GetChannels(((IPrjChannel)data));
             }
 
@@ -1406,8 +1408,9 @@ namespace MELMENEX.pp.Persistence
                     {
                         // Before deleting, the parameter's value is reset to its initial value.
                         // Conditions evaluated afterwards then see the default and not the last
-                        // user value. Device parameters are reset in the global list; all others,
-                        // including their direct sub-parameters, are reset in the local list.
+                        // user value. Device parameters are reset in the global list; application
+                        // parameters and their direct sub-parameters in the local list; and
+                        // sub-parameters in the list chosen by their parent's IsLocal flag.
                         ParameterValueList.GlobalList[strTypeName] = tmpPrjParameter.Parameter.Init;
                         if(((Device)data).DeleteParameter(tmpPrjParameter))
                             i --;
@@ -1432,12 +1435,13 @@ namespace MELMENEX.pp.Persistence
                     }
                     else
                     {
-                        ParameterValueList.List[strTypeName] = tmpPrjParameter.Parameter.Init;
+                        ParameterValueList valueList = ((PrjParameter)data).IsLocal ? ParameterValueList.List : ParameterValueList.GlobalList;
+                        valueList[strTypeName] = tmpPrjParameter.Parameter.Init;
                         foreach(IPrjParameter prjParameter in tmpPrjParameter.PrjParameters)
                         {
                             string strParameterName = prjParameter.Parameter.TypeName;
                             strParameterName = strParameterName.Substring(strParameterName.IndexOf("+") + 1);
-                            ParameterValueList.List[strParameterName] = prjParameter.Parameter.Init;
+                            valueList[strParameterName] = prjParameter.Parameter.Init;
                         }
 
                         if(((PrjParameter)data).DeleteParameter(tmpPrjParameter))
@@ -1578,13 +1582,14 @@ namespace MELMENEX.pp.Persistence
 
         /// <summary>
         /// Creates every class whose direct base is Product and lists a description for each. Each
-        /// read appends to the same list field, so a second read returns every entry twice.
+        /// read rebuilds the list field, so every entry appears once.
         /// </summary>
         internal ArrayList Products
         {
             get
             {
                 Type[] types = ProductDataAsm.GetTypes();
+                this.products = new ArrayList();
                 try
                 {
                     foreach(Type tmp in types)
