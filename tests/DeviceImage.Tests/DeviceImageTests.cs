@@ -117,6 +117,13 @@ public class DeviceImageTests : IDisposable
 		Assert.Equal(0x1FF, app.BaseAddr + d.Length);
 	}
 
+	// The firmware routine that a SYSTEM_ROM relocation to U_SetTM points to on mask 1012.
+	[Fact]
+	public void Mask1012GivesSetTmItsOwnRoutine()
+	{
+		Assert.Equal(0x3D32u, new MaskInfo(0x1012, 0).GetRomFunctionAddress(CreateImageContext.SystemFunctionIndex.U_SetTM));
+	}
+
 	[Fact]
 	public void Bcu7ImageHoldsPointerBlockTablesAndProperties()
 	{
