@@ -62,4 +62,22 @@ public class CreateImageContextTests
 		Assert.True(ctxt.AssocTable[0].Sending);
 		Assert.Equal(0, ctxt.AssocTable[1].Connection);
 	}
+
+	// A masked big-endian word touches only the bits of its mask: here only the low byte.
+	[Fact]
+	public void MaskedBigEndianWordKeepsTheBitsOutsideItsMask()
+	{
+		CreateImageContext ctxt = new CreateImageContext();
+		ctxt.MemResources = new CreateImageContext.MemoryResource[9];
+		CreateImageContext.MemoryResource appl = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.ApplCode] = new CreateImageContext.MemoryResource();
+		appl.AddSegment(CreateImageContext.SegmentId.ChannelParameter, true, CreateImageContext.Affinity.None, 1, 0, -1);
+		CreateImageContext.Segment param = appl.GetSegmentById(CreateImageContext.SegmentId.ChannelParameter);
+		param.AllocData(2);
+		param.Data[0] = 0xAA;
+		param.Data[1] = 0xBB;
+
+		ctxt.ApplyWordParameter(0, 0x1234, 0x00FF, true);
+
+		Assert.Equal(new byte[] { 0xAA, 0x34 }, param.Data);
+	}
 }
