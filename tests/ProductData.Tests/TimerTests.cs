@@ -40,4 +40,13 @@ public class TimerTests
 		Assert.Equal(300000UL, time);
 		Assert.Equal(60000UL, delta);
 	}
+
+	// A value below one step cannot step down: it stays as it is.
+	[Fact]
+	public void PreviousStepBelowOneStepKeepsTheValue()
+	{
+		ulong time = 500, delta, range, factor;
+		new TestTimer().PreviousStep(ref time, out delta, Options(), 1, 255, out range, out factor, 1000, 0, 1000000);
+		Assert.Equal(500UL, time);
+	}
 }
