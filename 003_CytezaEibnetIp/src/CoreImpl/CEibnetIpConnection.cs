@@ -1495,6 +1495,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 							CDeviceConfigurationRequestBody body = (CDeviceConfigurationRequestBody)msg.Body;
 
                             m_ReceivedDataMutex.WaitOne();
+							try
+							{
 
 							if(m_bDontAck == true)
 							{
@@ -1573,7 +1575,11 @@ namespace Cyteza.EibnetIp.CoreImpl
 								}
 							}
 
-                            m_ReceivedDataMutex.ReleaseMutex();
+							}
+							finally
+							{
+								m_ReceivedDataMutex.ReleaseMutex();
+							}
 						}
                         break;
 
