@@ -717,8 +717,9 @@ namespace FalconEibnetEdi
 
         public void RequestAsyncLifeTimeInfo()
         {
-            // This throws when no connection exists.
-            this.SendLifeTimeInfo(this._routingCon.Enabled);
+            // Reports a broken connection when no connection exists.
+            CRoutingConnection routingCon = this._routingCon;
+            this.SendLifeTimeInfo(routingCon != null && routingCon.Enabled);
         }
 
         #region IEdiConnector
