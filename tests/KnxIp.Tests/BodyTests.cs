@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using Cyteza.cEMI;
 using Cyteza.EibnetIp.Types;
 using Xunit;
 
@@ -76,6 +77,15 @@ public class BodyTests
 
 		CConnectResponse refused = new CConnectResponse(Bytes("0610 0206 0008 00 24"));
 		Assert.Equal((byte)CConnectResponse.StatusCode.E_NO_MORE_CONNECTIONS, refused.Body.Status);
+	}
+
+	[Fact]
+	public void Emi2FrameConvertsBackToTheSameCemiFrame()
+	{
+		cEmiTelegram tel = new cEmiTelegram(Bytes("1100BCE000000901010081"));
+		cEmiTelegram back = new cEmiTelegram();
+		back.InitializeFromEmi2Frame(tel.GetEmi2Frame());
+		Assert.Equal(tel.Data, back.Data);
 	}
 
 	[Fact]

@@ -58,6 +58,14 @@ public class JobTests : IClassFixture<KnxIpDeviceFixture>
 	}
 
 	[Fact]
+	public void EndPointOfAnAddressThatDoesNotAnswerIsNull()
+	{
+		CDeviceEnumerator en = new CDeviceEnumerator(f.Client);
+		en.LocalIpAddressToSearchFrom = f.Client.ToString();
+		Assert.Null(en.GetEndPoint(IPAddress.Parse("127.0.0.9")));
+	}
+
+	[Fact]
 	public void DescribeReturnsDeviceInformation()
 	{
 		CDescriptionResponseBody d = CDeviceEnumerator.GetDeviceDescription(IPAddress.Loopback, IPAddress.Loopback, f.Device.EndPoint.Port);
