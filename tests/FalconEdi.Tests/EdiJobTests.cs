@@ -112,6 +112,21 @@ public class EdiJobTests : IClassFixture<DeviceFixture>
 	}
 
 	[Fact]
+	public void ReadingTheLocalIndividualAddressReturnsIt()
+	{
+		EibnetEdi edi = new EibnetEdi();
+		Sink sink = new Sink();
+		edi.GetConnector(f.Parameters);
+		int cookie = Advise(edi, sink);
+		edi.Open(Layer.Layer_DataLink, f.Parameters);
+		((IEdicEmi)edi).Write(Message(new byte[] { 0xFC, 0x00, 0x02, 0x01, 0x17 }));	// M_PropRead.req of the local address
+		byte[] con = sink.FramesUntil(0xFB).Single(fr => fr[0] == 0xFB);
+		edi.Unadvise(cookie);
+		edi.Close();
+		Assert.Equal(new byte[] { 0x11, 0xFF }, con.Skip(5).Take(2));
+	}
+
+	[Fact]
 	public void OpenRawPassesOnlyWhatTheDeviceSends()
 	{
 		EibnetEdi edi = new EibnetEdi();
