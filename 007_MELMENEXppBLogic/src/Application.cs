@@ -226,7 +226,7 @@ namespace MELMENEX.pp.BLogic
 
 		bool IApplication.IsDeleted
 		{
-			get { return this.PersApplication.IsDeleted; }
+			get { return this.PersObject.IsDeleted; }
 		}
 
 		uint IApplication.Tag
