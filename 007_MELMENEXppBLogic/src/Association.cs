@@ -671,7 +671,7 @@ namespace MELMENEX.pp.BLogic
 		{
 			get
 			{
-				return this.PersAssociation.IsDeleted;
+				return this.PersObject.IsDeleted;
 			}
 		}
 
