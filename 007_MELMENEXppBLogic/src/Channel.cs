@@ -590,7 +590,7 @@ namespace MELMENEX.pp.BLogic
 
     bool IChannel.IsDeleted
     {
-      get { return this.PersChannel.IsDeleted; }
+      get { return this.PersObject.IsDeleted; }
     }
 
     uint IChannel.Tag
