@@ -200,7 +200,7 @@ namespace MELMENEX.pp.BLogic
 
 		bool ICommunicationObject.IsDeleted
 		{
-			get { return this.PersComObj.IsDeleted; }
+			get { return this.PersObject.IsDeleted; }
 		}
 
 		uint ICommunicationObject.Tag
