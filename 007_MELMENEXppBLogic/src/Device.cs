@@ -881,7 +881,7 @@ namespace MELMENEX.pp.BLogic
         {
             get
             {
-                return this.PersDevice.IsDeleted;
+                return this.PersObject.IsDeleted;
             }
         }
 
