@@ -177,7 +177,7 @@ public class SceneCommand : Data,ISceneCommand
 
 	bool ISceneCommand.IsDeleted
 	{
-		get {return this.PersSceneCom.IsDeleted;}
+		get {return this.PersObject.IsDeleted;}
 	}
     uint ISceneCommand.Tag
     {
