@@ -157,11 +157,11 @@ public class ImExportTests : IClassFixture<ImExportTests.Cleanup>
 		Assert.Equal("Office", ((XmlElement)addresses[0]).GetAttribute("Room"));
 	}
 
-	private string ImportFile(string type)
+	private string ImportFile(string type, string firstDevice = "")
 	{
 		string file = Path.Combine(folder, "Import.xml");
 		File.WriteAllText(file,
-			"<EIBProject Name='Imported' Version='1.2' Type='" + type + "' AddrForm='3' ToolForm='PP'><DevList>" +
+			"<EIBProject Name='Imported' Version='1.2' Type='" + type + "' AddrForm='3' ToolForm='PP'><DevList>" + firstDevice +
 			"<Device Name='T-1 Switch actuator' ManfacID='77' ApplName='Switch application' DevType='$9029' OrderID='T-1' ProductTypeName='Prod_Switch'>" +
 			"<PanelList><Panel PhysAddr='1.1.7' Ref='Hall' Media='PN' SysID='1'><CommObj ObjID='0' Type='UINT1'><LinkedAddr>" +
 			"<MainGrp Addr='1' Name=''><MiddleGrp Addr='1' Name=''><SubAddr Name='Light' Addr='1' Type='UINT1'/></MiddleGrp></MainGrp>" +
@@ -186,6 +186,19 @@ public class ImExportTests : IClassFixture<ImExportTests.Cleanup>
 		Assert.Equal(new[] { 0x0901, 0x0902 }, room.Actions.Cast<IAction>().Select(a => a.GroupAddress).OrderBy(a => a));
 		Assert.Equal("Light", SwitchObject(device).Associations.Cast<IAssociation>().Single().Action.Name);
 		Assert.Equal("Imported", project.Name);
+	}
+
+	// A device of a product that neither the file nor the filter names is left out; the next is imported.
+	[Fact]
+	public void ImportLeavesOutADeviceOfAnUnknownProductOnly()
+	{
+		WriteFilter("ALL");
+
+		Dialogs dialogs = Run(ImportFile("Import", "<Device Name='X-1 Sensor' ManfacID='77' ApplName='Other' DevType='$1' OrderID='X-1'/>"), plugIn => plugIn.Import());
+
+		Assert.Contains("succeeded", dialogs.Messages.Single());
+		IRoom room = project.Rooms.Cast<IRoom>().Single(r => r.Name == "ImportRoom");
+		Assert.Equal(0x1107, room.Devices.Cast<IDevice>().Single().PhysAddr);
 	}
 
 	[Fact]
