@@ -178,6 +178,24 @@ public class DeviceTests
 		db.Close(name);
 	}
 
+	// A copy of a device that no group address is linked to leaves the project's sorting of group
+	// addresses as it was.
+	[Fact]
+	public void CopyOfADeviceWithoutGroupAddressesKeepsTheSorting()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IProject project = db.Projects.Item(0);
+		project.SortActions = 2;
+		IDevice device = Add(room, Panel);
+
+		room.Devices.AddCopyOf(device, Options.RecursiveCopyForActualization, AssignmetOption.none);
+		Assert.Equal(2, room.Devices.Count);
+		Assert.Equal(2, project.SortActions);
+		db.Close(name);
+	}
+
 	// The system coupler is a repeater of its domain; no device of the catalogue is a coupler.
 	[Fact]
 	public void RepeatersAndCouplersAreTheDomainsDevicesOfTheirKind()
