@@ -1,4 +1,5 @@
 using MELMENEX.pp.Persistence;
+using MELMENEX.pp.PersistenceDataTypes;
 using Xunit;
 using PDBSortOrder = MELMENEX.pp.PDBEnums.SortOrder;
 
@@ -47,6 +48,27 @@ public class CollectionTests
 
 		Assert.Equal(0, room.Actions.Count);
 		Assert.Equal(0, action.Associations.Count);
+	}
+
+	[Fact]
+	public void CancelledDeleteOfAnUnsavedRoomKeepsIt()
+	{
+		// A plug-in collection asks the client before it deletes; the client says cancel.
+		IDomain domain = NewDomain();
+		IRoom hall = AddRoom(domain, "Flur", 1);
+		AddRoom(domain, "Bad", 2);
+		ChangedEventHandler cancel = (sender, change) => sender == domain.Rooms;
+		((Event)ProductFactory.ClientCancelEvent).Changed += cancel;
+		try
+		{
+			domain.Rooms.Delete(hall);
+		}
+		finally
+		{
+			((Event)ProductFactory.ClientCancelEvent).Changed -= cancel;
+		}
+
+		Assert.Equal(new[] { "Flur", "Bad" }, Names(domain.Rooms));
 	}
 
 	[Fact]
