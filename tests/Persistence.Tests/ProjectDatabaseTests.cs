@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.IO;
+using System.Threading.Tasks;
 using MELMENEX.DALDEFEN.ProductDatabase;
 using MELMENEX.pp.Persistence;
 using MELMENEX.pp.PDBEnums;
@@ -290,5 +291,67 @@ public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 		Assert.Equal(77, infos.Item(0).Manufacturer);
 		Assert.Equal(project.Changed, infos.Item(0).LastChanged);
 		Assert.False(Attached(name));
+	}
+
+	[Fact]
+	public void DeletingAnActionDropsItsFunctionFromItsOwnRoomOnly()
+	{
+		string name;
+		IPrjDatabase db = Opened("Funktion", out name);
+		IRoom room, bath; IAction action, other; IDevice device; int i;
+		NewProject(db, out room, out action, out device);
+		room.Domain.Rooms.AddNew(out bath, out i);
+		bath.Name = "Bad";
+		room.Domain.Rooms.Update(bath);
+		bath.Actions.AddNew(out other, out i);
+		other.Function = action.Function;
+		other.Name = "Licht aus";
+		other.GroupAddress = 0x0902;
+		bath.Actions.Update(other);
+		IFunctions kitchenFunctions = room.Functions, bathFunctions = bath.Functions;
+		Assert.Equal(1, kitchenFunctions.Count);
+		Assert.Equal(1, bathFunctions.Count);
+
+		room.Actions.Delete(action);
+		Assert.Equal(0, kitchenFunctions.Count);
+		Assert.Equal(1, bathFunctions.Count);
+	}
+
+	[Fact]
+	public void AScriptThatKeepsFailingIsGivenUp()
+	{
+		// A failing script is tried again once and then left in place.
+		string bad = Path.Combine(Scripts, "Kaputt.sql");
+		File.WriteAllText(bad, "SELEKT 1\nGO\n");
+		try
+		{
+			IPrjDatabase db = new PrjDatabase();
+			Task<bool> run = Task.Run(() => db.UpdateSQLScripts());
+			Assert.True(run.Wait(TimeSpan.FromSeconds(90)));
+			Assert.True(run.Result);
+			Assert.True(File.Exists(bad));
+		}
+		finally
+		{
+			File.Delete(bad);
+		}
+	}
+
+	[Fact]
+	public void AProductDatabaseOfAnotherVersionStaysRefused()
+	{
+		string name;
+		IPrjDatabase db = Opened("Version", out name);
+		IProject project; int i;
+		db.Projects.AddNew(out project, out i);
+		project.Name = "Version";
+		project.Created = project.Changed = new DateTime(2024, 5, 6, 7, 8, 9);
+		project.Manufacturer = 77;
+		project.ProductDatabaseVersion = "3.0.0.0";
+		((Project)project).ProductDatabaseCompletePath = ProductsPath;
+		db.Projects.Update(project);
+
+		Assert.Throws<ApplicationException>(() => project.Products);
+		Assert.Throws<ApplicationException>(() => project.Products);
 	}
 }
