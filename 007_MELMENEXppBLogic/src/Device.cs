@@ -881,7 +881,7 @@ namespace MELMENEX.pp.BLogic
         {
             get
             {
-                return this.PersDevice.IsDeleted;
+                return this.PersObject.IsDeleted;
             }
         }
 
@@ -1474,7 +1474,8 @@ namespace MELMENEX.pp.BLogic
                             room = ((Rooms)Domain.Rooms).Item(PersDevice.Room);
                         }
                     }
-                    ((Room)room).PersRoom = PersDevice.Room;
+                    if (room != null)
+                        ((Room)room).PersRoom = PersDevice.Room;
 
                     return room;
                 }

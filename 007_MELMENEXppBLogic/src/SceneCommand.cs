@@ -82,6 +82,7 @@ public class SceneCommand : Data,ISceneCommand
 						if(this.action != null)
 							return this.action;
 					}
+					return null;
 				}
 				(this.action as Action).PersAction = this.PersSceneCom.Action;
                 return this.action;
@@ -176,7 +177,7 @@ public class SceneCommand : Data,ISceneCommand
 
 	bool ISceneCommand.IsDeleted
 	{
-		get {return this.PersSceneCom.IsDeleted;}
+		get {return this.PersObject.IsDeleted;}
 	}
     uint ISceneCommand.Tag
     {
