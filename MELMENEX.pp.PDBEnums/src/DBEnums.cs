@@ -12,7 +12,7 @@ namespace MELMENEX.pp.PDBEnums {
 	/// <summary>
 	/// Short-backed values 0, 1 and 2. They are distinct codes, not flags.
 	/// Absolute is an address in device memory, Offset one relative to the channel's parameter
-	/// block (the image compiler calls it Relative), Virtual no place in device memory (016 calls
+	/// block (the image compiler calls it Relative), Virtual no place in device memory (Persistence calls
 	/// it No and leaves such parameters out of the image). The generated classes cast 1 and 2;
 	/// each other name they use takes the member cast for the same parameter in a sibling class
 	/// (Virtual for the object-count choices and the scene texts, Offset for all others), unless

@@ -48,7 +48,7 @@ namespace MELMENEX.pp.ProductData
             BeforeNext = 2,	// Place segment before next
             None = 3,			// Don't care
 
-            // The names of the image formatters (002): LinkSegments keeps a FIXED segment at its
+            // The names of the image formatters (DeviceImage): LinkSegments keeps a FIXED segment at its
             // address, places FLOAT segments after it and ABSOLUT ones below the next fixed one.
             FIXED = FixedAddr, Affinity_Host = FixedAddr, Default = FixedAddr,
             FLOAT = AfterPrev, Affinity_Data = AfterPrev, AddressTable = AfterPrev, Last = AfterPrev,
@@ -98,7 +98,7 @@ namespace MELMENEX.pp.ProductData
             Custom9 = 104,
             Custom10 = 105,
 
-            // The names of the image formatters (002) and of DeviceImage's listings, in the order
+            // The names of the image formatters (DeviceImage) and of DeviceImage's listings, in the order
             // above: the system range (BCU1 EEPROM header, BCU7 PEI pointer block), the tables,
             // the channel parameters, the user code (main, init, save), the function table.
             SysInit = SysRange, SegmentId_UserEepromStart = SysRange, APP_PEI_TABLE = SysRange,
@@ -171,7 +171,7 @@ namespace MELMENEX.pp.ProductData
             ZeroIfTargetEmpty = 64,
             ZeroIfTargetMissing = 128,
 
-            // The names of the image formatters (002): the 8-bit operand of LDX, the 16-bit
+            // The names of the image formatters (DeviceImage): the 8-bit operand of LDX, the 16-bit
             // address of JSR (68HC05, see CodeGen68HC05), the 32-bit big-endian offsets of BCU7.
             RelocKind_8Bit = Abs8, LDX = Abs8,
             JSR = Abs16M,

@@ -1,4 +1,4 @@
-// Example for 007 BLogic, doing the main window's part: creates a project database on the SQL
+// Example for BLogic, doing the main window's part: creates a project database on the SQL
 // Server stand-in (stubs/SqlServer, started beforehand), adds a domain, a room and a device of the
 // catalogue (the light scene actor), changes one parameter, builds the device's image, opens the
 // bus connection on the Falcon stand-in (its simulated line holds the device, in programming

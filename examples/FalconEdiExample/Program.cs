@@ -1,4 +1,4 @@
-// Example for the EDI plug-in 005 FalconEibnetEdi, doing what its host (Falcon) does: creates the
+// Example for the EDI plug-in FalconEibnetEdi, doing what its host (Falcon) does: creates the
 // connector, advises a sink, opens it on a KNXnet/IP device (stubs/KnxIpDevice), sends a group
 // write, prints the confirmation, closes. Arguments: [device address (127.0.0.1)] [port (3671)].
 using System;

@@ -1,4 +1,4 @@
-// Example for the import/export plug-in 014, doing what its host (the main window) does: opens a
+// Example for the import/export plug-in ImExport, doing what its host (the main window) does: opens a
 // project database through BLogic, hands the database and its project to the plug-in, calls Export,
 // then Import. The plug-in reads its filter file Plugin/DevFilter.xml one folder above this program
 // (the build puts it there), exports to the file it names, and asks for the file to import.

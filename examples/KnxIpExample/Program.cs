@@ -1,4 +1,4 @@
-// Example for 003 Cyteza.EibnetIp against the KNXnet/IP device stand-in (stubs/KnxIpDevice):
+// Example for Cyteza.EibnetIp against the KNXnet/IP device stand-in (stubs/KnxIpDevice):
 // finds the device, describes it, writes and reads a group value through a tunnel and reads a
 // property through device management. Arguments: [device address (127.0.0.1)] [port (3671)].
 using System;

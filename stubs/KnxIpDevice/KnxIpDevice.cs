@@ -1,5 +1,5 @@
 // Stand-in for a KNXnet/IP device (an IP interface and router with a TP1 line behind it), the
-// hardware that 003 Cyteza.EibnetIp and the EDI plug-in talk to. It listens on one UDP endpoint
+// hardware that Cyteza.EibnetIp and the EDI plug-in talk to. It listens on one UDP endpoint
 // of this machine and answers search, description, connect, connection state and disconnect,
 // tunnelling requests (ack, then the L_Data.con and, for a group read, the L_Data.ind with the
 // group value it keeps), device configuration requests (property read and write on the

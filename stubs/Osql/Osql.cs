@@ -1,4 +1,4 @@
-// Stand-in for SQL Server's osql command-line tool (stubs/Osql), as 016 starts it (through the
+// Stand-in for SQL Server's osql command-line tool (stubs/Osql), as Persistence starts it (through the
 // launcher path/osql.exe on PATH):
 //   osql.exe /U user /P password /S server\instance /d database /i script.sql
 // Splits the script on lines holding only GO, runs each batch through System.Data.SqlClient,

@@ -6,7 +6,7 @@ using MELMENEX.pp.PDBEnums;
 using Xunit;
 
 // BLogic's project-database jobs through new PrjDatabase(), as the main window calls them,
-// against the SQL Server stand-in and the project-database scripts of 016. One class: the
+// against the SQL Server stand-in and the project-database scripts of Persistence. One class: the
 // persistence events are static and the stand-in is one server.
 [Collection("StandIn")]
 public class PrjDatabaseTests

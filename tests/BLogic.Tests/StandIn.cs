@@ -35,7 +35,7 @@ public static class StandIn
 			foreach (string f in Directory.GetFiles(saved, "*.sql"))
 				if (!File.Exists(Path.Combine(scripts, Path.GetFileName(f))))
 					File.Move(f, Path.Combine(scripts, Path.GetFileName(f)));
-		// 016 starts osql by name: the launcher comes with the Osql stand-in into path/.
+		// Persistence starts osql by name: the launcher comes with the Osql stand-in into path/.
 		string launcher = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "path");
 		Environment.SetEnvironmentVariable("PATH", launcher + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
 		Stubs.SqlServer.Server s = new Stubs.SqlServer.Server(Path.Combine(Root, "server"));
@@ -44,7 +44,7 @@ public static class StandIn
 	}
 
 	/// <summary>
-	/// The template of a new project database, which ships with 016's scripts.
+	/// The template of a new project database, which ships with Persistence's scripts.
 	/// </summary>
 	public static string Template
 	{

@@ -7,7 +7,7 @@ using MELMENEX.pp.Utilities;
 using Xunit;
 
 /// <summary>
-/// The bus jobs of 011 on the Falcon stand-in's simulated bus (one class: the bus is process-wide).
+/// The bus jobs of BusAccess on the Falcon stand-in's simulated bus (one class: the bus is process-wide).
 /// </summary>
 public class BusAccessTests : IDisposable
 {

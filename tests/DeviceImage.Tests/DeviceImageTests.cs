@@ -10,8 +10,8 @@ using Xunit;
 using Index = MELMENEX.pp.ProductData.CreateImageContext.MemoryResourceIndex;
 
 /// <summary>
-/// The image jobs of 002 on devices of the product database (MELMENEX.DALDEFEN.ProductDatabase)
-/// built through 016 (plug-in projects), and the downloads of 013 to devices on the Falcon
+/// The image jobs of DeviceImage on devices of the product database (MELMENEX.DALDEFEN.ProductDatabase)
+/// built through Persistence (plug-in projects), and the downloads of DeviceManagement to devices on the Falcon
 /// stand-in's simulated bus.
 /// </summary>
 public class DeviceImageTests : IDisposable

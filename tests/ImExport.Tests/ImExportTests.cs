@@ -6,7 +6,7 @@ using MELMENEX.pp.BLogic;
 using MELMENEX.pp.ImExport;
 using Xunit;
 
-// The jobs of the import/export plug-in 014 on a project database on the SQL Server stand-in, the
+// The jobs of the import/export plug-in ImExport on a project database on the SQL Server stand-in, the
 // plug-in handed database and project as the main window does; its dialogs are answered under Xvfb.
 // One class: the plug-in reads one filter file (Plugin/DevFilter.xml one folder above the test's
 // output), which each test writes, and keeps its log position in static fields.
@@ -27,7 +27,7 @@ public class ImExportTests : IClassFixture<ImExportTests.Cleanup>
 
 	private static Stubs.SqlServer.Server StartServer()
 	{
-		// 016 starts osql by name: the launcher comes with the Osql stand-in into path/.
+		// Persistence starts osql by name: the launcher comes with the Osql stand-in into path/.
 		Environment.SetEnvironmentVariable("PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "path") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
 		Stubs.SqlServer.Server s = new Stubs.SqlServer.Server(Path.Combine(Root, "server"));
 		s.Start();
@@ -46,7 +46,7 @@ public class ImExportTests : IClassFixture<ImExportTests.Cleanup>
 	{
 		GC.KeepAlive(server);
 		Directory.CreateDirectory(folder);
-		// The template of a new project database, which ships with 016's scripts.
+		// The template of a new project database, which ships with Persistence's scripts.
 		string template = Path.Combine(Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')).FullName, "Projects", "SQLScripts", "Template", "Project.sql");
 		string name = db.Create("ImExport", folder, template);
 		db.Open(name, folder);

@@ -10,7 +10,7 @@ using MELMENEX.pp.PDBEnums;
 using Stubs.SqlServer;
 using Xunit;
 
-// The project database (016's scripts in Projects/SQLScripts) through PrjDatabase on the SQL Server stand-in.
+// The project database (Persistence's scripts in Projects/SQLScripts) through PrjDatabase on the SQL Server stand-in.
 public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 {
 	// Stops the server and removes its folder after the class has run.

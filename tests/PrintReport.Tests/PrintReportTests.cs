@@ -7,7 +7,7 @@ using System.Threading;
 using Xunit;
 
 /// <summary>
-/// PrintReport (015) run as a user runs it: a process with arguments on this display, printing to the
+/// PrintReport run as a user runs it: a process with arguments on this display, printing to the
 /// default CUPS queue "PDF" (cups-pdf, README install step), whose PDF is read back as text.
 /// One class, so that the print jobs run one after another.
 /// </summary>

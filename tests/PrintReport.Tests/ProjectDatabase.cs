@@ -25,7 +25,7 @@ static class ProjectDatabase
 	static Stubs.SqlServer.Server Start()
 	{
 		// A new server's master lacks the master procedures: put back the scripts that an earlier
-		// run moved to SaveSQL. 016 starts osql by name: its launcher is in path/.
+		// run moved to SaveSQL. Persistence starts osql by name: its launcher is in path/.
 		string scripts = Path.GetDirectoryName(Path.GetDirectoryName(Template));
 		string saved = Path.Combine(scripts, "SaveSQL");
 		if (Directory.Exists(saved))

@@ -36,7 +36,7 @@ public class App_Test : Application
 
 public class FactoryProtocolTests
 {
-	// The steps of 016 ProductFactory.CanCreate: a missing value throws NullReferenceException(key)
+	// The steps of Persistence ProductFactory.CanCreate: a missing value throws NullReferenceException(key)
 	// inside CanCreate; the factory creates the nested parameter named by the key, seeds its
 	// initial value and asks again.
 	[Fact]

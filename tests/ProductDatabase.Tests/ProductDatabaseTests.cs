@@ -11,7 +11,7 @@ using CreateImageData = MELMENEX.pp.ProductData.CreateImageData;
 using GlobalMDSSymbolList = MELMENEX.pp.ProductData.GlobalMDSSymbolList;
 using ResourceFactory = MELMENEX.DALDEFEN.ProductDatabase.ResourceFactory;
 
-// The jobs of the product database as Persistence (016) runs them: a plug-in project (no database)
+// The jobs of the product database as Persistence runs them: a plug-in project (no database)
 // whose ProductFactory loads MELMENEX.DALDEFEN.ProductDatabase.dll by path.
 public class ProductDatabaseTests
 {

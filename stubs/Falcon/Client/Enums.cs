@@ -1,4 +1,4 @@
-// Stand-in for the enums of EIBA Falcon's client interop (EIBA.Falcon.Interop) that 011 BusAccess uses.
+// Stand-in for the enums of EIBA Falcon's client interop (EIBA.Falcon.Interop) that BusAccess uses.
 
 namespace EIBA.Falcon.Interop
 {

@@ -1,5 +1,5 @@
 // Stand-in for EIBA Falcon's management objects (memory, properties, device, network management)
-// that 011 BusAccess's engine calls; each works on the simulated device its connection reaches.
+// that BusAccess's engine calls; each works on the simulated device its connection reaches.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
-// Stand-in for EIBA's EibaLog COM logger (EIBA.Interop.EibaLog) that 005 FalconEibnetEdi logs to.
+// Stand-in for EIBA's EibaLog COM logger (EIBA.Interop.EibaLog) that FalconEibnetEdi logs to.
 // It appends lines to <LogfileDir>/<name>.log, LogfileDir being read from
-// HKLM\Software\Eiba s.c.\EibaLog as 005's telegram log reads it; without it, logging is off.
+// HKLM\Software\Eiba s.c.\EibaLog as FalconEibnetEdi's telegram log reads it; without it, logging is off.
 
 using System;
 using System.IO;

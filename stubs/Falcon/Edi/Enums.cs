@@ -1,5 +1,5 @@
 // Stand-in for the enums of EIBA Falcon's EDI interop (EIBA.Interop.Falcon) that the EDI plug-in
-// 005 FalconEibnetEdi uses. One spelling per value; the values are this stand-in's own.
+// FalconEibnetEdi uses. One spelling per value; the values are this stand-in's own.
 
 using System;
 

@@ -1,5 +1,5 @@
 // Stand-in for the EDI interfaces of EIBA Falcon's interop (EIBA.Interop.Falcon): what a Falcon
-// host calls on an EDI such as 005 FalconEibnetEdi, and the sink the EDI calls back.
+// host calls on an EDI such as FalconEibnetEdi, and the sink the EDI calls back.
 
 using System;
 using System.Runtime.InteropServices;

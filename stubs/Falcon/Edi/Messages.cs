@@ -1,5 +1,5 @@
 // Stand-in for the message structures of EIBA Falcon's EDI interop (EIBA.Interop.Falcon) that the
-// EDI plug-in 005 FalconEibnetEdi exchanges with its host. Laid out for Marshal.SizeOf and
+// EDI plug-in FalconEibnetEdi exchanges with its host. Laid out for Marshal.SizeOf and
 // StructureToPtr, with the fixed-size data array.
 
 using System.Runtime.InteropServices;
@@ -22,7 +22,7 @@ namespace EIBA.Interop.Falcon
 		public byte[] cData;
 	}
 
-	/// <summary>An EMI2 message. 005 takes it only as the parameter of Write, which it refuses.</summary>
+	/// <summary>An EMI2 message. FalconEibnetEdi takes it only as the parameter of Write, which it refuses.</summary>
 	[StructLayout(LayoutKind.Sequential)]
 	public struct FalconMessage
 	{

@@ -1,6 +1,6 @@
 -- Template of a project database: CreateDatabase (master) restores a new project database from
 -- this file. Holds the tables, one per kind of domain object (named by the collections'
--- TableName), and the procedures that 016 calls on a project database: List<T>s, Get<T>,
+-- TableName), and the procedures that Persistence calls on a project database: List<T>s, Get<T>,
 -- Insert<T>, Update<T> per table, DeleteItem, the *WithAction lists, the inner project of a
 -- device, PushSnapshot and the settings. Result columns are read by position: keep the order.
 -- A reference that is not set arrives as the empty GUID and is stored as NULL.
