@@ -951,10 +951,10 @@ namespace Cyteza.cEMI
                 throw new ArgumentException();
             }
 
-            int num1 = src.Length;
-            int num2 = dst.Length;
+            int srcLength = src.Length;
+            int dstLength = dst.Length;
 
-            if (num1 - srcIndex < count || num2 - dstIndex < count)
+            if (srcLength - srcIndex < count || dstLength - dstIndex < count)
             {
                 throw new ArgumentException();
             }
@@ -964,25 +964,25 @@ namespace Cyteza.cEMI
                 return;
             }
 
-            fixed (byte* numRef1 = src, numRef2 = dst)
+            fixed (byte* pSrc = src, pDst = dst)
             {
-                byte* numPtr1 = numRef1 + srcIndex;
-                byte* numPtr2 = numRef2 + dstIndex;                
+                byte* ps = pSrc + srcIndex;
+                byte* pd = pDst + dstIndex;                
 
                 // The int stores may be unaligned, because the pointers start at arbitrary byte
                 // offsets.
                 for (int i = 0; i < count / 4; i++ )
                 {
-                    *((int*)numPtr2) = *((int*)numPtr1);
-                    numPtr2 += 4;
-                    numPtr1 += 4;
+                    *((int*)pd) = *((int*)ps);
+                    pd += 4;
+                    ps += 4;
                 }
 
                 for (int j = 0; j < count % 4; j++ )
                 {
-                    *numPtr2 = *numPtr1;
-                    numPtr2++;
-                    numPtr1++;
+                    *pd = *ps;
+                    pd++;
+                    ps++;
                 }
             }
         }//end Copy

@@ -62,10 +62,10 @@ namespace Cyteza.EibnetIp.Types
         public int CompareTo(object obj)
         {
             CIpv4Hpai hpai = (CIpv4Hpai) obj;
-            long num = IpFam.v4(this.m_ipaddrAddress) - IpFam.v4(hpai.IpAddress);
-            if (num != 0L)
+            long nAddressDifference = IpFam.v4(this.m_ipaddrAddress) - IpFam.v4(hpai.IpAddress);
+            if (nAddressDifference != 0L)
             {
-                return (int) num;
+                return (int) nAddressDifference;
             }
             return (this.m_nPortNumber - hpai.PortNumber);
         }
@@ -100,9 +100,9 @@ namespace Cyteza.EibnetIp.Types
             {
                 throw new ApplicationException("CIpv4Hpai::m_ipaddrIpAddress is null");
             }
-            long num = IpFam.v4(this.m_ipaddrAddress);
+            long nIpAddress = IpFam.v4(this.m_ipaddrAddress);
             // Convert.ToUInt32 throws if the value from IpFam.v4 does not fit in 32 bits.
-            CProtocolRep.Add(ref Packet, Convert.ToUInt32(num), 4);
+            CProtocolRep.Add(ref Packet, Convert.ToUInt32(nIpAddress), 4);
             CProtocolRep.Add(ref Packet, this.m_nPortNumber, 2);
             return result;
         }
