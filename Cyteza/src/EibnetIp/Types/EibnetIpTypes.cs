@@ -74,7 +74,7 @@ namespace Cyteza.EibnetIp.Types
         {
             // Adds the 6 body bytes before passing up, so each level of the hierarchy adds its own
             // share to the total.
-            return base.GetSize(nDerivedTotalSize + 6);
+            return base.GetSize(nDerivedTotalSize + m_ConstStructureLength);
         }
 
         public override CoreResult Initialize(ref ArrayList Packet)
@@ -178,7 +178,7 @@ namespace Cyteza.EibnetIp.Types
         public override int GetSize(int nDerivedTotalSize)
         {
             int totalSize = nDerivedTotalSize;
-            totalSize += 2;
+            totalSize += m_ConstStructureLength;
             return totalSize;
         }
 
@@ -371,13 +371,13 @@ namespace Cyteza.EibnetIp.Types
 
         public CDevSerNum()
         {
-            this.m_abyDevSerNum = new byte[6];
+            this.m_abyDevSerNum = new byte[EIBNETIP_DEVICE_SERIAL_NUMBER_LENGTH];
         }
 
         public override int GetSize(int nDerivedTotalSize)
         {
             int totalSize = nDerivedTotalSize;
-            totalSize += 6;
+            totalSize += EIBNETIP_DEVICE_SERIAL_NUMBER_LENGTH;
             return totalSize;
         }
 
@@ -389,8 +389,8 @@ namespace Cyteza.EibnetIp.Types
                 // The bytes are copied before they are removed. If fewer than 6 bytes are left,
                 // CopyTo throws, the packet is left untouched, and the error is wrapped in an
                 // ApplicationException.
-                Packet.CopyTo(0, this.m_abyDevSerNum, 0, 6);
-                Packet.RemoveRange(0, 6);
+                Packet.CopyTo(0, this.m_abyDevSerNum, 0, EIBNETIP_DEVICE_SERIAL_NUMBER_LENGTH);
+                Packet.RemoveRange(0, EIBNETIP_DEVICE_SERIAL_NUMBER_LENGTH);
             }
             catch (Exception e)
             {
@@ -441,7 +441,7 @@ namespace Cyteza.EibnetIp.Types
 
         public CMacAddr()
         {
-            this.m_abyMacAddress = new byte[6];
+            this.m_abyMacAddress = new byte[MAC_ADDRESS_LENGTH];
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace Cyteza.EibnetIp.Types
         /// </summary>
         public CMacAddr(byte[] MacAddress)
         {
-            if ((MacAddress != null) && (MacAddress.Length == 6))
+            if ((MacAddress != null) && (MacAddress.Length == MAC_ADDRESS_LENGTH))
             {
                 this.m_abyMacAddress = MacAddress;
             }
@@ -465,11 +465,11 @@ namespace Cyteza.EibnetIp.Types
             {
                 return false;
             }
-            if (OtherMacAddress.Length != 6)
+            if (OtherMacAddress.Length != MAC_ADDRESS_LENGTH)
             {
                 return false;
             }
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < MAC_ADDRESS_LENGTH; i++)
             {
                 if (this.m_abyMacAddress[i] != OtherMacAddress[i])
                 {
@@ -482,7 +482,7 @@ namespace Cyteza.EibnetIp.Types
         public override int GetSize(int nDerivedTotalSize)
         {
             int totalSize = nDerivedTotalSize;
-            totalSize += 6;
+            totalSize += MAC_ADDRESS_LENGTH;
             return totalSize;
         }
 
@@ -493,8 +493,8 @@ namespace Cyteza.EibnetIp.Types
             {
                 // If fewer than 6 bytes are left, CopyTo throws before anything is removed, and
                 // the error is wrapped in an ApplicationException.
-                Packet.CopyTo(0, this.m_abyMacAddress, 0, 6);
-                Packet.RemoveRange(0, 6);
+                Packet.CopyTo(0, this.m_abyMacAddress, 0, MAC_ADDRESS_LENGTH);
+                Packet.RemoveRange(0, MAC_ADDRESS_LENGTH);
             }
             catch (Exception e)
             {
@@ -507,7 +507,7 @@ namespace Cyteza.EibnetIp.Types
         {
             CoreResult result = CoreResult.CoreResultNoError;
             // Always writes exactly 6 bytes, whatever the length of the array set through Address.
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < MAC_ADDRESS_LENGTH; i++)
             {
                 Packet.Add(this.m_abyMacAddress[i]);
             }
@@ -562,7 +562,7 @@ namespace Cyteza.EibnetIp.Types
 
         public CCri()
         {
-            this.m_nStructureLength = 2;
+            this.m_nStructureLength = m_ConstStructureLength;
             this.m_eConnectionType = ConnType.ConnTypeUndefined;
         }
 
@@ -576,7 +576,7 @@ namespace Cyteza.EibnetIp.Types
                 totalSize += 4;
                 return totalSize;
             }
-            totalSize += 2;
+            totalSize += m_ConstStructureLength;
             return totalSize;
         }
 
@@ -649,7 +649,7 @@ namespace Cyteza.EibnetIp.Types
             int size = 0;
             // Adds the layer byte and the reserved byte (2 in total) before the base adds its own
             // header.
-            size = base.GetSize(nDerivedTotalSize + 2);
+            size = base.GetSize(nDerivedTotalSize + m_ConstStructureLength);
             return size;
         }
 
@@ -730,7 +730,7 @@ namespace Cyteza.EibnetIp.Types
                 totalSize += 4;
                 return totalSize;
             }
-            totalSize += 2;
+            totalSize += m_ConstStructureLength;
             return totalSize;
         }
 
@@ -801,7 +801,7 @@ namespace Cyteza.EibnetIp.Types
         public override int GetSize(int nDerivedTotalSize)
         {
             int size = 0;
-            size = base.GetSize(nDerivedTotalSize + 2);
+            size = base.GetSize(nDerivedTotalSize + m_ConstStructureLength);
             return size;
         }
 
@@ -873,7 +873,7 @@ namespace Cyteza.EibnetIp.Types
                 totalSize += 4;
                 return totalSize;
             }
-            totalSize += 2;
+            totalSize += m_ConstStructureLength;
             return totalSize;
         }
 
@@ -1111,11 +1111,11 @@ namespace Cyteza.EibnetIp.Types
             this.m_MacAddress.Initialize(ref Packet);
             try
             {
-                byte[] temp = new byte[30];
-                char[] nameCArray = new char[30];
+                byte[] temp = new byte[DEVICE_FRIENDLY_NAME_LENGTH];
+                char[] nameCArray = new char[DEVICE_FRIENDLY_NAME_LENGTH];
                 // Always consumes the full 30 bytes, even when the name ends earlier.
-                Packet.CopyTo(0, temp, 0, 30);
-                Packet.RemoveRange(0, 30);
+                Packet.CopyTo(0, temp, 0, DEVICE_FRIENDLY_NAME_LENGTH);
+                Packet.RemoveRange(0, DEVICE_FRIENDLY_NAME_LENGTH);
                 int actualLength = 0;
                 // The name ends at the first zero byte. Each byte becomes one char of the same
                 // value, so a field of all zeros gives an empty string.
@@ -1160,14 +1160,14 @@ namespace Cyteza.EibnetIp.Types
                     Packet.Add((byte) this.m_sDeviceFriendlyName[i]);
                 }
                 // Pads with zeros up to the fixed 30-byte field.
-                for (int j = 0; j < (30 - this.m_sDeviceFriendlyName.Length); j++)
+                for (int j = 0; j < (DEVICE_FRIENDLY_NAME_LENGTH - this.m_sDeviceFriendlyName.Length); j++)
                 {
                     Packet.Add((byte) 0);
                 }
                 return result;
             }
             // A null name is written as 30 (0x1e) zero bytes, which reads back as an empty string.
-            CProtocolRep.PatchZero(ref Packet, 0x1e);
+            CProtocolRep.PatchZero(ref Packet, DEVICE_FRIENDLY_NAME_LENGTH);
             return result;
         }
 
@@ -1291,7 +1291,7 @@ namespace Cyteza.EibnetIp.Types
             int size = 0;
             // Each data byte counts as 1. For example, 3 data bytes give 2 + 3 = 5 before the
             // header is added.
-            int nManufLength = 2 + this.m_ManufacturerData.Count;
+            int nManufLength = m_ConstStructureLength + this.m_ManufacturerData.Count;
             size = base.GetSize(nDerivedTotalSize + nManufLength);
             return size;
         }
