@@ -1003,7 +1003,7 @@ namespace FalconEibnetEdi
                 lock(this)
                 {
                     Marshal.Release(_ptrComObj);
-                    _ptrComObj = (IntPtr)0;
+                    _ptrComObj = IntPtr.Zero;
                     Marshal.ReleaseComObject(_iExternal);
                     _iExternal = null;
                 }

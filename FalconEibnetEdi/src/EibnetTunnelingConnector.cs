@@ -95,7 +95,7 @@ namespace FalconEibnetEdi
 					// This releases the reference added by GetComInterfaceForObject in the
 					// constructor. NewMessage after Clear does nothing.
 					Marshal.Release(ptrComObj);
-					ptrComObj = (System.IntPtr)0;
+					ptrComObj = IntPtr.Zero;
 					Marshal.ReleaseComObject(iExternal);
 					iExternal = null;
 				}
@@ -965,8 +965,8 @@ namespace FalconEibnetEdi
 			// other code to 0.
 			switch (connectStatus)
 			{
-				case 0x24: return FALCON_E_MAX_CONNECTIONS_REACHED;
-				case 0x22: case 0x23: return FALCON_E_REQUESTEDLAYER_NOT_SUPPORTED_BY_EDI;
+				case (byte)CConnectResponse.StatusCode.E_NO_MORE_CONNECTIONS: return FALCON_E_MAX_CONNECTIONS_REACHED;
+				case (byte)CConnectResponse.StatusCode.E_CONNECTION_TYPE: case (byte)CConnectResponse.StatusCode.E_CONNECTION_OPTION: return FALCON_E_REQUESTEDLAYER_NOT_SUPPORTED_BY_EDI;
 			}
 			return 0;
 		}
@@ -1486,8 +1486,8 @@ namespace FalconEibnetEdi
 									//compare with our current address
 									ushort iaFromDevice = 
 										GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-											/*interface object type "Device (System 1)"*/ 0x000B, 
-											/*PID_IND_ADDR*/ 0x34, 1, 1));
+											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1));
 								
 									// The new address is written to the slot that holds the
 									// current local address, either the main one or one of the
@@ -1498,7 +1498,7 @@ namespace FalconEibnetEdi
 									{
 										//writing from device is accepted, perform write and change internal addr
 										_devMgmt.WriteProperty(
-											/*PID_IND_ADDR*/ 0x34, 1, 1, addr);
+											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1, addr);
 										//write succeeded
 
 										//update own variable
@@ -1512,21 +1512,21 @@ namespace FalconEibnetEdi
 
 										ushort iaCountFromDevice = 
 											GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-											/*interface object type "Device (System 1)"*/ 0x000B, 
-											/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 0));
+											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+											(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 0));
 										bool success = false;
 										for (int i = 0; i < iaCountFromDevice; i++)
 										{
 											//maybe we're requested to change to one of the extra IAs?
 											iaFromDevice = 
 												GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-												/*interface object type "Device (System 1)"*/ 0x000B, 
-												/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 1 + i));
+												(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+												(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i));
 											if (iaFromDevice == _lLocalIndividualAddress)
 											{
 												//writing from device is accepted, perform write and change internal addr
 												_devMgmt.WriteProperty(
-													/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 1 + i, addr);
+													(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i, addr);
 												//write succeeded
 
 												//update own variable

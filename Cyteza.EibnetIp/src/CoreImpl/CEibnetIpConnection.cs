@@ -944,7 +944,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                     Log.InfoLog("ConfigReceiveThread aborted: socket error " + ex.ErrorCode);
                     // 10035 is WSAEWOULDBLOCK. The socket is switched back to blocking and the
                     // loop receives again.
-                    if (ex.ErrorCode == 10035) // WSAEWOULDBLOCK in non-blocking mode:
+                    if (ex.ErrorCode == (int)SocketError.WouldBlock) // WSAEWOULDBLOCK in non-blocking mode:
                         m_localConfigSocket.Blocking = true;
                     continue; // Just process the next call to ReceiveFrom().
                 }
@@ -1206,7 +1206,7 @@ namespace Cyteza.EibnetIp.CoreImpl
             {
                 // Only header version 0x0610 is accepted. Any other version is logged and the
                 // message is dropped.
-                if((int)msg.Header.MsgHeaderVersion == 0x0610)
+                if(msg.Header.MsgHeaderVersion == EibnetIpMsgHeaderVersion.EibnetIpMsgHeaderS06V10)
                 {
                     CEibnetIpMsgHeader10 hdr10 = (CEibnetIpMsgHeader10 )msg.Header;
                     svctype = hdr10.ServiceType;
@@ -1274,7 +1274,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 				catch (SocketException ex)
 				{
 					Log.InfoLog("DataReceiveThread aborted: socket error " + ex.ErrorCode);
-					if (ex.ErrorCode == 10035) // WSAEWOULDBLOCK in non-blocking mode:
+					if (ex.ErrorCode == (int)SocketError.WouldBlock) // WSAEWOULDBLOCK in non-blocking mode:
 						m_localDataSocket.Blocking = true;
 					continue; // Just process the next call to ReceiveFrom().
 				}
