@@ -68,8 +68,8 @@ namespace FalconEibnetEdi
 				// Non-numeric ports, or ones outside 0..65535, throw FormatException or
 				// OverflowException. These are caught at the end and reported as a generic
 				// ArgumentException.
-				ushort ePort = Convert.ToUInt16(sPortNumber, 10);
-				_log.LogInfo("  Port number: "+ePort);				
+				ushort nPortNumber = Convert.ToUInt16(sPortNumber, 10);
+				_log.LogInfo("  Port number: "+nPortNumber);				
 				
 				// get NAT mode from connect string
 				natMode = GetNatActiveFromConnectionString(sParams);
@@ -84,7 +84,7 @@ namespace FalconEibnetEdi
 				{
 					ipAddress = IPAddress.Parse(sIpInfo);				
 					_log.LogInfo("  IP address: "+ipAddress);	
-					return new CIpv4Hpai(ipAddress, ePort);
+					return new CIpv4Hpai(ipAddress, nPortNumber);
 				}
 				catch(Exception){}
 				
@@ -107,7 +107,7 @@ namespace FalconEibnetEdi
 					if (ipAddress == null)
 						throw new ArgumentException("host \""+sIpInfo+"\" has no IPv4 address");
 					_log.LogInfo("  IP address: " + ipAddress );
-					return new CIpv4Hpai(ipAddress, ePort);
+					return new CIpv4Hpai(ipAddress, nPortNumber);
 				}
 				catch(Exception e)
 				{
@@ -259,11 +259,11 @@ namespace FalconEibnetEdi
 		 * **********/
 		private static int GetTestModeFromConnectionString( string sConnectionString )
 		{
-			string sNatStart = "TestMode='";
-			int iStartPos = sConnectionString.IndexOf(sNatStart);			
+			string sTestModeStart = "TestMode='";
+			int iStartPos = sConnectionString.IndexOf(sTestModeStart);			
 			if (iStartPos != -1) 
 			{
-				iStartPos += sNatStart.Length;				
+				iStartPos += sTestModeStart.Length;				
 				int iEndPos = sConnectionString.IndexOf('\'',iStartPos);
 				
 				if (iEndPos != -1) 

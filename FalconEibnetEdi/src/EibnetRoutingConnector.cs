@@ -535,8 +535,8 @@ namespace FalconEibnetEdi
                     " and parameters=" + _sOpenParameters);
                 
                 bool UseNat = false;
-                int nNatAdapterIdx = 0;
-                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref nNatAdapterIdx);
+                int testMode = 0;
+                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref testMode);
                 string Nic = CommonEibnetConnector.GetNicFromConnectionString( (string)Parameters);
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer(eLayer), false, Nic);
@@ -562,8 +562,8 @@ namespace FalconEibnetEdi
                     " and parameters=" + _sOpenParameters);
 
                 bool UseNat = false;
-                int nNatAdapterIdx = 0;
-                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref nNatAdapterIdx);
+                int testMode = 0;
+                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref testMode);
                 string Nic = CommonEibnetConnector.GetNicFromConnectionString((string)Parameters);
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer (eLayer), true, Nic );
@@ -751,8 +751,8 @@ namespace FalconEibnetEdi
                 // there is no connection up
                 // create temp 
                 bool Nat = false;
-                Int32 NatIdx = 0;
-                CIpv4Hpai remoteAddr = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref Nat, ref NatIdx);
+                Int32 testMode = 0;
+                CIpv4Hpai remoteAddr = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref Nat, ref testMode);
 
                 // no local ip address
                 routingCon = new CRoutingConnection(remoteAddr.IpAddress);
@@ -1361,8 +1361,8 @@ namespace FalconEibnetEdi
                             CIpv4Hpai hpai;
 
                             bool Nat = false;
-                            int NatIdx = 0;
-                            hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref Nat, ref NatIdx);
+                            int testMode = 0;
+                            hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref Nat, ref testMode);
 
                             // trick: this is is a work around and no solution.. because we should actually
                             // close the connection an establish it again according to the spec..
