@@ -1366,10 +1366,10 @@ namespace FalconEibnetEdi
 		{
 			get
 			{
-				bool _natMode = false;
+				bool natMode = false;
 				// open a local(!) device management connection
-				CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref _natMode, ref _testMode);
-				CDeviceManagementConnection conn = new CDeviceManagementConnection(hpai, _natMode);
+				CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref natMode, ref _testMode);
+				CDeviceManagementConnection conn = new CDeviceManagementConnection(hpai, natMode);
 				// default value in Falcon definitions of TPDU sizes
 				const short MAXTPDU40 = 14;
 				short val = MAXTPDU40;
@@ -1470,10 +1470,10 @@ namespace FalconEibnetEdi
 							// This special code is required because we need FC frames i.e.
 							// connection oriented communication even if
 							// the main communication channel may be open in raw mode.
-							bool _natMode = false;
+							bool natMode = false;
 							// open a local(!) device management connection
-							CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref _natMode, ref _testMode);
-							CDeviceManagementConnection _devMgmt =  new CDeviceManagementConnection(hpai, _natMode);
+							CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref natMode, ref _testMode);
+							CDeviceManagementConnection devMgmt =  new CDeviceManagementConnection(hpai, natMode);
 							try
 							{
 								if (cemiTel.Service == cEmiTelegram.cEmiService.M_FuncPropCommand_Req)
@@ -1482,10 +1482,10 @@ namespace FalconEibnetEdi
 									// three header bytes. For example 0x11 0x05 gives 0x1105.
 									ushort addr =(ushort)((cemiTel[cemiTel.ServiceInformationStart + 3] << 8)
 										+ cemiTel[cemiTel.ServiceInformationStart + 4]);	//the new individual group address
-									_devMgmt.Connect();
+									devMgmt.Connect();
 									//compare with our current address
 									ushort iaFromDevice = 
-										GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
+										GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
 											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
 											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1));
 								
@@ -1497,7 +1497,7 @@ namespace FalconEibnetEdi
 									if (iaFromDevice == _lLocalIndividualAddress)		
 									{
 										//writing from device is accepted, perform write and change internal addr
-										_devMgmt.WriteProperty(
+										devMgmt.WriteProperty(
 											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1, addr);
 										//write succeeded
 
@@ -1511,7 +1511,7 @@ namespace FalconEibnetEdi
 										//However, we do have to check the cEMI telegram index as well.
 
 										ushort iaCountFromDevice = 
-											GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
+											GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
 											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
 											(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 0));
 										bool success = false;
@@ -1519,13 +1519,13 @@ namespace FalconEibnetEdi
 										{
 											//maybe we're requested to change to one of the extra IAs?
 											iaFromDevice = 
-												GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
+												GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
 												(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
 												(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i));
 											if (iaFromDevice == _lLocalIndividualAddress)
 											{
 												//writing from device is accepted, perform write and change internal addr
-												_devMgmt.WriteProperty(
+												devMgmt.WriteProperty(
 													(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i, addr);
 												//write succeeded
 
@@ -1561,7 +1561,7 @@ namespace FalconEibnetEdi
 							}
 							finally
 							{
-								_devMgmt.Disconnect();
+								devMgmt.Disconnect();
 							}
 						}
 						else	// the telegram is ignored

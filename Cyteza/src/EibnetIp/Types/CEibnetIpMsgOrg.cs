@@ -34,21 +34,21 @@ namespace Cyteza.EibnetIp.Types
         /// <returns>Returns the object's data in an array of bytes.</returns>
         public byte[] ToProtocolRep() 
         {
-          ArrayList m_Packet = new ArrayList();
+          ArrayList Packet = new ArrayList();
           CoreResult nErrorCode = CoreResult.CoreResultNoError;
           try {
             // A failure code from the list overload is turned into an exception, so callers of
             // this overload only get bytes or an exception.
-            nErrorCode = ToProtocolRep( ref m_Packet );
+            nErrorCode = ToProtocolRep( ref Packet );
             if ( nErrorCode != CoreResult.CoreResultNoError ) {
               throw( new ApplicationException( "ToProtocolRep( ref Packet ) returned error code: " +
                 nErrorCode.ToString() ) ); }
           } catch (Exception E) { throw( new ApplicationException("byte[] ToProtocolRep failed.", E) ); }
-          byte[] abyPacket = new byte[ m_Packet.Count ];
+          byte[] abyPacket = new byte[ Packet.Count ];
           // Copying into the array needs every list element to be a boxed byte; any other element
           // type makes CopyTo throw.
-          m_Packet.CopyTo( 0, abyPacket, 0, m_Packet.Count );
-          m_Packet = null;
+          Packet.CopyTo( 0, abyPacket, 0, Packet.Count );
+          Packet = null;
           return( abyPacket );
         }
 
@@ -59,13 +59,13 @@ namespace Cyteza.EibnetIp.Types
         /// <param name="abyPacket">Array of bytes used to initialize this object.</param>
         public void Initialize( byte[] abyPacket ) 
         {
-          ArrayList m_Packet = new ArrayList();
+          ArrayList Packet = new ArrayList();
           // Each byte is boxed into the list so that the list-based readers can cast their
           // elements back to byte.
-          m_Packet.AddRange( abyPacket );
+          Packet.AddRange( abyPacket );
           // The result code is discarded; failures show up only as exceptions.
-          Initialize( ref m_Packet );
-          m_Packet = null;
+          Initialize( ref Packet );
+          Packet = null;
         }
     }
 

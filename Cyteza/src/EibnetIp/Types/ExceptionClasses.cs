@@ -119,8 +119,8 @@ public class EnumOutOfRangeException : CytezaIpException, System.Runtime.Seriali
     get {
       // Message always gets a second line with the value, even when the default of zero was never
       // set.
-      string m_sMessage = String.Format( "Value: {0}", nValue);
-      return base.Message + Environment.NewLine + m_sMessage;
+      string sMessage = String.Format( "Value: {0}", nValue);
+      return base.Message + Environment.NewLine + sMessage;
     }
   }
   #endregion
@@ -204,8 +204,8 @@ public class EibnetIpConnectException : ApplicationException, System.Runtime.Ser
   public override string Message {
     get {
       // Message always adds the code line, so a zero appears even when no code was given.
-      string m_sMessage = String.Format( "Error Code: {0}", byErrorCode);
-      return base.Message + Environment.NewLine + m_sMessage;
+      string sMessage = String.Format( "Error Code: {0}", byErrorCode);
+      return base.Message + Environment.NewLine + sMessage;
     }
   }
   #endregion
@@ -287,8 +287,8 @@ public class EibnetIpDisconnectException : ApplicationException, System.Runtime.
   public override string Message {
     get {
       // The code is added as a second line under the base message text.
-      string m_sMessage = String.Format( "Error Code: {0}", byErrorCode);
-      return base.Message + Environment.NewLine + m_sMessage;
+      string sMessage = String.Format( "Error Code: {0}", byErrorCode);
+      return base.Message + Environment.NewLine + sMessage;
     }
   }
   #endregion
