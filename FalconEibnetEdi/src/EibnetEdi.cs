@@ -294,7 +294,7 @@ namespace FalconEibnetEdi
 			bool natMode = false;
 			int testMode = 0;
 			Cyteza.EibnetIp.Types.CIpv4Hpai gatewayAddress = CommonEibnetConnector.CheckOpenParams(Parameters, ref natMode, ref testMode);			
-			IEdiCustom2 rIdiCustom=null;
+			IEdiCustom2 rEdiCustom=null;
 			RefCountedConnector refConn=null;
 			// The lookup and the count change happen under one lock so two callers for the same
 			// gateway cannot both create a connector.
@@ -306,18 +306,18 @@ namespace FalconEibnetEdi
 				if(refConn == null)
 				{
 					// A new connector starts with RefCount 1, which stands for this caller.
-					rIdiCustom = new EibnetTunnelingConnector();					
-					lstOpenConnectors.Add(gatewayAddress, new RefCountedConnector( rIdiCustom) );
+					rEdiCustom = new EibnetTunnelingConnector();					
+					lstOpenConnectors.Add(gatewayAddress, new RefCountedConnector( rEdiCustom) );
 				}
 				else
 				{
-					rIdiCustom = refConn.Connector;
+					rEdiCustom = refConn.Connector;
 					// Each reuse adds one; every such increment needs a matching
 					// ReleaseConnectorFromList.
 					refConn.RefCount++;
 				}
 			}			
-			return rIdiCustom;
+			return rEdiCustom;
 		}
 
 	/******************************************/

@@ -439,19 +439,19 @@ namespace FalconEibnetEdi
 
         void GetIAFromRegistry()
         {
-            RegistryKey rk1 = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.\Falcon" );
+            RegistryKey rkFalconReadOnly = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.\Falcon" );
             // An existing value wins. If the key is missing, the current address (the default
             // 0xFF01 at first) is written, but only under an existing parent key.
-            if (rk1 != null)
-                _lLocalIndividualAddress = (int)rk1.GetValue(IARegValueName, _lLocalIndividualAddress);
+            if (rkFalconReadOnly != null)
+                _lLocalIndividualAddress = (int)rkFalconReadOnly.GetValue(IARegValueName, _lLocalIndividualAddress);
             else
             {
-                RegistryKey rk2 = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.", true );
-                if (rk2 != null)
+                RegistryKey rkEiba = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.", true );
+                if (rkEiba != null)
                 {
-                    RegistryKey rkFalcon = rk2.OpenSubKey ( @"Falcon", true );
+                    RegistryKey rkFalcon = rkEiba.OpenSubKey ( @"Falcon", true );
                     if (rkFalcon == null)
-                        rkFalcon = rk2.CreateSubKey ("Falcon");
+                        rkFalcon = rkEiba.CreateSubKey ("Falcon");
                     if (rkFalcon != null)
                         rkFalcon.SetValue (IARegValueName, _lLocalIndividualAddress, RegistryValueKind.DWord);
                 }

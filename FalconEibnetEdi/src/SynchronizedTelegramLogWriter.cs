@@ -15,7 +15,7 @@ namespace FalconEibnetEdi
       /** Mutex for serialized access to the logfile */
       private Mutex _mutex = null;
 
-      public SynchronizedTelegramLogWriter(IEdiCustom2 theThis)
+      public SynchronizedTelegramLogWriter(IEdiCustom2 ediConnector)
       {   
          IntPtr pUnknown = IntPtr.Zero;
          try
@@ -41,7 +41,7 @@ namespace FalconEibnetEdi
 
             // GetIUnknownForObject adds a COM reference, which is released in the finally block
             // even if a later step throws.
-            pUnknown = Marshal.GetIUnknownForObject(theThis);
+            pUnknown = Marshal.GetIUnknownForObject(ediConnector);
             // The pointer is written as at least eight lowercase hex digits, e.g. 0x1A2B gives
             // Telegrams_00001a2b.hlg.
             _filename += string.Format("Telegrams_{0}.hlg", pUnknown.ToString("x8"));

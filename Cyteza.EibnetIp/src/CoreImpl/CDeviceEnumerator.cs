@@ -29,8 +29,8 @@ namespace Cyteza.EibnetIp.CoreImpl
 		/// <param name="abyData">raw data</param>
 		public delegate void ReceiveConfigRawDataHandler(IPEndPoint ep, byte[] abyData);
 
-		private PreTransmitConfigRawDataHandler m_ctrh;
-		private ReceiveConfigRawDataHandler m_crrd;
+		private PreTransmitConfigRawDataHandler m_PreTransmitConfigRawData;
+		private ReceiveConfigRawDataHandler m_ReceiveConfigRawData;
 
 		/// <summary>
 		/// delegate for communication trace C#
@@ -41,11 +41,11 @@ namespace Cyteza.EibnetIp.CoreImpl
 		{
 			add
 			{
-				m_ctrh += value;
+				m_PreTransmitConfigRawData += value;
 			}
 			remove
 			{
-				m_ctrh -= value;
+				m_PreTransmitConfigRawData -= value;
 			}
 		}
 
@@ -58,11 +58,11 @@ namespace Cyteza.EibnetIp.CoreImpl
 		{
 			add
 			{
-				m_crrd += value;
+				m_ReceiveConfigRawData += value;
 			}
 			remove
 			{
-				m_crrd -= value;
+				m_ReceiveConfigRawData -= value;
 			}
 		}
 
@@ -449,7 +449,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 
 					// The trace callback may replace the buffer, and the changed bytes are what
 					// gets sent.
-					if (m_ctrh != null) m_ctrh(ref abyData); // if user installed a callback
+					if (m_PreTransmitConfigRawData != null) m_PreTransmitConfigRawData(ref abyData); // if user installed a callback
 
 					s.SendTo(abyData, ep);
 
@@ -470,7 +470,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 								// The socket is non-blocking, so an empty queue raises
 								// SocketException, handled as no datagram.
 								nRespFrmLen = s.ReceiveFrom(abyReceiveBuffer, ref SenderEp);
-								if (m_crrd != null)  // if user installed a callback
+								if (m_ReceiveConfigRawData != null)  // if user installed a callback
 								{
 									// Only the received bytes are copied, so the callback never
 									// sees stale data from the reused buffer.
@@ -479,7 +479,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 									{
 										abyTmp[i] = abyReceiveBuffer[i];
 									}
-									m_crrd((IPEndPoint) SenderEp, abyTmp);
+									m_ReceiveConfigRawData((IPEndPoint) SenderEp, abyTmp);
 								}
 							}
 							else

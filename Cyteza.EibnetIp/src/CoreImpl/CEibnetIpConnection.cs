@@ -1684,15 +1684,15 @@ namespace Cyteza.EibnetIp.CoreImpl
                                 // can already be matched by the data receive thread.
                                 m_LastTunnelingRequest = treq;
 
-                                byte[] attrep = treq.ToProtocolRep();
+                                byte[] abyReqData = treq.ToProtocolRep();
 
                                 if (Log.IsInfoLogEnabled())
-                                    Log.InfoLog("(Write) Transmitting telegram to " + ((IPEndPoint)actualSocket.RemoteEndPoint).Address.ToString() + ":" + ((IPEndPoint)actualSocket.RemoteEndPoint).Port.ToString() + ", telegram data = " + CBufferConvert.ToString(attrep));
+                                    Log.InfoLog("(Write) Transmitting telegram to " + ((IPEndPoint)actualSocket.RemoteEndPoint).Address.ToString() + ":" + ((IPEndPoint)actualSocket.RemoteEndPoint).Port.ToString() + ", telegram data = " + CBufferConvert.ToString(abyReqData));
 
-                                int nBytesSent = actualSocket.Send(attrep);
+                                int nBytesSent = actualSocket.Send(abyReqData);
 
-                                if (nBytesSent != attrep.Length)
-                                    Log.ErrorLog("(Write) Could not transmit all data: " + nBytesSent + "/" + attrep.Length);
+                                if (nBytesSent != abyReqData.Length)
+                                    Log.ErrorLog("(Write) Could not transmit all data: " + nBytesSent + "/" + abyReqData.Length);
 
                                 // A tunneling telegram is sent at most twice, each time with a
                                 // TUNNELING_REQUEST_TIMEOUT-second wait for the ACK.
@@ -1702,7 +1702,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                                 {
                                     Log.ErrorLog("(Write) No ACK received, retransmitting telegram");
 
-                                    actualSocket.Send(attrep);
+                                    actualSocket.Send(abyReqData);
 
                                     bAckSucceeded = m_ServiceAckEvent.WaitOne(Timeouts.TUNNELING_REQUEST_TIMEOUT * 1000, true);
                                 }
