@@ -685,7 +685,7 @@ namespace Cyteza.EibnetIp.CoreImpl
             {
             WorkaroundDotNet20BlockingProblem(ref s);
             // it is a point to point only to one eibnetip devices, so connect
-            s.Connect((EndPoint)new IPEndPoint(ConfigEndpoint.IpAddress, Convert.ToInt32(ConfigEndpoint.PortNumber)));
+            s.Connect(new IPEndPoint(ConfigEndpoint.IpAddress, Convert.ToInt32(ConfigEndpoint.PortNumber)));
             // Receive timeout is the connection state request timeout in milliseconds plus half a
             // second.
             s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, Timeouts.CONNECTIONSTATE_REQUEST_TIMEOUT * 1000 + 500);
@@ -792,7 +792,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 		{
 			// The enumerator is this object, so position is shared and Reset is needed before
 			// enumerating again.
-			return (IEnumerator) this;
+			return this;
 		}
 
 		int position = -1;

@@ -492,7 +492,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         m_localDataSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                     // The data socket is first connected to the config endpoint too. A connect
                     // response with its own data endpoint connects it again.
-                    m_remoteConfigIPEP = new IPEndPoint(m_remoteConfigEP.IpAddress, (int)m_remoteConfigEP.PortNumber);
+                    m_remoteConfigIPEP = new IPEndPoint(m_remoteConfigEP.IpAddress, m_remoteConfigEP.PortNumber);
                     m_localConfigSocket.Connect(m_remoteConfigIPEP);
 
                     if (m_bNatMode == false)
@@ -1026,7 +1026,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 
                                     if (!bUseRemoteAddressForData)
                                     {
-                                        m_remoteDataIPEP = new IPEndPoint(m_remoteDataEP.IpAddress, (int)m_remoteDataEP.PortNumber);
+                                        m_remoteDataIPEP = new IPEndPoint(m_remoteDataEP.IpAddress, m_remoteDataEP.PortNumber);
                                         // The data socket is connected again so that later Send
                                         // calls go to the server's separate data endpoint.
                                         if (m_localDataSocket != null)
@@ -1587,7 +1587,6 @@ namespace Cyteza.EibnetIp.CoreImpl
                     case SvcType.ServiceTypeDeviceConfigurationAck:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration ACK");
-                            CDeviceConfigurationAckBody cba = (CDeviceConfigurationAckBody)msg.Body;
                             // A device configuration ACK releases the writer without any sequence
                             // check.
                             m_ServiceAckEvent.Set();	// resume write thread to obtain correct acknowledge

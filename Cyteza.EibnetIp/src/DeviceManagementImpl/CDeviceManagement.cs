@@ -354,8 +354,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			// start index that is negative or above 65535.
 			cEmiTelegram Tl		= new cEmiTelegram(7);
 			Tl.Service			= cEmiTelegram.cEmiService.MPropReadReq;
-			Tl.IOT				= (ushort) usObjectId;
-			Tl.OI				= (byte)0x01;
+			Tl.IOT				= usObjectId;
+			Tl.OI				= 0x01;
 			Tl.PID				= byPropertyId;
 			Tl.NoE				= Convert.ToByte(nNumberOfElements);
 			Tl.SIx				= Convert.ToUInt16(nStartIndex);
@@ -366,7 +366,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			Write(Tl.Data);
 			// The timeout constant is in seconds and is multiplied by 1000 for WaitOne. On timeout
 			// the result is null.
-			bResult	= m_EvDeviceConfiguration.WaitOne((int)Timeouts.DEVICE_CONFIGURATION_REQUEST_TIMEOUT*1000, true);
+			bResult	= m_EvDeviceConfiguration.WaitOne(Timeouts.DEVICE_CONFIGURATION_REQUEST_TIMEOUT*1000, true);
 			if (bResult) {  // BusmonData ARRIVED !
 				// Returns the whole reply telegram, header included, not just the property value.
 				return m_LastTelegram.Data;
@@ -429,7 +429,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			abyData[0]			= Convert.ToByte(cEmiTelegram.cEmiService.MPropWriteReq);  
 			abyData[1]			= Convert.ToByte(usObjectId/256);
 			abyData[2]			= Convert.ToByte(usObjectId%256);
-			abyData[3]			= (byte) 0x01;
+			abyData[3]			= 0x01;
 			abyData[4]			= byPropertyId;
 			// The element count takes the high nibble and the top four bits of the start index
 			// take the low nibble. NoE 1 with SIx 0x123 gives 0x11 followed by 0x23. A count of 16
@@ -443,7 +443,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			Write(abyData);
 
 			// wait for response
-			bResult	= m_EvDeviceConfiguration.WaitOne((int)cEmiTelegram.Timeouts.REQUEST_TO_CONFIRM*1000, true);
+			bResult	= m_EvDeviceConfiguration.WaitOne(cEmiTelegram.Timeouts.REQUEST_TO_CONFIRM*1000, true);
 			if (bResult) {  // BusmonData ARRIVED !
 				// The reply is copied byte by byte, so the returned telegram does not share its
 				// Data with the telegram kept for later replies.

@@ -759,7 +759,7 @@ namespace Cyteza.EibnetIp.Types
           // Both fields start at the fixed six-byte header length; TotalLength is recomputed when
           // the header is serialized.
           m_byHeaderSize = (byte)GetSize( 0 );
-          m_byEibnetIpVersion = (byte)0x10;
+          m_byEibnetIpVersion = 0x10;
           m_eServiceType = SvcType.ServiceTypeUndefined;
           m_nTotalLength = GetSize( 0 );
         }

@@ -138,7 +138,7 @@ namespace Cyteza.EibnetIp.Types
     }
     #endregion
     #region Private variables
-    private ushort m_nAddress = (ushort)0;
+    private ushort m_nAddress = 0;
     #endregion
     #region IComparable implementation
     /// <summary>

@@ -24,7 +24,7 @@ namespace Cyteza.EibnetIp.Types
             this.m_nStructureLength = this.GetSize(0);
             this.m_eHostProtocolCode = HostProtocol.HostProtocolIpv4Udp;
             this.m_nPortNumber = 0;
-            this.m_ipaddrAddress = new IPAddress((long) 0L);
+            this.m_ipaddrAddress = new IPAddress(0L);
         }
 
         public CIpv4Hpai(uint nIpAddress, ushort nPortNumber)
