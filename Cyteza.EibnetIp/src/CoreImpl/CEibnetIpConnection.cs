@@ -911,7 +911,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         }
 
                         // Check if we received an EIBnet message, process it...
-                        SvcType serviceTypeReceived = unchecked((SvcType)(-1));
+                        SvcType serviceTypeReceived = SvcType.ServiceTypeUndefined;
                         // A telegram that cannot be parsed gives null. When info or error logging
                         // is on, it is also logged.
                         CEibnetIpMsg msg = GetEibnetIpMsgFromRawDataAndCheckHeader(nReceived, recvBuffer, ref serviceTypeReceived);
@@ -1256,7 +1256,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         }
 
                         // Check if we received an EIBnet message, process it...
-                        SvcType serviceTypeReceived = unchecked((SvcType)(-1));
+                        SvcType serviceTypeReceived = SvcType.ServiceTypeUndefined;
                         CEibnetIpMsg msg = GetEibnetIpMsgFromRawDataAndCheckHeader(nReceived, recvBuffer, ref serviceTypeReceived);
 
                         // The msg was created from data in our thread buffer, so we create a copy for further inter-thread safe processing
