@@ -439,19 +439,19 @@ namespace FalconEibnetEdi
 
         void GetIAFromRegistry()
         {
-            RegistryKey rk1 = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.\Falcon" );
+            RegistryKey rkFalconReadOnly = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.\Falcon" );
             // An existing value wins. If the key is missing, the current address (the default
             // 0xFF01 at first) is written, but only under an existing parent key.
-            if (rk1 != null)
-                _lLocalIndividualAddress = (int)rk1.GetValue(IARegValueName, _lLocalIndividualAddress);
+            if (rkFalconReadOnly != null)
+                _lLocalIndividualAddress = (int)rkFalconReadOnly.GetValue(IARegValueName, _lLocalIndividualAddress);
             else
             {
-                RegistryKey rk2 = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.", true );
-                if (rk2 != null)
+                RegistryKey rkEiba = Registry.CurrentUser.OpenSubKey ( @"SOFTWARE\EIBA s.c.", true );
+                if (rkEiba != null)
                 {
-                    RegistryKey rkFalcon = rk2.OpenSubKey ( @"Falcon", true );
+                    RegistryKey rkFalcon = rkEiba.OpenSubKey ( @"Falcon", true );
                     if (rkFalcon == null)
-                        rkFalcon = rk2.CreateSubKey ("Falcon");
+                        rkFalcon = rkEiba.CreateSubKey ("Falcon");
                     if (rkFalcon != null)
                         rkFalcon.SetValue (IARegValueName, _lLocalIndividualAddress, RegistryValueKind.DWord);
                 }
@@ -535,8 +535,8 @@ namespace FalconEibnetEdi
                     " and parameters=" + _sOpenParameters);
                 
                 bool UseNat = false;
-                int nNatAdapterIdx = 0;
-                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref nNatAdapterIdx);
+                int testMode = 0;
+                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref testMode);
                 string Nic = CommonEibnetConnector.GetNicFromConnectionString( (string)Parameters);
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer(eLayer), false, Nic);
@@ -562,8 +562,8 @@ namespace FalconEibnetEdi
                     " and parameters=" + _sOpenParameters);
 
                 bool UseNat = false;
-                int nNatAdapterIdx = 0;
-                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref nNatAdapterIdx);
+                int testMode = 0;
+                CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref UseNat, ref testMode);
                 string Nic = CommonEibnetConnector.GetNicFromConnectionString((string)Parameters);
 
                 EstablishConnection(hpai, CommonEibnetConnector.ConvertLayer (eLayer), true, Nic );
@@ -751,8 +751,8 @@ namespace FalconEibnetEdi
                 // there is no connection up
                 // create temp 
                 bool Nat = false;
-                Int32 NatIdx = 0;
-                CIpv4Hpai remoteAddr = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref Nat, ref NatIdx);
+                Int32 testMode = 0;
+                CIpv4Hpai remoteAddr = CommonEibnetConnector.CheckOpenParams((string)Parameters, ref Nat, ref testMode);
 
                 // no local ip address
                 routingCon = new CRoutingConnection(remoteAddr.IpAddress);
@@ -1003,7 +1003,7 @@ namespace FalconEibnetEdi
                 lock(this)
                 {
                     Marshal.Release(_ptrComObj);
-                    _ptrComObj = (IntPtr)0;
+                    _ptrComObj = IntPtr.Zero;
                     Marshal.ReleaseComObject(_iExternal);
                     _iExternal = null;
                 }
@@ -1361,8 +1361,8 @@ namespace FalconEibnetEdi
                             CIpv4Hpai hpai;
 
                             bool Nat = false;
-                            int NatIdx = 0;
-                            hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref Nat, ref NatIdx);
+                            int testMode = 0;
+                            hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref Nat, ref testMode);
 
                             // trick: this is is a work around and no solution.. because we should actually
                             // close the connection an establish it again according to the spec..

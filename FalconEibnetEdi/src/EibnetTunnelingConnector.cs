@@ -95,7 +95,7 @@ namespace FalconEibnetEdi
 					// This releases the reference added by GetComInterfaceForObject in the
 					// constructor. NewMessage after Clear does nothing.
 					Marshal.Release(ptrComObj);
-					ptrComObj = (System.IntPtr)0;
+					ptrComObj = IntPtr.Zero;
 					Marshal.ReleaseComObject(iExternal);
 					iExternal = null;
 				}
@@ -965,8 +965,8 @@ namespace FalconEibnetEdi
 			// other code to 0.
 			switch (connectStatus)
 			{
-				case 0x24: return FALCON_E_MAX_CONNECTIONS_REACHED;
-				case 0x22: case 0x23: return FALCON_E_REQUESTEDLAYER_NOT_SUPPORTED_BY_EDI;
+				case (byte)CConnectResponse.StatusCode.E_NO_MORE_CONNECTIONS: return FALCON_E_MAX_CONNECTIONS_REACHED;
+				case (byte)CConnectResponse.StatusCode.E_CONNECTION_TYPE: case (byte)CConnectResponse.StatusCode.E_CONNECTION_OPTION: return FALCON_E_REQUESTEDLAYER_NOT_SUPPORTED_BY_EDI;
 			}
 			return 0;
 		}
@@ -1366,10 +1366,10 @@ namespace FalconEibnetEdi
 		{
 			get
 			{
-				bool _natMode = false;
+				bool natMode = false;
 				// open a local(!) device management connection
-				CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref _natMode, ref _testMode);
-				CDeviceManagementConnection conn = new CDeviceManagementConnection(hpai, _natMode);
+				CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref natMode, ref _testMode);
+				CDeviceManagementConnection conn = new CDeviceManagementConnection(hpai, natMode);
 				// default value in Falcon definitions of TPDU sizes
 				const short MAXTPDU40 = 14;
 				short val = MAXTPDU40;
@@ -1470,10 +1470,10 @@ namespace FalconEibnetEdi
 							// This special code is required because we need FC frames i.e.
 							// connection oriented communication even if
 							// the main communication channel may be open in raw mode.
-							bool _natMode = false;
+							bool natMode = false;
 							// open a local(!) device management connection
-							CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref _natMode, ref _testMode);
-							CDeviceManagementConnection _devMgmt =  new CDeviceManagementConnection(hpai, _natMode);
+							CIpv4Hpai hpai = CommonEibnetConnector.CheckOpenParams(_sOpenParameters, ref natMode, ref _testMode);
+							CDeviceManagementConnection devMgmt =  new CDeviceManagementConnection(hpai, natMode);
 							try
 							{
 								if (cemiTel.Service == cEmiTelegram.cEmiService.M_FuncPropCommand_Req)
@@ -1482,12 +1482,12 @@ namespace FalconEibnetEdi
 									// three header bytes. For example 0x11 0x05 gives 0x1105.
 									ushort addr =(ushort)((cemiTel[cemiTel.ServiceInformationStart + 3] << 8)
 										+ cemiTel[cemiTel.ServiceInformationStart + 4]);	//the new individual group address
-									_devMgmt.Connect();
+									devMgmt.Connect();
 									//compare with our current address
 									ushort iaFromDevice = 
-										GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-											/*interface object type "Device (System 1)"*/ 0x000B, 
-											/*PID_IND_ADDR*/ 0x34, 1, 1));
+										GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
+											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1));
 								
 									// The new address is written to the slot that holds the
 									// current local address, either the main one or one of the
@@ -1497,8 +1497,8 @@ namespace FalconEibnetEdi
 									if (iaFromDevice == _lLocalIndividualAddress)		
 									{
 										//writing from device is accepted, perform write and change internal addr
-										_devMgmt.WriteProperty(
-											/*PID_IND_ADDR*/ 0x34, 1, 1, addr);
+										devMgmt.WriteProperty(
+											(byte)CytezaPropertyId.PID_CYTEZA_INDIVIDUAL_ADDRESS, 1, 1, addr);
 										//write succeeded
 
 										//update own variable
@@ -1511,22 +1511,22 @@ namespace FalconEibnetEdi
 										//However, we do have to check the cEMI telegram index as well.
 
 										ushort iaCountFromDevice = 
-											GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-											/*interface object type "Device (System 1)"*/ 0x000B, 
-											/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 0));
+											GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
+											(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+											(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 0));
 										bool success = false;
 										for (int i = 0; i < iaCountFromDevice; i++)
 										{
 											//maybe we're requested to change to one of the extra IAs?
 											iaFromDevice = 
-												GetUnsignedShortFromByteArray(_devMgmt.ReadPropertyValues(
-												/*interface object type "Device (System 1)"*/ 0x000B, 
-												/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 1 + i));
+												GetUnsignedShortFromByteArray(devMgmt.ReadPropertyValues(
+												(ushort)CytezaInterfaceObjectType.EibnetIpParameterObject, 
+												(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i));
 											if (iaFromDevice == _lLocalIndividualAddress)
 											{
 												//writing from device is accepted, perform write and change internal addr
-												_devMgmt.WriteProperty(
-													/*PID_ADDITIONAL_INDIVIDUAL_ADDRESSES*/ 0x35, 1, 1 + i, addr);
+												devMgmt.WriteProperty(
+													(byte)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, 1, 1 + i, addr);
 												//write succeeded
 
 												//update own variable
@@ -1561,7 +1561,7 @@ namespace FalconEibnetEdi
 							}
 							finally
 							{
-								_devMgmt.Disconnect();
+								devMgmt.Disconnect();
 							}
 						}
 						else	// the telegram is ignored

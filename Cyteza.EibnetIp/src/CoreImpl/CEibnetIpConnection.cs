@@ -492,7 +492,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         m_localDataSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                     // The data socket is first connected to the config endpoint too. A connect
                     // response with its own data endpoint connects it again.
-                    m_remoteConfigIPEP = new IPEndPoint(m_remoteConfigEP.IpAddress, (int)m_remoteConfigEP.PortNumber);
+                    m_remoteConfigIPEP = new IPEndPoint(m_remoteConfigEP.IpAddress, m_remoteConfigEP.PortNumber);
                     m_localConfigSocket.Connect(m_remoteConfigIPEP);
 
                     if (m_bNatMode == false)
@@ -911,7 +911,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         }
 
                         // Check if we received an EIBnet message, process it...
-                        SvcType serviceTypeReceived = unchecked((SvcType)(-1));
+                        SvcType serviceTypeReceived = SvcType.ServiceTypeUndefined;
                         // A telegram that cannot be parsed gives null. When info or error logging
                         // is on, it is also logged.
                         CEibnetIpMsg msg = GetEibnetIpMsgFromRawDataAndCheckHeader(nReceived, recvBuffer, ref serviceTypeReceived);
@@ -944,7 +944,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                     Log.InfoLog("ConfigReceiveThread aborted: socket error " + ex.ErrorCode);
                     // 10035 is WSAEWOULDBLOCK. The socket is switched back to blocking and the
                     // loop receives again.
-                    if (ex.ErrorCode == 10035) // WSAEWOULDBLOCK in non-blocking mode:
+                    if (ex.ErrorCode == (int)SocketError.WouldBlock) // WSAEWOULDBLOCK in non-blocking mode:
                         m_localConfigSocket.Blocking = true;
                     continue; // Just process the next call to ReceiveFrom().
                 }
@@ -1026,7 +1026,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 
                                     if (!bUseRemoteAddressForData)
                                     {
-                                        m_remoteDataIPEP = new IPEndPoint(m_remoteDataEP.IpAddress, (int)m_remoteDataEP.PortNumber);
+                                        m_remoteDataIPEP = new IPEndPoint(m_remoteDataEP.IpAddress, m_remoteDataEP.PortNumber);
                                         // The data socket is connected again so that later Send
                                         // calls go to the server's separate data endpoint.
                                         if (m_localDataSocket != null)
@@ -1206,7 +1206,7 @@ namespace Cyteza.EibnetIp.CoreImpl
             {
                 // Only header version 0x0610 is accepted. Any other version is logged and the
                 // message is dropped.
-                if((int)msg.Header.MsgHeaderVersion == 0x0610)
+                if(msg.Header.MsgHeaderVersion == EibnetIpMsgHeaderVersion.EibnetIpMsgHeaderS06V10)
                 {
                     CEibnetIpMsgHeader10 hdr10 = (CEibnetIpMsgHeader10 )msg.Header;
                     svctype = hdr10.ServiceType;
@@ -1256,7 +1256,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                         }
 
                         // Check if we received an EIBnet message, process it...
-                        SvcType serviceTypeReceived = unchecked((SvcType)(-1));
+                        SvcType serviceTypeReceived = SvcType.ServiceTypeUndefined;
                         CEibnetIpMsg msg = GetEibnetIpMsgFromRawDataAndCheckHeader(nReceived, recvBuffer, ref serviceTypeReceived);
 
                         // The msg was created from data in our thread buffer, so we create a copy for further inter-thread safe processing
@@ -1274,7 +1274,7 @@ namespace Cyteza.EibnetIp.CoreImpl
 				catch (SocketException ex)
 				{
 					Log.InfoLog("DataReceiveThread aborted: socket error " + ex.ErrorCode);
-					if (ex.ErrorCode == 10035) // WSAEWOULDBLOCK in non-blocking mode:
+					if (ex.ErrorCode == (int)SocketError.WouldBlock) // WSAEWOULDBLOCK in non-blocking mode:
 						m_localDataSocket.Blocking = true;
 					continue; // Just process the next call to ReceiveFrom().
 				}
@@ -1587,7 +1587,6 @@ namespace Cyteza.EibnetIp.CoreImpl
                     case SvcType.ServiceTypeDeviceConfigurationAck:
                         {
                             Log.InfoLog("(DataReceiveThread) Received device configuration ACK");
-                            CDeviceConfigurationAckBody cba = (CDeviceConfigurationAckBody)msg.Body;
                             // A device configuration ACK releases the writer without any sequence
                             // check.
                             m_ServiceAckEvent.Set();	// resume write thread to obtain correct acknowledge
@@ -1684,15 +1683,15 @@ namespace Cyteza.EibnetIp.CoreImpl
                                 // can already be matched by the data receive thread.
                                 m_LastTunnelingRequest = treq;
 
-                                byte[] attrep = treq.ToProtocolRep();
+                                byte[] abyReqData = treq.ToProtocolRep();
 
                                 if (Log.IsInfoLogEnabled())
-                                    Log.InfoLog("(Write) Transmitting telegram to " + ((IPEndPoint)actualSocket.RemoteEndPoint).Address.ToString() + ":" + ((IPEndPoint)actualSocket.RemoteEndPoint).Port.ToString() + ", telegram data = " + CBufferConvert.ToString(attrep));
+                                    Log.InfoLog("(Write) Transmitting telegram to " + ((IPEndPoint)actualSocket.RemoteEndPoint).Address.ToString() + ":" + ((IPEndPoint)actualSocket.RemoteEndPoint).Port.ToString() + ", telegram data = " + CBufferConvert.ToString(abyReqData));
 
-                                int nBytesSent = actualSocket.Send(attrep);
+                                int nBytesSent = actualSocket.Send(abyReqData);
 
-                                if (nBytesSent != attrep.Length)
-                                    Log.ErrorLog("(Write) Could not transmit all data: " + nBytesSent + "/" + attrep.Length);
+                                if (nBytesSent != abyReqData.Length)
+                                    Log.ErrorLog("(Write) Could not transmit all data: " + nBytesSent + "/" + abyReqData.Length);
 
                                 // A tunneling telegram is sent at most twice, each time with a
                                 // TUNNELING_REQUEST_TIMEOUT-second wait for the ACK.
@@ -1702,7 +1701,7 @@ namespace Cyteza.EibnetIp.CoreImpl
                                 {
                                     Log.ErrorLog("(Write) No ACK received, retransmitting telegram");
 
-                                    actualSocket.Send(attrep);
+                                    actualSocket.Send(abyReqData);
 
                                     bAckSucceeded = m_ServiceAckEvent.WaitOne(Timeouts.TUNNELING_REQUEST_TIMEOUT * 1000, true);
                                 }
