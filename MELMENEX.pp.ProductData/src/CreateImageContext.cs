@@ -25,7 +25,7 @@ namespace MELMENEX.pp.ProductData
             AssocTab = 7,   // Association table
             CommsTab = 8,   // Communication object table
 
-            // The names the image formatters (002) use. BCU1: the user RAM at 0xCE is Ram, the
+            // The names the image formatters (DeviceImage) use. BCU1: the user RAM at 0xCE is Ram, the
             // RAM at 0x270 HiRam, the EEPROM at 0x100 ApplCode (it holds the channel parameters,
             // see Application.FirstCommObjectChanged). BCU7: one resource per load object (the
             // application with its parameters, the PEI program, the address, association and
