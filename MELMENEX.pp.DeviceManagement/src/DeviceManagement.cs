@@ -25,8 +25,8 @@ namespace MELMENEX.pp.DeviceManagement
 		/// </summary>
 		public static IDeviceManagement GetDeviceManagement(IDeviceConnection devConn)
 		{
-			int mVers = devConn.ReadMaskVersion(); 
-			switch (mVers & 0xFFF0)
+			int maskVersion = devConn.ReadMaskVersion(); 
+			switch (maskVersion & 0xFFF0)
 			{
 				case 0x0010:
 				case 0x1010:
@@ -40,7 +40,7 @@ namespace MELMENEX.pp.DeviceManagement
 					Trace.WriteLine(
 								string.Format(
 									"No device management defined for mask version ${0:X4}",
-									mVers));
+									maskVersion));
 					break;
 			}
 			// Returns null for unknown mask versions, so callers must check before use.
