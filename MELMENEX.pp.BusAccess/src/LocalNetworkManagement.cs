@@ -82,14 +82,14 @@ namespace MELMENEX.pp.BusAccess
 
                 // Progress is split so the two reads report 0-50 and 50-100 through the same
                 // callback.
-                OperationProgressGear grad = new OperationProgressGear(Callback);
-                grad.SetRange(0, 50);
+                OperationProgressGear gear = new OperationProgressGear(Callback);
+                gear.SetRange(0, 50);
                 // The domain address is two bytes at 0x0102, most significant byte first.
-                byte[] buffer = connection.ReadMemory(MemoryType.Standard, 0x0102, 2, grad);
+                byte[] buffer = connection.ReadMemory(MemoryType.Standard, 0x0102, 2, gear);
                 ushort DomainAddr = (ushort)((buffer[0] << 8) | buffer[1]);
 
-                grad.SetRange(50, 100);
-                buffer = connection.ReadMemory(MemoryType.Standard, 0x0117, 2, grad);
+                gear.SetRange(50, 100);
+                buffer = connection.ReadMemory(MemoryType.Standard, 0x0117, 2, gear);
                 ushort PhysAddr = (ushort)((buffer[0] << 8) | buffer[1]);
 
                 // The domain address goes in the upper 16 bits and the physical address in the
@@ -150,19 +150,19 @@ namespace MELMENEX.pp.BusAccess
 
                 // The domain address is written before the physical address, each as two bytes,
                 // high byte first, sharing progress 0-50 and 50-100.
-                OperationProgressGear grad = new OperationProgressGear(Callback);
+                OperationProgressGear gear = new OperationProgressGear(Callback);
                 byte[] buffer = new byte[2];
                 buffer[0] = (byte)(DomainAddr >> 8);
                 buffer[1] = (byte)(DomainAddr & 0xff);
-                grad.SetRange(0, 50);
-                connection.WriteMemory(MemoryType.Standard, 0x0102, buffer, WriteOptions.Verify, grad);
+                gear.SetRange(0, 50);
+                connection.WriteMemory(MemoryType.Standard, 0x0102, buffer, WriteOptions.Verify, gear);
 
                 // The buffer is reused; the domain bytes were already sent, so overwriting is
                 // allowed here.
                 buffer[0] = (byte)(PhysAddr >> 8);
                 buffer[1] = (byte)(PhysAddr & 0xff);
-                grad.SetRange(50, 100);
-                connection.WriteMemory(MemoryType.Standard, 0x0117, buffer, WriteOptions.Verify, grad);
+                gear.SetRange(50, 100);
+                connection.WriteMemory(MemoryType.Standard, 0x0117, buffer, WriteOptions.Verify, gear);
             }
             finally
             {
