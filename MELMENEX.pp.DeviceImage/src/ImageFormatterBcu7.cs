@@ -176,10 +176,10 @@ namespace MELMENEX.pp.DeviceImage
 
 			// Runs after linking so that property 1/0x35 holds the final speaker bitmap. It is set
 			// to null when the segment is absent.
-			CreateImageContext.Segment funcSeg = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.PointerProtocol].GetSegmentById(CreateImageContext.SegmentId.ADDRESS_SEG);
-			if (funcSeg != null)
+			CreateImageContext.Segment addrSpeakerSeg = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.PointerProtocol].GetSegmentById(CreateImageContext.SegmentId.ADDRESS_SEG);
+			if (addrSpeakerSeg != null)
 			{
-				ctxt.SetPropertyValue(0x0001, 0x0035, funcSeg.Data);
+				ctxt.SetPropertyValue(0x0001, 0x0035, addrSpeakerSeg.Data);
 			}
 			else
 			{
@@ -400,31 +400,31 @@ namespace MELMENEX.pp.DeviceImage
 
 			ushort funcTabSize = ctxt.AllocFunctionTabEntries(0);
 
-			CreateImageContext.MemoryResource empty = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.UserRam];
+			CreateImageContext.MemoryResource appRes = ctxt.MemResources[(int)CreateImageContext.MemoryResourceIndex.UserRam];
 
-			CreateImageContext.Segment peiTableSeg_2 = empty.GetSegmentById(CreateImageContext.SegmentId.FUNC_TABLE);
-			Trace.Assert(peiTableSeg_2 != null);
+			CreateImageContext.Segment funcTabSeg = appRes.GetSegmentById(CreateImageContext.SegmentId.FUNC_TABLE);
+			Trace.Assert(funcTabSeg != null);
 
 			if (funcTabSize == 0)
 			{
-				peiTableSeg_2.AllocData((uint)2);
-				peiTableSeg_2.Data[0] = 0;
-				peiTableSeg_2.Data[1] = 0;
+				funcTabSeg.AllocData((uint)2);
+				funcTabSeg.Data[0] = 0;
+				funcTabSeg.Data[1] = 0;
 			}
 			else // funcTableSize > 0
 			{
 				// Five bytes per entry: a 32-bit slot filled by relocation, then the function
 				// code. With 2 entries the table takes 2 + 10 = 12 bytes.
-				peiTableSeg_2.AllocData((uint)(2 + 5 * funcTabSize));
-				peiTableSeg_2.Data[0] = (byte)((funcTabSize >> 8) & 0xFF);
-				peiTableSeg_2.Data[1] = (byte)((funcTabSize) & 0xFF);
+				funcTabSeg.AllocData((uint)(2 + 5 * funcTabSize));
+				funcTabSeg.Data[0] = (byte)((funcTabSize >> 8) & 0xFF);
+				funcTabSeg.Data[1] = (byte)((funcTabSize) & 0xFF);
 
 				for (uint i = 0; i < funcTabSize; ++i)
 				{
 					// The Offset32 relocation writes the parameter segment address plus
 					// ParamOffset into bytes 0-3 of the entry.
-					peiTableSeg_2.AddRelocInfo(2 + 5 * i, CreateImageContext.RelocKind.Offset32, CreateImageContext.MemoryResourceIndex.UserRam, ctxt.FunctionTable[i].ParamSegment, ctxt.FunctionTable[i].ParamOffset);
-					peiTableSeg_2.Data[2 + 5 * i + 4] = ctxt.FunctionTable[i].FunctionCode;
+					funcTabSeg.AddRelocInfo(2 + 5 * i, CreateImageContext.RelocKind.Offset32, CreateImageContext.MemoryResourceIndex.UserRam, ctxt.FunctionTable[i].ParamSegment, ctxt.FunctionTable[i].ParamOffset);
+					funcTabSeg.Data[2 + 5 * i + 4] = ctxt.FunctionTable[i].FunctionCode;
 				}
 			}
 		}
