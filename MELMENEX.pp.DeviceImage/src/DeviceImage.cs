@@ -2675,11 +2675,11 @@ namespace MELMENEX.pp.DeviceImage {
 			uint cc = sections_offs;
 			for (uint s = 0;s < sections;++s) {
 				uint res = ExtractDWord(buffer,cc); cc +=4;
-				int rr = MemResourceIndexFromToolB(res);
+				int memIndex = MemResourceIndexFromToolB(res);
 				// For unknown types only the type word is consumed; the loop then reads the next
 				// section from the wrong place, so every section is assumed to be of a known type.
-				if (rr != 0) {	// zero is a reserved resource we do not support
-					uint baaddr = ExtractDWord(buffer,cc); cc +=4;
+				if (memIndex != 0) {	// zero is a reserved resource we do not support
+					uint baseAddr = ExtractDWord(buffer,cc); cc +=4;
 					uint size = ExtractDWord(buffer,cc); cc +=4;
 					uint offCode = ExtractDWord(buffer,cc); cc +=4;
 					uint offMask = ExtractDWord(buffer,cc); cc +=4;
@@ -2692,12 +2692,12 @@ namespace MELMENEX.pp.DeviceImage {
 						throw new IOException();
 					}
 				
-					CreateImageContext.MemoryResource rrr = ctxt.MemResources[rr] = new CreateImageContext.MemoryResource();
-					rrr.BaseAddr = baaddr;
-					rrr.CompiledData = new byte[size];
-					rrr.CompiledMask = new byte[size];
-					Array.Copy(buffer,(int)offCode,rrr.CompiledData,0,(int)size);
-					Array.Copy(buffer,(int)offMask,rrr.CompiledMask,0,(int)size);
+					CreateImageContext.MemoryResource mem = ctxt.MemResources[memIndex] = new CreateImageContext.MemoryResource();
+					mem.BaseAddr = baseAddr;
+					mem.CompiledData = new byte[size];
+					mem.CompiledMask = new byte[size];
+					Array.Copy(buffer,(int)offCode,mem.CompiledData,0,(int)size);
+					Array.Copy(buffer,(int)offMask,mem.CompiledMask,0,(int)size);
 				}
 			}
 		
