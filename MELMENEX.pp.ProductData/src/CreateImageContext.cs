@@ -1391,11 +1391,11 @@ namespace MELMENEX.pp.ProductData
 
                             // Converts the UTF-16 bytes of the .NET string to UTF-8. The result is
                             // the same as calling UTF8.GetBytes on the string.
-                            byte[] ucs2_BE = System.Text.Encoding.Unicode.GetBytes(sval);
+                            byte[] utf16 = System.Text.Encoding.Unicode.GetBytes(sval);
                             encoded =
                                 System.Text.Encoding.Convert(System.Text.Encoding.Unicode,
                                                              System.Text.Encoding.UTF8,
-                                                             ucs2_BE);
+                                                             utf16);
                         }
                         else if (param.Type == ParamType.Access_BCU_C_String)
                         {
