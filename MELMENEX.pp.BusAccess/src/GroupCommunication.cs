@@ -36,23 +36,23 @@ namespace MELMENEX.pp.BusAccess
 		void IGroupCommunication.SendGroupValueRead(int GroupAddress)
 		{
 			// All sends use system priority and the value 6, passed as the third argument.
-			gc.Read((object)GroupAddress, Priority.System, 6);
+			gc.Read(GroupAddress, Priority.System, 6);
 		}
 
 		void IGroupCommunication.SendGroupValueWrite(int GroupAddress, byte[] Data, bool ShortData)
 		{
-			gc.Write((object)GroupAddress, Priority.System, 6, ShortData, (object)Data);
+			gc.Write(GroupAddress, Priority.System, 6, ShortData, Data);
 		}
 
 		void IGroupCommunication.SendGroupValueResponse(int GroupAddress, byte[] Data, bool ShortData)
 		{
-			gc.SendReadResponse((object)GroupAddress, Priority.System, 6, ShortData, (object)Data);
+			gc.SendReadResponse(GroupAddress, Priority.System, 6, ShortData, Data);
 		}
 
 		byte[] IGroupCommunication.GroupValueReadSync(int GroupAddress, IOperationCallback Callback)
 		{
 			byte[] Data = null;
-			object obj = gc.ReadSync((object)GroupAddress, Priority.System, 6);
+			object obj = gc.ReadSync(GroupAddress, Priority.System, 6);
 			// A null result returns null rather than an empty array.
 			if (obj != null)
 				Data = (byte[])obj;

@@ -60,7 +60,7 @@ namespace MELMENEX.pp.BusAccess
                 byte[] buffer = connection.ReadMemory(MemoryType.Standard, 0x0117, 2, Callback);
                 // Example: bytes 0x11, 0x05 give 0x1105.
                 ushort PhysAddr = (ushort)((buffer[0] << 8) | buffer[1]);
-                return new int[] { (int)PhysAddr }; 
+                return new int[] { PhysAddr }; 
             }
             finally
             {
@@ -95,7 +95,7 @@ namespace MELMENEX.pp.BusAccess
                 // The domain address goes in the upper 16 bits and the physical address in the
                 // lower 16, e.g. 0x0001 and 0x1105 give 0x00011105; a domain address with bit 15
                 // set yields a negative int.
-                return new int[] { (int)((DomainAddr << 16) | PhysAddr) };
+                return new int[] { (DomainAddr << 16) | PhysAddr };
             }
             finally
             {
