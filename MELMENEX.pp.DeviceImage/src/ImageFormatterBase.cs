@@ -274,7 +274,7 @@ namespace MELMENEX.pp.DeviceImage
               // Prüfe und korrigiere Puffergröße
               if (nextAddr + afterSeg.AllocSize - mem.BaseAddr > reallocSize)
               {
-                reallocSize = (uint)ReallocCompiledData(mem, reallocSize, nextAddr + afterSeg.AllocSize - mem.BaseAddr);
+                reallocSize = ReallocCompiledData(mem, reallocSize, nextAddr + afterSeg.AllocSize - mem.BaseAddr);
               }
 
               // Fülle die Daten und die Maske

@@ -204,11 +204,11 @@ namespace MELMENEX.pp.DeviceImage
 
 			if (ctxt.AddressTable == null)
 			{
-				addrTabSeg.AllocData((uint)2);
+				addrTabSeg.AllocData(2);
 				addrTabSeg.Data[0] = 0;
 				addrTabSeg.Data[1] = 0;
 
-				addrSpeakerSeg.AllocData((uint)1);
+				addrSpeakerSeg.AllocData(1);
 				addrSpeakerSeg.Data[0] = 0;
 			}
 			else
@@ -262,7 +262,7 @@ namespace MELMENEX.pp.DeviceImage
 
 			if (ctxt.AssocTable == null)
 			{
-				assocTabSeg.AllocData((uint)2);
+				assocTabSeg.AllocData(2);
 				assocTabSeg.Data[0] = 0;
 				assocTabSeg.Data[1] = 0;
 			}
@@ -373,7 +373,7 @@ namespace MELMENEX.pp.DeviceImage
 
 			if (commObjTabSize == 0)
 			{
-				commObjTabFlashSeg.AllocData((uint)2);
+				commObjTabFlashSeg.AllocData(2);
 				commObjTabFlashSeg.Data[0] = 0;
 				commObjTabFlashSeg.Data[1] = 0;
 			}
@@ -407,7 +407,7 @@ namespace MELMENEX.pp.DeviceImage
 
 			if (funcTabSize == 0)
 			{
-				funcTabSeg.AllocData((uint)2);
+				funcTabSeg.AllocData(2);
 				funcTabSeg.Data[0] = 0;
 				funcTabSeg.Data[1] = 0;
 			}
