@@ -126,7 +126,7 @@ namespace MELMENEX.pp.BusAccess
 				busConn.Engine.Wait(Callback);
 			}
 			
-			// Progress is reported as step 0 of 2 before the write starts.
+			// Progress 0 is reported with status 2 (writing an address) before the write starts.
 			if (Callback != null)
 				Callback.OnProgress(0, 2);
 
