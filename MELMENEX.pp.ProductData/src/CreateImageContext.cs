@@ -25,7 +25,7 @@ namespace MELMENEX.pp.ProductData
             AssocTab = 7,   // Association table
             CommsTab = 8,   // Communication object table
 
-            // The names the image formatters (002) use. BCU1: the user RAM at 0xCE is Ram, the
+            // The names the image formatters (DeviceImage) use. BCU1: the user RAM at 0xCE is Ram, the
             // RAM at 0x270 HiRam, the EEPROM at 0x100 ApplCode (it holds the channel parameters,
             // see Application.FirstCommObjectChanged). BCU7: one resource per load object (the
             // application with its parameters, the PEI program, the address, association and
@@ -1391,11 +1391,11 @@ namespace MELMENEX.pp.ProductData
 
                             // Converts the UTF-16 bytes of the .NET string to UTF-8. The result is
                             // the same as calling UTF8.GetBytes on the string.
-                            byte[] ucs2_BE = System.Text.Encoding.Unicode.GetBytes(sval);
+                            byte[] utf16 = System.Text.Encoding.Unicode.GetBytes(sval);
                             encoded =
                                 System.Text.Encoding.Convert(System.Text.Encoding.Unicode,
                                                              System.Text.Encoding.UTF8,
-                                                             ucs2_BE);
+                                                             utf16);
                         }
                         else if (param.Type == ParamType.Access_BCU_C_String)
                         {
