@@ -221,9 +221,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
                     public static App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings9_Lichtszenenummer Create()
                     {
-                        App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings9_Lichtszenenummer settingssecenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings9_Lichtszenenummer();
-                        settingssecenenumber.Initialize(0xf04, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 9, 0, true, new Guid("88197AFC-9C1A-489B-97A0-EACE630F5586"));
-                        return settingssecenenumber;
+                        App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings9_Lichtszenenummer settingsscenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings9_Lichtszenenummer();
+                        settingsscenenumber.Initialize(0xf04, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 9, 0, true, new Guid("88197AFC-9C1A-489B-97A0-EACE630F5586"));
+                        return settingsscenenumber;
                     }
                 }
 
@@ -330,9 +330,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
                     public static App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings10_Lichtszenenummer Create()
                     {
-                        App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings10_Lichtszenenummer settingssecenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings10_Lichtszenenummer();
-                        settingssecenenumber.Initialize(0xf09, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 10, 0, true, new Guid("A93C220E-51A4-460F-8B8A-CF0A2863433B"));
-                        return settingssecenenumber;
+                        App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings10_Lichtszenenummer settingsscenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene20.Par_ActorSettings10_Lichtszenenummer();
+                        settingsscenenumber.Initialize(0xf09, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 10, 0, true, new Guid("A93C220E-51A4-460F-8B8A-CF0A2863433B"));
+                        return settingsscenenumber;
                     }
                 }
 
@@ -477,9 +477,9 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
                     public static App_LightSceneActor.Matrix_LightScene.Col_LightScene21.Par_ActorSettings1_Lichtszenenummer Create()
                     {
-                        App_LightSceneActor.Matrix_LightScene.Col_LightScene21.Par_ActorSettings1_Lichtszenenummer settingssecenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene21.Par_ActorSettings1_Lichtszenenummer();
-                        settingssecenenumber.Initialize(0xfac, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 1, 0, true, new Guid("25873EA4-BA32-4991-AD2A-8E8A2F7BE59D"));
-                        return settingssecenenumber;
+                        App_LightSceneActor.Matrix_LightScene.Col_LightScene21.Par_ActorSettings1_Lichtszenenummer settingsscenenumber = new App_LightSceneActor.Matrix_LightScene.Col_LightScene21.Par_ActorSettings1_Lichtszenenummer();
+                        settingsscenenumber.Initialize(0xfac, AddrAttribute.ALG_BA, 5, 0xffffffffffL, 0, 0xffffffffffL, ParamType.UINT8, ResourceFactory.RManager.GetString("Text_AktorVoreinstellung"), "Var_FloatValue_1_32", 1, 0, true, new Guid("25873EA4-BA32-4991-AD2A-8E8A2F7BE59D"));
+                        return settingsscenenumber;
                     }
                 }
 
