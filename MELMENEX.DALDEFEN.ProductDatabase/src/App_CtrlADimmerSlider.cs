@@ -76,14 +76,14 @@ namespace MELMENEX.DALDEFEN.ProductDatabase {
 			// address.
 			daldefenCommunicationObjectsBaseAddress++;
 			// Die Ausloese-Ereignisse werden eingetragen
-			uint application1 = ctxt.CreateStdFunctionTabEntry(stdParametersBaseAddress, 0x81, changeHint);
+			uint functionIndex = ctxt.CreateStdFunctionTabEntry(stdParametersBaseAddress, 0x81, changeHint);
 			// The two words sit two bytes apart: the channel number at the base, and the object
 			// address at base + 2.
 			ctxt.ApplyWordParameter(stdParametersBaseAddress, (ushort)channelData.ChannelNumber, true);
 			ctxt.ApplyWordParameter(stdParametersBaseAddress + 2, (ushort)daldefenCommunicationObjectsBaseAddress, true);
-			// This must follow the CreateStdFunctionTabEntry call, because application1 indexes
+			// This must follow the CreateStdFunctionTabEntry call, because functionIndex indexes
 			// the entry that call made.
-			ctxt.FunctionTable[application1].ObjectIndexParameterOffset = (int)switchingObjectIndex;
+			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = (int)switchingObjectIndex;
 		}
 
 		[Serializable]

@@ -66,44 +66,44 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// fill this channel's entry directly.
 			CreateImageData.ChannelData cd = data.Channels[channelNumber];
 			CreateImageContext.GetTotalParameterSize(ref cd.ParameterData);
-			uint temp1, temp2, temp3;
+			uint parameterOffset, objectIndex, functionIndex;
 
 			// 247 is one past the highest byte used by the parameters below: the flag byte at
 			// offset 246 is last, so 246 + 1 = 247. A parameter placed past 246 needs this size
 			// raised.
-			temp1 = ctxt.CreateStdParameters(
+			parameterOffset = ctxt.CreateStdParameters(
 				247,											// TotalSize
 				ref cd.ParameterData,
 				changeHint);
 			// The return value is taken as the number of communication objects created for this
 			// channel.
-			temp2 = ctxt.CreateDaldefenCommunicationObjects(
+			objectIndex = ctxt.CreateDaldefenCommunicationObjects(
 				ref cd.CommunicationObjectData,
 				ref data,										// application data
 				changeHint);									// change hint
 			// One more object is counted per channel for the virtual object, so three real objects
 			// give 4.
-			temp2 += 1; //Pro Kanal ein VirtualObjekt zusätzlich als 0xff
+			objectIndex += 1; //Pro Kanal ein VirtualObjekt zusätzlich als 0xff
 		   
-			// temp3 indexes the function table entry used at line 75. temp1 is passed so the entry
+			// functionIndex indexes the function table entry used at line 75. parameterOffset is passed so the entry
 			// refers to this channel's parameter block.
-			temp3 = ctxt.CreateStdFunctionTabEntry(
-				temp1,
+			functionIndex = ctxt.CreateStdFunctionTabEntry(
+				parameterOffset,
 				0x80,
 				changeHint);
 
 			// Bytes 0 and 1 of the block hold the channel number. The Parameter-only entries at
 			// offset 0 do not claim these bytes in the image.
-			ctxt.ApplyWordParameter(temp1, (ushort)cd.ChannelNumber, true);
+			ctxt.ApplyWordParameter(parameterOffset, (ushort)cd.ChannelNumber, true);
 			// Bytes 2 and 3 hold the object count including the virtual one. Line 75 relies on
 			// this offset staying 2.
-			ctxt.ApplyWordParameter(temp1+2, (ushort)temp2, true);
+			ctxt.ApplyWordParameter(parameterOffset+2, (ushort)objectIndex, true);
 			// It must stay equal to the offset written at line 74, or the object index points at
 			// the wrong word.
-			ctxt.FunctionTable[temp3].ObjectIndexParameterOffset = 2; //Zeigt auf Objektindex im ETS
+			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = 2; //Zeigt auf Objektindex im ETS
 			// Byte 5 is also the offset of Par_Anzeigetyp (mask 0x02), so this write shares that
 			// byte with the display-type bit.
-			ctxt.ApplyByteParameter(temp1+5, 16, 48);
+			ctxt.ApplyByteParameter(parameterOffset+5, 16, 48);
 		}	// function CompileImage
 
 		[Serializable]
