@@ -85,8 +85,8 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// give 4.
 			objectIndex += 1; //Pro Kanal ein VirtualObjekt zusätzlich als 0xff
 		   
-			// functionIndex indexes the function table entry used at line 75. parameterOffset is passed so the entry
-			// refers to this channel's parameter block.
+			// functionIndex indexes the function table entry whose ObjectIndexParameterOffset is set
+			// below. parameterOffset is passed so the entry refers to this channel's parameter block.
 			functionIndex = ctxt.CreateStdFunctionTabEntry(
 				parameterOffset,
 				0x80,
@@ -95,10 +95,10 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// Bytes 0 and 1 of the block hold the channel number. The Parameter-only entries at
 			// offset 0 do not claim these bytes in the image.
 			ctxt.ApplyWordParameter(parameterOffset, (ushort)cd.ChannelNumber, true);
-			// Bytes 2 and 3 hold the object count including the virtual one. Line 75 relies on
-			// this offset staying 2.
+			// Bytes 2 and 3 hold the object count including the virtual one. The
+			// ObjectIndexParameterOffset set below relies on this offset staying 2.
 			ctxt.ApplyWordParameter(parameterOffset+2, (ushort)objectIndex, true);
-			// It must stay equal to the offset written at line 74, or the object index points at
+			// It must stay equal to the offset written just above, or the object index points at
 			// the wrong word.
 			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = 2; //Zeigt auf Objektindex im ETS
 			// Byte 5 is also the offset of Par_Anzeigetyp (mask 0x02), so this write shares that
