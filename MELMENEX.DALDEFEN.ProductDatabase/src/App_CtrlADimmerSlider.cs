@@ -83,7 +83,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase {
 			ctxt.ApplyWordParameter(stdParametersBaseAddress + 2, (ushort)daldefenCommunicationObjectsBaseAddress, true);
 			// This must follow the CreateStdFunctionTabEntry call, because functionIndex indexes
 			// the entry that call made.
-			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = (int)switchingObjectIndex;
+			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = switchingObjectIndex;
 		}
 
 		[Serializable]

@@ -65,7 +65,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
 			// StdFunctionTable          
 			firstObjectIndex += 0x00000001;
-			uint imgFunctionTabEntry = ctxt.CreateStdFunctionTabEntry(imgAddrStdParameters, (byte) (0x80 + (byte) 1), changeHint);
+			uint imgFunctionTabEntry = ctxt.CreateStdFunctionTabEntry(imgAddrStdParameters, (byte) (0x80 + 1), changeHint);
 			// Word at offset 0 of the standard parameter block: the channel number.
 			ctxt.ApplyWordParameter(imgAddrStdParameters, (ushort)chData.ChannelNumber, true);
 			// Word at offset 2: the first object index. It must stay at the offset given by

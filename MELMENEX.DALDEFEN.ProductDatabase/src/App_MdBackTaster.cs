@@ -90,7 +90,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// The function-table entry is created only after the object offset has been bumped, so
 			// the entry and the word written at parameterOffset + 2 both see the extra object
 			// reserved for the function tab.
-			uint functionTabParameterStart = (uint)ctxt.CreateStdFunctionTabEntry( (ushort)parameterOffset, (byte)0x80, changeHint );			
+			uint functionTabParameterStart = ctxt.CreateStdFunctionTabEntry( (ushort)parameterOffset, (byte)0x80, changeHint );			
 
 			// The channel number occupies the first word of the channel's parameter block; the
 			// object index follows at offset 2.

@@ -100,7 +100,7 @@ public class App_MdSkriptVorTaster: Application
 		// Tells the function table that the word at stdParamBase+2 holds a communication object
 		// index. The offset must match the ApplyWordParameter call above; if either one moves, the
 		// entry points at the wrong word.
-		ctxt.FunctionTable[(int)funcTabIndex].ObjectIndexParameterOffset=2;
+		ctxt.FunctionTable[funcTabIndex].ObjectIndexParameterOffset=2;
 
 	}
 

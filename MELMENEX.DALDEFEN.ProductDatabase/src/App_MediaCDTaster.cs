@@ -81,7 +81,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			uint parametersSize = CreateImageContext.GetTotalParameterSize(ref channel.ParameterData);
 
 			// create DALDEFEN standard parameters, in-use flag, channel type, ...
-			uint parameterStartAddress = ctxt.CreateStdParameters((byte)218 /* Taster */, ref channel.ParameterData, changeHint);
+			uint parameterStartAddress = ctxt.CreateStdParameters(218 /* Taster */, ref channel.ParameterData, changeHint);
 
 			// create DALDEFEN communication objects, common for all applications
 			uint objectNumberToSetup = ctxt.CreateDaldefenCommunicationObjects(ref channel.CommunicationObjectData, ref data, changeHint);

@@ -87,7 +87,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 		// The standard parameter block is created only after the total parameter size has been set
 		// on the channel's parameter data. The returned address is the base for both word writes
 		// below and for the function table entry.
-		uint addrStdParameter = ctxt.CreateStdParameters(Convert.ToUInt32(0xDA), ref cd.ParameterData, changeHint);
+		uint addrStdParameter = ctxt.CreateStdParameters(0xDA, ref cd.ParameterData, changeHint);
 
 		// Communication objects are created before the function table entry and before the word
 		// writes, so comObjectIndexBase is known when the second word is written.
