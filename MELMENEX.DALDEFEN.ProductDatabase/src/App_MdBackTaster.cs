@@ -90,7 +90,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 			// The function-table entry is created only after the object offset has been bumped, so
 			// the entry and the word written at parameterOffset + 2 both see the extra object
 			// reserved for the function tab.
-			uint functionTabParameterStart = ctxt.CreateStdFunctionTabEntry( (ushort)parameterOffset, (byte)0x80, changeHint );			
+			uint functionIndex = ctxt.CreateStdFunctionTabEntry( (ushort)parameterOffset, (byte)0x80, changeHint );			
 
 			// The channel number occupies the first word of the channel's parameter block; the
 			// object index follows at offset 2.
@@ -101,7 +101,7 @@ namespace MELMENEX.DALDEFEN.ProductDatabase
 
 			// Tells the function table that the object index lives 2 bytes into this channel's
 			// parameter block, matching the word written just above.
-			ctxt.FunctionTable[functionTabParameterStart].ObjectIndexParameterOffset = 2;		
+			ctxt.FunctionTable[functionIndex].ObjectIndexParameterOffset = 2;		
 		}
 
 
