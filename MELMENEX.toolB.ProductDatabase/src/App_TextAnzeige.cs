@@ -20,8 +20,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         static public App_TextAnzeige Create(Channel channel)
         {
-            App_TextAnzeige app = new App_TextAnzeige(channel);
-            return app;
+            return new App_TextAnzeige(channel);
         }
 
         /// <summary>
@@ -61,8 +60,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         static public App_Rtr Create(Channel channel)
         {
-            App_Rtr app = new App_Rtr(channel);
-            return app;
+            return new App_Rtr(channel);
         }
 
         protected override ushort ConfigBlockOffset
