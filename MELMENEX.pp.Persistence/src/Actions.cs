@@ -264,7 +264,7 @@ namespace MELMENEX.pp.Persistence
 			else
 			{
 				// Existing actions are fetched by the GUID in column 0 through the factory.
-				retAction = TopObject.Factory.GetAction ((Collection)null, (Connection)null, reader.GetGuid(0));
+				retAction = TopObject.Factory.GetAction (null, null, reader.GetGuid(0));
 			}
 			SetParent (retAction);
 			return retAction;

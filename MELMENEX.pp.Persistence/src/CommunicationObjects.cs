@@ -117,7 +117,7 @@ namespace MELMENEX.pp.Persistence
         this.TopObject.Factory.SetCommunicationObject((CommunicationObject) communicationObject);
       }
       else
-        communicationObject = this.TopObject.Factory.GetCommunicationObject((Collection) null, (Connection) null, reader.GetGuid(0));
+        communicationObject = this.TopObject.Factory.GetCommunicationObject(null, null, reader.GetGuid(0));
       this.SetParent(communicationObject);
       return (IData) communicationObject;
     }

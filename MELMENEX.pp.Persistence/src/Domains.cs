@@ -49,7 +49,7 @@ namespace MELMENEX.pp.Persistence
                 ((PrjDatabase)TopObject).Factory.SetDomain((Domain)domain); 
             }
             else 
-                domain = TopObject.Factory.GetDomain((MELMENEX.pp.Persistence.Collection)null, (Connection)null, reader.GetGuid(0));
+                domain = TopObject.Factory.GetDomain(null, null, reader.GetGuid(0));
 
             SetParent(domain);
             return domain;

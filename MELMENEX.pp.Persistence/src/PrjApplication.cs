@@ -34,14 +34,14 @@ namespace MELMENEX.pp.Persistence
     protected PrjApplication(SerializationInfo info, StreamingContext context)
     {
       itemID    = (System.Guid)info.GetValue("itemID", typeof(System.Guid));
-      isDirty   = (bool)info.GetBoolean("isDirty");
-      isNew     = (bool)info.GetBoolean("isNew");
-      exists    = (bool)info.GetBoolean("exists");
-      isDeleted = (bool)info.GetBoolean("isDeleted");
-      bNew      = (bool)info.GetBoolean("bNew");
-      deleted   = (bool)info.GetBoolean("deleted");
+      isDirty   = info.GetBoolean("isDirty");
+      isNew     = info.GetBoolean("isNew");
+      exists    = info.GetBoolean("exists");
+      isDeleted = info.GetBoolean("isDeleted");
+      bNew      = info.GetBoolean("bNew");
+      deleted   = info.GetBoolean("deleted");
 
-      isCopyOf  = (bool)info.GetBoolean("isCopyOf");
+      isCopyOf  = info.GetBoolean("isCopyOf");
 
       plugIn    = info.GetBoolean("plugIn");
 
@@ -54,8 +54,8 @@ namespace MELMENEX.pp.Persistence
       // is ignored so the defaults (version 1, type read lazily) remain.
       try
       {
-        version = (int)info.GetInt32("version");
-        typeInitialized = (bool)info.GetBoolean("typeInitialized");
+        version = info.GetInt32("version");
+        typeInitialized = info.GetBoolean("typeInitialized");
         type = (AppType)info.GetValue("type", typeof(AppType));
       }
       catch (Exception)

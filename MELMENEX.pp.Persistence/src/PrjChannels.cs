@@ -255,7 +255,7 @@ namespace MELMENEX.pp.Persistence
 			if(!reader.IsDBNull((int)eQueryPrjChannel.Application))
 				((PrjApplication)prjChannel.PrjApplication).SetApplication((Application) ProductFactory.GetApplication(reader.GetString((int)eQueryPrjChannel.Application)));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.DisplayOrder))
-				prjChannel.DisplayOrder = (int)reader.GetInt32((int)eQueryPrjChannel.DisplayOrder);
+				prjChannel.DisplayOrder = reader.GetInt32((int)eQueryPrjChannel.DisplayOrder);
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()

@@ -224,61 +224,61 @@ namespace MELMENEX.pp.Persistence
 			IProject project = (IProject)data;
 			((Project)data).SetItemID(reader.GetGuid((int)eQueryProject.ItemID));
 			if(!reader.IsDBNull((int)eQueryProject.Settings))
-				project.Settings = (int)reader.GetInt32((int)eQueryProject.Settings);
+				project.Settings = reader.GetInt32((int)eQueryProject.Settings);
 			if(!reader.IsDBNull((int)eQueryProject.ControllerProject))
-				project.ControllerProject = (bool)reader.GetBoolean((int)eQueryProject.ControllerProject);
+				project.ControllerProject = reader.GetBoolean((int)eQueryProject.ControllerProject);
 			if(!reader.IsDBNull((int)eQueryProject.GroupAddressLevel))
-				project.GroupAddressLevel = (int)reader.GetInt32((int)eQueryProject.GroupAddressLevel);
+				project.GroupAddressLevel = reader.GetInt32((int)eQueryProject.GroupAddressLevel);
 			if(!reader.IsDBNull((int)eQueryProject.ProjectID))
-				project.ProjectID = (string)reader.GetString((int)eQueryProject.ProjectID);
+				project.ProjectID = reader.GetString((int)eQueryProject.ProjectID);
 			if(!reader.IsDBNull((int)eQueryProject.Name))
-				project.Name = (string)reader.GetString((int)eQueryProject.Name);
+				project.Name = reader.GetString((int)eQueryProject.Name);
 			if(!reader.IsDBNull((int)eQueryProject.Number))
-				project.Number = (int)reader.GetInt32((int)eQueryProject.Number);
+				project.Number = reader.GetInt32((int)eQueryProject.Number);
 			if(!reader.IsDBNull((int)eQueryProject.Customer))
-				project.Customer = (string)reader.GetString((int)eQueryProject.Customer);
+				project.Customer = reader.GetString((int)eQueryProject.Customer);
 			if(!reader.IsDBNull((int)eQueryProject.Contact))
-				project.Contact = (string)reader.GetString((int)eQueryProject.Contact);
+				project.Contact = reader.GetString((int)eQueryProject.Contact);
 			if(!reader.IsDBNull((int)eQueryProject.Street))
-				project.Street = (string)reader.GetString((int)eQueryProject.Street);
+				project.Street = reader.GetString((int)eQueryProject.Street);
 			if(!reader.IsDBNull((int)eQueryProject.City))
-				project.City = (string)reader.GetString((int)eQueryProject.City);
+				project.City = reader.GetString((int)eQueryProject.City);
 			if(!reader.IsDBNull((int)eQueryProject.Phone))
-				project.Phone = (string)reader.GetString((int)eQueryProject.Phone);
+				project.Phone = reader.GetString((int)eQueryProject.Phone);
 			if(!reader.IsDBNull((int)eQueryProject.Fax))
-				project.Fax = (string)reader.GetString((int)eQueryProject.Fax);
+				project.Fax = reader.GetString((int)eQueryProject.Fax);
 			if(!reader.IsDBNull((int)eQueryProject.Created))
 				project.Created = (DateTime)reader.GetDateTime((int)eQueryProject.Created);
 			if(!reader.IsDBNull((int)eQueryProject.Changed))
 				project.Changed = (DateTime)reader.GetDateTime((int)eQueryProject.Changed);
 			if(!reader.IsDBNull((int)eQueryProject.LanguageID))
-				project.LanguageID = (int)reader.GetInt32((int)eQueryProject.LanguageID);
+				project.LanguageID = reader.GetInt32((int)eQueryProject.LanguageID);
 			if(!reader.IsDBNull((int)eQueryProject.Password))
-				project.Password = (string)reader.GetString((int)eQueryProject.Password);
+				project.Password = reader.GetString((int)eQueryProject.Password);
 			if(!reader.IsDBNull((int)eQueryProject.Manufacturer))
-				project.Manufacturer = (int)reader.GetInt32((int)eQueryProject.Manufacturer);
+				project.Manufacturer = reader.GetInt32((int)eQueryProject.Manufacturer);
 			if(!reader.IsDBNull((int)eQueryProject.ProductDatabaseName))
-				project.ProductDatabaseName = (string)reader.GetString((int)eQueryProject.ProductDatabaseName);
+				project.ProductDatabaseName = reader.GetString((int)eQueryProject.ProductDatabaseName);
 			if(!reader.IsDBNull((int)eQueryProject.ProductDatabasePath))
-				project.ProductDatabasePath = (string)reader.GetString((int)eQueryProject.ProductDatabasePath);
+				project.ProductDatabasePath = reader.GetString((int)eQueryProject.ProductDatabasePath);
 			if(!reader.IsDBNull((int)eQueryProject.ProductDatabaseVersion))
-				project.ProductDatabaseVersion = (string)reader.GetString((int)eQueryProject.ProductDatabaseVersion);
+				project.ProductDatabaseVersion = reader.GetString((int)eQueryProject.ProductDatabaseVersion);
 			if(!reader.IsDBNull((int)eQueryProject.ProductDatabaseCode))
-				project.ProductDatabaseCode = (int)reader.GetInt32((int)eQueryProject.ProductDatabaseCode);
+				project.ProductDatabaseCode = reader.GetInt32((int)eQueryProject.ProductDatabaseCode);
 			if(!reader.IsDBNull((int)eQueryProject.VendorName))
-				project.VendorName = (string)reader.GetString((int)eQueryProject.VendorName);
+				project.VendorName = reader.GetString((int)eQueryProject.VendorName);
 			if(!reader.IsDBNull((int)eQueryProject.VendorStreet))
-				project.VendorStreet = (string)reader.GetString((int)eQueryProject.VendorStreet);
+				project.VendorStreet = reader.GetString((int)eQueryProject.VendorStreet);
 			if(!reader.IsDBNull((int)eQueryProject.VendorCity))
-				project.VendorCity = (string)reader.GetString((int)eQueryProject.VendorCity);
+				project.VendorCity = reader.GetString((int)eQueryProject.VendorCity);
 			if(!reader.IsDBNull((int)eQueryProject.VendorPhone))
-				project.VendorPhone = (string)reader.GetString((int)eQueryProject.VendorPhone);
+				project.VendorPhone = reader.GetString((int)eQueryProject.VendorPhone);
 			if(!reader.IsDBNull((int)eQueryProject.VendorFax))
-				project.VendorFax = (string)reader.GetString((int)eQueryProject.VendorFax);
+				project.VendorFax = reader.GetString((int)eQueryProject.VendorFax);
 			if(!reader.IsDBNull((int)eQueryProject.SortDevices))
-				project.SortDevices = (int)reader.GetInt32((int)eQueryProject.SortDevices);
+				project.SortDevices = reader.GetInt32((int)eQueryProject.SortDevices);
 			if(!reader.IsDBNull((int)eQueryProject.SortActions))
-				project.SortActions = (int)reader.GetInt32((int)eQueryProject.SortActions);
+				project.SortActions = reader.GetInt32((int)eQueryProject.SortActions);
 		}
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()

@@ -84,8 +84,8 @@ namespace MELMENEX.pp.Persistence
 			else
 			{
 				room = TopObject.Factory.GetRoom(
-					(Collection)null,
-					(Connection)null,
+					null,
+					null,
 					reader.GetGuid(0));
 			}
 

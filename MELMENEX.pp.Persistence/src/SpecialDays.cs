@@ -128,7 +128,7 @@ namespace MELMENEX.pp.Persistence
         this.TopObject.Factory.SetSpecialDay((SpecialDay) specialDay);
       }
       else
-        specialDay = this.TopObject.Factory.GetSpecialDay((Collection) null, (Connection) null, reader.GetGuid(0));
+        specialDay = this.TopObject.Factory.GetSpecialDay(null, null, reader.GetGuid(0));
       this.SetParent(specialDay);
       return (IData) specialDay;
     }
