@@ -309,9 +309,9 @@ namespace MELMENEX.pp.Persistence
 				// addresses. This loop checks it against every action and asks again until no
 				// action uses it.
 				newAddress = FindNextFreeAddress(32767);
-				foreach (IAction acton in GetCollection())
+				foreach (IAction existing in GetCollection())
 				{
-					if (acton.GroupAddress == newAddress)
+					if (existing.GroupAddress == newAddress)
 					{
 						retValue = true;
 						break;
@@ -338,15 +338,15 @@ namespace MELMENEX.pp.Persistence
 			bool retValue = false;
 			do{
 				newAddress = FindNextFreeAddress(32767);
-				foreach (IAction acton in GetCollection())
+				foreach (IAction existing in GetCollection())
 				{
 					// If the given action is the only one in the collection, the first candidate
 					// is returned without checking.
-					if (acton.ItemID == action.ItemID && GetCollection().Count == 1)
+					if (existing.ItemID == action.ItemID && GetCollection().Count == 1)
 						return newAddress;
-					if(!(acton.ItemID == action.ItemID))
+					if(!(existing.ItemID == action.ItemID))
 					{
-						if (acton.GroupAddress == newAddress)
+						if (existing.GroupAddress == newAddress)
 						{
 							retValue = true;
 							break;
@@ -418,10 +418,10 @@ namespace MELMENEX.pp.Persistence
 		{
 			try
 			{
-				int Adrmax = 32766;
+				int maxAddress = 32766;
 				// Allowed addresses are 1 to 32766. Out-of-range values and addresses already held
 				// by an action in this collection give false.
-				if (groupAddress < 1 || groupAddress > Adrmax)
+				if (groupAddress < 1 || groupAddress > maxAddress)
 					return false;
 				else
 				{

@@ -524,19 +524,19 @@ namespace MELMENEX.pp.Persistence
             Type t = ((Data)data).GetInterface();
             Type tNew = ((Data)newData).GetInterface();
 
-            PropertyInfo[] pi = t.GetProperties();
+            PropertyInfo[] properties = t.GetProperties();
 
-            foreach (PropertyInfo pi1 in pi)
+            foreach (PropertyInfo property in properties)
             {
-                string newString = pi1.Name;
-                object o = pi1.GetValue(data, null);
+                string propertyName = property.Name;
+                object o = property.GetValue(data, null);
                 // The value is read once here only to test whether it is a collection.
-                if (!(o is Collection) && !newString.Equals("IsDirty") && !newString.Equals("IsNew") && !newString.Equals("ItemID")
-                    && pi1.CanWrite)
+                if (!(o is Collection) && !propertyName.Equals("IsDirty") && !propertyName.Equals("IsNew") && !propertyName.Equals("ItemID")
+                    && property.CanWrite)
                 {
                     // Setters run on newData; a property that exists on the source interface but
                     // not on the new one's implementation throws here.
-                    pi1.SetValue(newData, t.GetProperty(newString).GetValue(data, null), null);
+                    property.SetValue(newData, t.GetProperty(propertyName).GetValue(data, null), null);
                 }
             }
 
@@ -927,29 +927,29 @@ namespace MELMENEX.pp.Persistence
             {
                 throw new ArgumentOutOfRangeException("index", index, "No element on this index.");
             }
-            bool canceld;
+            bool canceled;
 
             // Plug-in parents ask the client for cancel; others delete without asking.
             if (Parent != null && ((Data)Parent).PlugIn)
             {
-                DeleteData(index, out canceld, true);
+                DeleteData(index, out canceled, true);
             }
             else
             {
-                DeleteData(index, out canceld, false);
+                DeleteData(index, out canceled, false);
             }
             // Marked changed even when the deletion was cancelled.
             TopObject.SetChangedSinceLastSave(true);
         }
 
-        internal void DeleteInternal(int index, out bool canceld, bool informClient)
+        internal void DeleteInternal(int index, out bool canceled, bool informClient)
         {
             if (index >= ar.Count)
             {
                 throw new ArgumentOutOfRangeException("index", index, "No element on this index.");
             }
 
-            DeleteData(index, out canceld, informClient);
+            DeleteData(index, out canceled, informClient);
         }
 
         /// <summary>
@@ -984,12 +984,12 @@ namespace MELMENEX.pp.Persistence
         /// announced; new items with informClient are removed from the list and then announced;
         /// other new items are removed silently. Stored items are not removed from the list here.
         /// </summary>
-        protected internal virtual void DeleteData(int index, out bool canceld, bool informClient)
+        protected internal virtual void DeleteData(int index, out bool canceled, bool informClient)
         {
             IData data = (IData)ar[index];
             SqlConnection cnx = null;
             SqlDataReader reader = null;
-            canceld = false;
+            canceled = false;
             try
             {
                 if (!data.IsNew)
@@ -1003,8 +1003,8 @@ namespace MELMENEX.pp.Persistence
                     {
                         // The client is asked before anything is deleted; cancelling leaves the
                         // database unchanged.
-                        canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                        if (canceld)
+                        canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                        if (canceled)
                         {
                             return;
                         }
@@ -1033,9 +1033,9 @@ namespace MELMENEX.pp.Persistence
                     }
                     // The event result is inverted here, unlike the ClientCancelEvent results; a
                     // false answer stops before the dependent rows are announced.
-                    canceld = !GetEvent().OnChangedEv(this, ch);
+                    canceled = !GetEvent().OnChangedEv(this, ch);
 
-                    if (canceld) return;
+                    if (canceled) return;
 
                     // The deleted item itself is skipped; each other row gets its own events,
                     // reusing the same ChangeDescription with the id and type name replaced.
@@ -1049,26 +1049,26 @@ namespace MELMENEX.pp.Persistence
                             {
                                 case "Domain":
                                     ch.Object.TypeName = "Domain";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.DomainEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Room":
                                     ch.Object.TypeName = "Room";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.RoomEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Controller":
                                     ch.Object.TypeName = "Controller";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.ControllerEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Device":
                                     ch.Object.TypeName = "Device";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     IDevice dev = TopObject.Factory.GetDevice(g);
                                     // A device no longer known to the factory is skipped without
                                     // raising DeviceEvent.
@@ -1078,32 +1078,32 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "PrjChannel":
                                     ch.Object.TypeName = "PrjChannel";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.ChannelEvent.OnChangedEv(this, ch);
                                     break;
                                 case "PrjParameter":
                                     ch.Object.TypeName = "PrjParameter";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.ParameterEvent.OnChangedEv(this, ch);
                                     break;
                                 case "CommunicationObject":
                                     ch.Object.TypeName = "CommunicationObject";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.ComObjEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Association":
                                     ch.Object.TypeName = "Association";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.AssociationEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Action":
                                     ch.Object.TypeName = "Action";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     IAction action = TopObject.Factory.GetAction(g);
                                     if (action == null) break;
                                     ch.SecondItemID = action.Function.ItemID;
@@ -1111,14 +1111,14 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "Function":
                                     ch.Object.TypeName = "Function";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.FunctionEvent.OnChangedEv(this, ch);
                                     break;
                                 case "TimeEvent":
                                     ch.Object.TypeName = "TimeEvent";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.TimeEventEvent.OnChangedEv(this, ch);
                                     break;
                                 // Scenes are the only type announced without first asking the
@@ -1129,20 +1129,20 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "SceneCommand":
                                     ch.Object.TypeName = "SceneCommand";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.SceneCommandEvent.OnChangedEv(this, ch);
                                     break;
                                 case "SpecialDayName":
                                     ch.Object.TypeName = "SpecialDayName";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.SpecialDayNameEvent.OnChangedEv(this, ch);
                                     break;
                                 case "SpecialDay":
                                     ch.Object.TypeName = "SpecialDay";
-                                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceld) return;
+                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                                    if (canceled) return;
                                     ProductFactory.SpecialDayEvent.OnChangedEv(this, ch);
                                     break;
                                 default:
@@ -1165,8 +1165,8 @@ namespace MELMENEX.pp.Persistence
                     ch.eChangeType = ChangeDescription.ChangeType.DELETE;
 
 
-                    canceld = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                    if (canceld)
+                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
+                    if (canceled)
                     {
                         ar.Insert(index, data);
                         return;

@@ -348,7 +348,7 @@ namespace MELMENEX.pp.Persistence
       }
     }
 
-    internal void SetAssociationsTuNull() => this.associations = null;
+    internal void SetAssociationsToNull() => this.associations = null;
 
     /// <summary>
     /// Unlike the lazy getter, this reloads every time, but does nothing for plug in objects.

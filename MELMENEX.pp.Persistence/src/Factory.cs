@@ -536,7 +536,7 @@ namespace MELMENEX.pp.Persistence{
 			// rebuilt.
 			foreach(IPrjChannel cl in GetClone.PrjChannels)
 				foreach(ICommunicationObject co in cl.PrjApplication.CommunicationObjects)
-					((CommunicationObject)co).SetAssociationsTuNull();
+					((CommunicationObject)co).SetAssociationsToNull();
 
 			foreach(IPrjChannel channel in GetClone.PrjChannels)
 			{

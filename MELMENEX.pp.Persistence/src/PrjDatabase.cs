@@ -706,10 +706,10 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			// Version stimmen von den Dll und Projektdatenbank überein
 			settingVersionActual = ((Settings)((IPrjDatabase)this).Settings).Item(SettingType.DBVersionActual.ToString());
 			versionActual = settingVersionActual.Value;
-			char[] seperator = new char[1]{'.'};
+			char[] separator = new char[1]{'.'};
 			// The stored version must have at least three dot-separated integer parts. Otherwise
 			// the indexing or int.Parse throws and Open fails.
-			ver = versionActual.Split(seperator);
+			ver = versionActual.Split(separator);
 			versionMajor = int.Parse(ver[0]);
 			versionMinor = int.Parse(ver[1]);
 			versionBuild = int.Parse(ver[2]);
@@ -887,38 +887,38 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			throw e;
 		}
 	}
-	private string Update(int maior, int minor, int build, ref int retValue)
+	private string Update(int major, int minor, int build, ref int retValue)
 	{
-		char[] seperator = new char[1]{'.'};
+		char[] separator = new char[1]{'.'};
 		string verStr = "";
 		string[] ver;
 		// Status 1.0.286 (PPVersion 1.0 RC4)
 		// the database version is 1.0.286
-		if (maior < 1 && minor == 0 && build == 286)
+		if (major < 1 && minor == 0 && build == 286)
 		{
 			verStr = this.UpdateProjectDB_1_0_286();
-			ver = verStr.Split(seperator);
-			maior = int.Parse(ver[0]);
+			ver = verStr.Split(separator);
+			major = int.Parse(ver[0]);
 			minor = int.Parse(ver[1]);
 			build = int.Parse(ver[2]);
 		}
 		// The checks run in sequence and each parses the version returned by the step before it. A
 		// single call can therefore chain 0.0.286 to 1.0.286, then 1.1.286, 1.1.350 and 1.2.365.
 		// If a step returns its input unchanged, the later checks see the old numbers.
-		if (maior == 1 && minor < 1 &&  build == 286)
+		if (major == 1 && minor < 1 &&  build == 286)
 		{
 			verStr = this.UpdateProjectDB_1_1_286(ref retValue, verStr);
-			ver = verStr.Split(seperator);
-			maior = int.Parse(ver[0]);
+			ver = verStr.Split(separator);
+			major = int.Parse(ver[0]);
 			minor = int.Parse(ver[1]);
 			build = int.Parse(ver[2]);
 		}
 
-		if (maior == 1 && minor == 1 && build < 350)
+		if (major == 1 && minor == 1 && build < 350)
 		{
 			verStr = this.UpdateProjectDB_1_1_350(ref retValue, verStr);
-			ver = verStr.Split(seperator);
-			maior = int.Parse(ver[0]);
+			ver = verStr.Split(separator);
+			major = int.Parse(ver[0]);
 			minor = int.Parse(ver[1]);
 			build = int.Parse(ver[2]);
 		}
@@ -927,16 +927,16 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 		// earlier steps returned an unchanged version. Because build must be below 365, a 1.1.365
 		// or later database is skipped. For example, 1.1.350 runs PopSnapshot.sql and becomes
 		// 1.2.365.
-		if (maior == 1 && minor < 2 && build < 365)
+		if (major == 1 && minor < 2 && build < 365)
 		{
 			verStr = this.UpdateProjectDB_1_2_365(ref retValue, verStr);
-			ver = verStr.Split(seperator);
-			maior = int.Parse(ver[0]);
+			ver = verStr.Split(separator);
+			major = int.Parse(ver[0]);
 			minor = int.Parse(ver[1]);
 			build = int.Parse(ver[2]);
 		}
 		// The result is rebuilt from integers, so a stored "01.1.286" comes back as "1.1.286".
-		return maior + "." + minor + "." + build;
+		return major + "." + minor + "." + build;
 	}
 
 	private string UpdateProjectDB_1_0_286()
@@ -1298,13 +1298,13 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 			sOSVer = OSVer.ToString ();
 			PlatformID platform = OSVer.Platform;
 
-			long lengthW2K;
-			lengthW2K = System.Environment.WorkingSet;
+			long workingSet;
+			workingSet = System.Environment.WorkingSet;
 
 			// When WorkingSet reads 0, the service is driven through scm.exe from the SQL Server
 			// Binn folder, and its exit code is returned. Otherwise the service controller path
 			// below is used, and it always returns 0.
-			if (lengthW2K == 0)
+			if (workingSet == 0)
 			{
 				string arguments;
 				string startPath = sServerPath + @"\Binn" + @"\scm.exe";

@@ -143,11 +143,11 @@ namespace MELMENEX.pp.Persistence
                         int buildAsm = assembly.GetName().Version.Build;
 
                         char[] separator = {'.'};
-                        string[] prj_pd_version = this.ProductDatabaseVersion.Split(separator);
-                        int majorPrjDatabase    = int.Parse(prj_pd_version[0]);
-                        int minorPrjDatabase    = int.Parse(prj_pd_version[1]);
-                        int revisionPrjDatabase = int.Parse(prj_pd_version[2]);
-                        int buildPrjDatabase    = int.Parse(prj_pd_version[3]);
+                        string[] prjDatabaseVersion = this.ProductDatabaseVersion.Split(separator);
+                        int majorPrjDatabase    = int.Parse(prjDatabaseVersion[0]);
+                        int minorPrjDatabase    = int.Parse(prjDatabaseVersion[1]);
+                        int revisionPrjDatabase = int.Parse(prjDatabaseVersion[2]);
+                        int buildPrjDatabase    = int.Parse(prjDatabaseVersion[3]);
 
                         FileVersionInfo productInfo = FileVersionInfo.GetVersionInfo(ProductDatabasePath);
 
