@@ -172,8 +172,7 @@ namespace MELMENEX.pp.Persistence
 
 		protected override IData CreateData()
 		{
-			Controller controller = new Controller();
-			return controller;
+			return new Controller();
 		}
 
 		protected override string TableName

@@ -1431,8 +1431,7 @@ namespace MELMENEX.pp.Persistence
     /// </summary>
     public static object PrepareCreateImageContext()
     {
-      ProductData.CreateImageContext context = new ProductData.CreateImageContext();
-      return context;
+      return new ProductData.CreateImageContext();
     }
 
 

@@ -707,9 +707,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Domain GetDomain(Guid itemID) 
 		{
-			Domain obj = (Domain)domains[itemID];
-
-			return obj;
+			return (Domain)domains[itemID];
 		}
 
 		/// <summary>
@@ -766,9 +764,7 @@ namespace MELMENEX.pp.Persistence{
 
 		internal Project GetProject(Guid itemID) 
 		{
-			Project obj = (Project)projects[itemID];
-
-			return obj;
+			return (Project)projects[itemID];
 		}
 
 		public Project GetProject(Collection coll, Connection cn, Guid itemID) 
@@ -818,9 +814,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Room GetRoom(Guid itemID) 
 		{
-			Room obj = (Room)rooms[itemID];
-
-			return obj;
+			return (Room)rooms[itemID];
 		}
 
 		public Room GetRoom(Collection coll, Connection cn, Guid itemID) 
@@ -868,9 +862,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Device GetDevice(Guid itemID) 
 		{
-			Device obj = (Device)devices[itemID];
-
-			return obj;
+			return (Device)devices[itemID];
 		}
 
 		public Device GetDevice(Collection coll, Connection cn, Guid itemID) 
@@ -938,8 +930,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public PrjChannel GetPrjChannel(Guid itemID)
 		{
-			PrjChannel obj = (PrjChannel)channels[itemID];
-			return obj;
+			return (PrjChannel)channels[itemID];
 		}
 
 		public PrjChannel GetPrjChannel(Collection coll, Connection cn, Guid itemID)
@@ -1055,8 +1046,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public PrjParameter GetPrjParameter(Guid itemID) 
 		{
-			PrjParameter obj = (PrjParameter)parameters[itemID];
-			return obj;
+			return (PrjParameter)parameters[itemID];
 		}
 
 		public PrjParameter GetPrjParameter(Collection coll, Connection cn, Guid itemID) 
@@ -1104,8 +1094,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public CommunicationObject GetCommunicationObject(Guid itemID) 
 		{
-			CommunicationObject obj = (CommunicationObject)prjObjects[itemID];
-			return obj;
+			return (CommunicationObject)prjObjects[itemID];
 		}
 
 		public CommunicationObject GetCommunicationObject(Collection coll, Connection cn, Guid itemID) 
@@ -1154,9 +1143,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Function GetFunction(Guid itemID) 
 		{
-			Function obj = (Function)functions[itemID];
-
-			return obj;
+			return (Function)functions[itemID];
 		}
 
 		public Function GetFunction(Collection coll, Connection cn, Guid itemID) 
@@ -1211,8 +1198,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Association GetAssociation(Guid itemID) 
 		{
-			Association obj = (Association)associations[itemID];
-			return obj;
+			return (Association)associations[itemID];
 		}
 
 		public Association GetAssociation(Collection coll, Connection cn, Guid itemID) 
@@ -1260,8 +1246,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Action GetAction(Guid itemID) 
 		{
-			Action obj = (Action)actions[itemID];
-			return obj;
+			return (Action)actions[itemID];
 		}
 
 		internal Action GetAction(Collection coll, Connection cn, Guid itemID) 
@@ -1309,9 +1294,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Controller GetController(Guid itemID) 
 		{
-			Controller obj = (Controller)controllers[itemID];
-
-			return obj;
+			return (Controller)controllers[itemID];
 		}
 
 		public Controller GetController(Collection coll, Connection cn, Guid itemID) 
@@ -1359,9 +1342,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Scene GetScene(Guid itemID) 
 		{
-			Scene obj = (Scene)scenes[itemID];
-
-			return obj;
+			return (Scene)scenes[itemID];
 		}
 
 		public Scene GetScene(Collection coll, Connection cn, Guid itemID) 
@@ -1409,9 +1390,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public SceneCommand GetSceneCommand(Guid itemID) 
 		{
-			SceneCommand obj = (SceneCommand)sceneCommands[itemID];
-
-			return obj;
+			return (SceneCommand)sceneCommands[itemID];
 		}
 
 		public SceneCommand GetSceneCommand(Collection coll, Connection cn, Guid itemID) 
@@ -1459,8 +1438,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public Setting GetSetting(Guid itemID) 
 		{
-			Setting obj = (Setting)settings[itemID];
-			return obj;
+			return (Setting)settings[itemID];
 		}
 
 		/// <summary>
@@ -1503,8 +1481,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public TimeEvent GetTimeEvent(Guid itemID) 
 		{
-			TimeEvent obj = (TimeEvent)timeEvents[itemID];
-			return obj;
+			return (TimeEvent)timeEvents[itemID];
 		}
 
 		public TimeEvent GetTimeEvent(Collection coll, Connection cn, Guid itemID) 
@@ -1552,8 +1529,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public SpecialDayName GetSpecialDayName(Guid itemID) 
 		{
-			SpecialDayName obj = (SpecialDayName)specialDayNames[itemID];
-			return obj;
+			return (SpecialDayName)specialDayNames[itemID];
 		}
 
 		public SpecialDayName GetSpecialDayName(Collection coll, Connection cn, Guid itemID) 
@@ -1601,9 +1577,7 @@ namespace MELMENEX.pp.Persistence{
 
 		public SpecialDay GetSpecialDay(Guid itemID) 
 		{
-			SpecialDay obj = (SpecialDay)specialDays[itemID];
-
-			return obj;
+			return (SpecialDay)specialDays[itemID];
 		}
 
 		public SpecialDay GetSpecialDay(Collection coll, Connection cn, Guid itemID) 

@@ -1325,8 +1325,7 @@ public class PrjDatabase: Data, IPrjDatabase, ISerializable
 				{
 					Thread.Sleep(1000);
 				}
-				int retValue = startProcess.ExitCode;
-				return retValue;
+				return startProcess.ExitCode;
 			}
 			else
 			{

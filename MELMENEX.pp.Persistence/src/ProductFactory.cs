@@ -771,8 +771,7 @@ namespace MELMENEX.pp.Persistence
             if(typeName == null || typeName.Equals(""))
                 throw new ArgumentNullException("The name of Parameter is empty or null");
 
-            Parameter parameter = (Parameter)GetObject(typeName,false);
-            return parameter;
+            return (Parameter)GetObject(typeName,false);
         }
 
         /// <summary>
@@ -797,8 +796,7 @@ namespace MELMENEX.pp.Persistence
             if(typeName == null || typeName.Equals(""))
                 throw new ArgumentNullException("The name of Product is empty or null");
 
-            Product product = (Product)GetObject(typeName,false);
-            return product;
+            return (Product)GetObject(typeName,false);
         }
 
         /// <summary>
@@ -812,8 +810,7 @@ namespace MELMENEX.pp.Persistence
             if(typeName == null || typeName.Equals(""))
                 throw new ArgumentNullException("The name of Channel is empty or null");
 
-            Channel channel = (Channel)GetObject(typeName,isFillFromPrjDatabase);
-            return channel;
+            return (Channel)GetObject(typeName,isFillFromPrjDatabase);
         }
 
         public Application GetApplication(string typeName)
@@ -821,8 +818,7 @@ namespace MELMENEX.pp.Persistence
             if(typeName == null || typeName.Equals(""))
                 throw new ArgumentNullException("The name of Application is empty or null");
 
-            Application application = (Application)GetObject(typeName,false);
-            return application;
+            return (Application)GetObject(typeName,false);
         }
 
         public ProdObject GetProdObject(string typeName, bool isFillFromPrjDatabase)
@@ -830,8 +826,7 @@ namespace MELMENEX.pp.Persistence
             if(typeName == null || typeName.Equals(""))
                 throw new ArgumentNullException("The name of Product Object is empty or null");
             
-            ProdObject prodObject = (ProdObject)GetObject(typeName,isFillFromPrjDatabase);
-            return prodObject;
+            return (ProdObject)GetObject(typeName,isFillFromPrjDatabase);
         }
 
         public Variable GetVariable( string typeName)

@@ -251,9 +251,7 @@ namespace MELMENEX.pp.Persistence
 
     ISpecialDayName ISpecialDayNames.Item([System.Runtime.InteropServices.In] int index)
     {
-      ISpecialDayName specialDayName = (ISpecialDayName)Item(index);
-
-      return specialDayName;
+      return (ISpecialDayName)Item(index);
     }
 
     void ISpecialDayNames.AddNew(out ISpecialDayName specialDayName, out int index)
