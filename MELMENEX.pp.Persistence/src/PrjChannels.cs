@@ -232,15 +232,15 @@ namespace MELMENEX.pp.Persistence
 			IPrjChannel prjChannel = (IPrjChannel)data;
 			((PrjChannel)data).SetItemID(reader.GetGuid((int)eQueryPrjChannel.ItemID));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.Device))
-				((PrjChannel)prjChannel).SetDevice((Device) TopObject.Factory.GetDevice(this, cn,
+				((PrjChannel)prjChannel).SetDevice(TopObject.Factory.GetDevice(this, cn,
 					reader.GetGuid((int)eQueryPrjChannel.Device)));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.PrjChannel))
-				((PrjChannel)prjChannel).ParentPrjChannel = (PrjChannel)(TopObject.Factory.GetPrjChannel(this, cn,
-					reader.GetGuid((int)eQueryPrjChannel.PrjChannel)));
+				((PrjChannel)prjChannel).ParentPrjChannel = TopObject.Factory.GetPrjChannel(this, cn,
+					reader.GetGuid((int)eQueryPrjChannel.PrjChannel));
 			// The application link is created under a new Guid whenever the column is non-NULL;
 			// the stored ItemID is not used for this.
 			if(!reader.IsDBNull((int)eQueryPrjChannel.PrjApplication))
-				((PrjChannel)prjChannel).SetPrjApplication((PrjApplication) TopObject.Factory.GetPrjApplication(Guid.NewGuid()));
+				((PrjChannel)prjChannel).SetPrjApplication(TopObject.Factory.GetPrjApplication(Guid.NewGuid()));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.ChannelTextItem))
 				((PrjChannel)prjChannel).SetChannelTextItem(reader.GetString((int)eQueryPrjChannel.ChannelTextItem));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.DChannelTextItem))
@@ -248,12 +248,12 @@ namespace MELMENEX.pp.Persistence
 			if(!reader.IsDBNull((int)eQueryPrjChannel.ApplicationTextItem))
 				((PrjChannel)prjChannel).SetApplicationTextItem(reader.GetString((int)eQueryPrjChannel.ApplicationTextItem));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.Channel))
-				((PrjChannel)prjChannel).SetChannel((Channel) ProductFactory.GetChannel(reader.GetString((int)eQueryPrjChannel.Channel),
+				((PrjChannel)prjChannel).SetChannel(ProductFactory.GetChannel(reader.GetString((int)eQueryPrjChannel.Channel),
 					true));
 			// Assumes PrjApplication was set above; a non-NULL Application column with a NULL
 			// PrjApplication column fails here.
 			if(!reader.IsDBNull((int)eQueryPrjChannel.Application))
-				((PrjApplication)prjChannel.PrjApplication).SetApplication((Application) ProductFactory.GetApplication(reader.GetString((int)eQueryPrjChannel.Application)));
+				((PrjApplication)prjChannel.PrjApplication).SetApplication(ProductFactory.GetApplication(reader.GetString((int)eQueryPrjChannel.Application)));
 			if(!reader.IsDBNull((int)eQueryPrjChannel.DisplayOrder))
 				prjChannel.DisplayOrder = reader.GetInt32((int)eQueryPrjChannel.DisplayOrder);
 		}
