@@ -5,7 +5,7 @@ using MELMENEX.pp.PDBEnums;
 
 namespace MELMENEX.pp.BLogic
 {
-	// The interfaces that follow IDescription (BLogicInterfaces.cs) and IScenes (object.cs), with
+	// The interfaces that follow IDescription (BLogicInterfaces.cs) and IScenes (DeviceToSceneInterfaces.cs), with
 	// the members their implementations and callers use.
 
 	/// <summary>
