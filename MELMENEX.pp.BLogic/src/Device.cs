@@ -1235,15 +1235,15 @@ namespace MELMENEX.pp.BLogic
 
         IChannel IDevice.GetChannelWithName(string name)
         {
-            foreach (IChannel IChan in ((IDevice)this).Channels)
+            foreach (IChannel channel in ((IDevice)this).Channels)
             {
-                string str1 = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)IChan).PersChannel).TypeName;
-                string str2 = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)IChan).PersChannel).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)channel).PersChannel).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)channel).PersChannel).TopParentTypeName;
 
-                string str3 = str1.Substring((str2.Length + 1));
-                if (str3.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IChan;
+                    return channel;
                 }
             }
 
@@ -1255,12 +1255,12 @@ namespace MELMENEX.pp.BLogic
 
         IApplication IDevice.GetApplicationFromChannel(string name, IChannel channel)
         {
-            string str1;
+            string typeName;
             for (int i = 0; i < channel.Applications.Count; i++)
             {
                 IPDApplication pdAppl = ((IChannel)channel).Applications.Item(i);
-                str1 = ((PDApplication)pdAppl).Application.TypeNameApplication;
-                if (str1.Equals(name))
+                typeName = ((PDApplication)pdAppl).Application.TypeNameApplication;
+                if (typeName.Equals(name))
                 {
                     channel.SetApplication(pdAppl);
                     return channel.Application;
@@ -1276,15 +1276,15 @@ namespace MELMENEX.pp.BLogic
         ICommunicationObject IDevice.GetCommunicationObjectFromApplication(string name, IApplication app)
         {
             IChannel channel = app.Channel;
-            foreach (ICommunicationObject ICobj in app.CommunicationObjects)
+            foreach (ICommunicationObject communicationObject in app.CommunicationObjects)
             {
-                string str1 = ((Application)app).PersApplication.Application.TypeNameApplication;
-                string str2 = ((MELMENEX.pp.Persistence.CommunicationObject)((CommunicationObject)ICobj).PersComObj).TypeName;
+                string applicationTypeName = ((Application)app).PersApplication.Application.TypeNameApplication;
+                string typeName = ((MELMENEX.pp.Persistence.CommunicationObject)((CommunicationObject)communicationObject).PersComObj).TypeName;
 
-                string str3 = str2.Substring((str1.Length + 1));
-                if (str3.Equals(name))
+                string relativeName = typeName.Substring((applicationTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return ICobj;
+                    return communicationObject;
                 }
             }
 
@@ -1296,18 +1296,18 @@ namespace MELMENEX.pp.BLogic
 
         IParameter IDevice.GetParameterWithName(string name, IApplication app)
         {
-            foreach (IParameter IParamList in app.Parameters)
+            foreach (IParameter parameter in app.Parameters)
             {
-                string str2 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TopParentTypeName;
-                string str3 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TypeName;
 
-                string str1 = str3.Substring((str2.Length + 1));
-                if (str1.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IParamList;
+                    return parameter;
                 }
 
-                IParameter n = ((IDevice)this).GetParameterWithName(name, IParamList);
+                IParameter n = ((IDevice)this).GetParameterWithName(name, parameter);
                 if (n != null)
                 {
                     return n;
@@ -1324,15 +1324,15 @@ namespace MELMENEX.pp.BLogic
 
         private IParameter GetParameterWithName(string name, IParameter parameter)
         {
-            foreach (IParameter IParamList in parameter.Parameters)
+            foreach (IParameter subParameter in parameter.Parameters)
             {
-                string str1 = ((Parameter)IParamList).PersParameter.Parameter.NestedTypeName;
-                if (str1.Equals(name))
+                string nestedTypeName = ((Parameter)subParameter).PersParameter.Parameter.NestedTypeName;
+                if (nestedTypeName.Equals(name))
                 {
-                    return IParamList;
+                    return subParameter;
                 }
 
-                IParameter n = GetParameterWithName(name, IParamList);
+                IParameter n = GetParameterWithName(name, subParameter);
                 if (n != null)
                 {
                     return n;
@@ -1344,18 +1344,18 @@ namespace MELMENEX.pp.BLogic
 
         IParameter IDevice.GetParameterWithName(string name)
         {
-            foreach (IParameter IParamList in ((IDevice)this).Parameters)
+            foreach (IParameter parameter in ((IDevice)this).Parameters)
             {
-                string str2 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TopParentTypeName;
-                string str3 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TypeName;
 
-                string str1 = str3.Substring((str2.Length + 1));
-                if (str1.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IParamList;
+                    return parameter;
                 }
 
-                IParameter n = ((IDevice)this).GetParameterWithName(name, IParamList);
+                IParameter n = ((IDevice)this).GetParameterWithName(name, parameter);
                 if (n != null)
                 {
                     return n;
