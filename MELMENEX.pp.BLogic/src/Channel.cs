@@ -146,11 +146,11 @@ namespace MELMENEX.pp.BLogic
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			IChannel ida;
-			ida = obj as IChannel;
-			if(ida != null)
+			IChannel other;
+			other = obj as IChannel;
+			if(other != null)
 			{
-				if(this.ProductDataGuid.Equals(((Channel)ida).ProductDataGuid))
+				if(this.ProductDataGuid.Equals(((Channel)other).ProductDataGuid))
 				{
 					return true;
 				}
@@ -618,12 +618,12 @@ namespace MELMENEX.pp.BLogic
     {
       try
       {
-        ICommunicationObjectsList comObj = new CommunicationObjectsList();
-        ((CommunicationObjectsList)comObj).Parent = this;
+        ICommunicationObjectsList objectsWithAction = new CommunicationObjectsList();
+        ((CommunicationObjectsList)objectsWithAction).Parent = this;
 
-        ((CommunicationObjectsList)comObj).PerscomObjs = this.PersChannel.ObjectsWithAction(((Action)action).PersAction);
-        ((CommunicationObjectsList)comObj).Database = this.Database;
-        return comObj;
+        ((CommunicationObjectsList)objectsWithAction).PerscomObjs = this.PersChannel.ObjectsWithAction(((Action)action).PersAction);
+        ((CommunicationObjectsList)objectsWithAction).Database = this.Database;
+        return objectsWithAction;
       }
       catch (Exception ex)
       {

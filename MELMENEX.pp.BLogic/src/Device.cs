@@ -784,10 +784,10 @@ namespace MELMENEX.pp.BLogic
                     deviceConnection = BSP.OpenRemoteDeviceConnection(addr, Callback);
                 }
 
-                IDeviceManagement deviceManagent = DeviceManagement.DeviceManagement.GetDeviceManagement(deviceConnection);
-                if (deviceManagent != null)
+                IDeviceManagement deviceManagement = DeviceManagement.DeviceManagement.GetDeviceManagement(deviceConnection);
+                if (deviceManagement != null)
                 {
-                    deviceManagent.Unload(Callback);
+                    deviceManagement.Unload(Callback);
                 }
                 ((IDevice)this).RepeaterProgrammed = false;
                 ((IDevice)this).ApplicationProgrammed = false;
@@ -1064,12 +1064,12 @@ namespace MELMENEX.pp.BLogic
                         }
                     }
 
-                    IAssociation rr;
+                    IAssociation association;
                     foreach (ICommunicationObject CObj in c.Application.CommunicationObjects)
                     {
                         for (int i = CObj.Associations.Count; i > 0; i--)
                         {
-                            rr = CObj.Associations.Item(i - 1);
+                            association = CObj.Associations.Item(i - 1);
 
                             if ((CObj.Type == ObjectType.RwwStatus) || (CObj.Type == ObjectType.UIntegerVariableValueStat)
                                 || (CObj.Type == ObjectType.SIntegerVariableValueStat)
@@ -1077,17 +1077,17 @@ namespace MELMENEX.pp.BLogic
                                 || (CObj.Type == ObjectType.TextStat))
                             {
                                 // delete the associations of the subsets
-                                if ((uint)((Action)rr.Action).ObjectSize > (uint)CObj.Size)
+                                if ((uint)((Action)association.Action).ObjectSize > (uint)CObj.Size)
                                 {
-                                    CObj.Associations.Delete(rr);
+                                    CObj.Associations.Delete(association);
                                 }
                             }
                             else
                             {
                                 //delete the Associations, which do not fit
-                                if (CObj.Size != ((Action)rr.Action).ObjectSize)
+                                if (CObj.Size != ((Action)association.Action).ObjectSize)
                                 {
-                                    CObj.Associations.Delete(rr);
+                                    CObj.Associations.Delete(association);
                                 }
                             }
                         }

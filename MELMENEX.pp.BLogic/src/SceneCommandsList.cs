@@ -30,8 +30,8 @@ public class SceneCommandsList : Collection, ISceneCommandsList, IEnumerable
 	}
 	internal override IData CreateData()
 	{
-		SceneCommand persSceneCom = new SceneCommand();
-		return persSceneCom;
+		SceneCommand sceneCommand = new SceneCommand();
+		return sceneCommand;
 	}
 	/// <summary>
 	/// Assumes Parent is a Scene and the item a SceneCommand; otherwise the casts throw.
