@@ -136,13 +136,13 @@ namespace MELMENEX.pp.BLogic
 		/// <returns>Iterator</returns>
 		internal IEnumerator GetEnumerator()
 		{
-			IEnumerable Liste = (IEnumerable)new CollectionList(this);
+			IEnumerable Liste = new CollectionList(this);
 			return Liste.GetEnumerator();
 		}
 
 		internal IEnumerator _NewEnum()
 		{
-			IEnumerable Liste = (IEnumerable)new CollectionList(this);
+			IEnumerable Liste = new CollectionList(this);
 			return Liste.GetEnumerator();
 		}
 

@@ -1258,7 +1258,7 @@ namespace MELMENEX.pp.BLogic
             string typeName;
             for (int i = 0; i < channel.Applications.Count; i++)
             {
-                IPDApplication pdAppl = ((IChannel)channel).Applications.Item(i);
+                IPDApplication pdAppl = channel.Applications.Item(i);
                 typeName = ((PDApplication)pdAppl).Application.TypeNameApplication;
                 if (typeName.Equals(name))
                 {

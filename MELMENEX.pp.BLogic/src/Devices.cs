@@ -275,7 +275,7 @@ namespace MELMENEX.pp.BLogic
 					case AssignmetOption.none:
 						Original.Room.Devices.UpdateAll(Original);
 						((Device)newDevice).IsDirty=false;
-						((IDevices)this).Update((IDevice)newDevice);
+						((IDevices)this).Update(newDevice);
 						
 						if (!((Device)Original).HasAssignedActions)
 						{
@@ -563,7 +563,7 @@ namespace MELMENEX.pp.BLogic
 					}
 				}
 				
-				((IDevice)newDevice).PhysAddr=((IDevice)newDevice).Room.GetFreePhysAddress;
+				newDevice.PhysAddr=newDevice.Room.GetFreePhysAddress;
 
 				return UpdateActionsAssignments(newDevice,Original,assignment,sortActions);
 				
