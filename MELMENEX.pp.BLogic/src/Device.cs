@@ -586,7 +586,7 @@ namespace MELMENEX.pp.BLogic
             int addr = ((IDevice)this).PhysAddr;
 
             IBusConnection BSP = BusConnection.Instance;
-            if ((BSP == null) && ((Options & 0x2) == 0))
+            if ((BSP == null) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
             {
                 throw BLogicException.Translate("C7BBCE03-6C4D-4ebb-AD91-5ADEA1124BFA", new System.ApplicationException("No bus connection"));
             }
@@ -598,7 +598,7 @@ namespace MELMENEX.pp.BLogic
             try
             {
                 int domainaddress = ((IDevice)this).Room.Domain.DomainAddress;
-                if (((Options & 0x1) == 0) && (BSP != null))
+                if (((Options & (int)DevProgOptions.dpoLocal) == 0) && (BSP != null))
                 {
                     #region set domain address
                     IDeviceConnection localDeviceConnection = null;
@@ -629,10 +629,10 @@ namespace MELMENEX.pp.BLogic
                 }
 
                 bool delayForReset = false;
-                if (((Options & 0x10) != 0) && ((Options & 0x2) == 0))
+                if (((Options & (int)DevProgOptions.dpoAddress) != 0) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
                 {
                     #region set PA
-                    if ((Options & 0x1) != 0)
+                    if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                     {
                         int oldStatus = gear.ForceStatus(3);
                         gear.SetRange(0, 0);
@@ -679,10 +679,10 @@ namespace MELMENEX.pp.BLogic
 
                     gear.SetRange(4, 5);
 
-                    if ((deviceConnection == null) && ((Options & 0x2) == 0))
+                    if ((deviceConnection == null) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
                     {
                         int oldStatus = gear.ForceStatus(3);
-                        if ((Options & 0x1) != 0)
+                        if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                         {
                             deviceConnection = BSP.OpenLocalDeviceConnection(gear);
                         }
@@ -694,23 +694,23 @@ namespace MELMENEX.pp.BLogic
                     }
 
                     // Options
-                    if ((Options & 0x300) == 0x300)
+                    if ((Options & (int)DevProgOptions.dpoApplication) == (int)DevProgOptions.dpoApplication)
                     {
                         if (((IDevice)this).LoadedImage != null)
                         {
-                            Options &= ~0x300;
-                            Options |= 0x200;
+                            Options &= ~(int)DevProgOptions.dpoApplication;
+                            Options |= (int)DevProgOptions.dpoDifferential;
                         }
                         else
                         {
-                            Options &= ~0x300;
-                            Options |= 0x100;
+                            Options &= ~(int)DevProgOptions.dpoApplication;
+                            Options |= (int)DevProgOptions.dpoComplete;
                         }
                     }
 
                     gear.SetRange(5, 100);
 
-                    if ((Options & 0x2) == 0)
+                    if ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0)
                     {
                         if (deviceManagement == null)
                         {
@@ -724,7 +724,7 @@ namespace MELMENEX.pp.BLogic
                         {
                             ((IDevice)this).RepeaterProgrammed = true;
                         }
-                        if ((Options & 0x300) != 0)
+                        if ((Options & (int)DevProgOptions.dpoApplication) != 0)
                         {
                             ((IDevice)this).ApplicationProgrammed = true;
                             ((IDevice)this).LoadedImage = ((IDevice)this).ProjectedImage;
@@ -775,7 +775,7 @@ namespace MELMENEX.pp.BLogic
 
             try
             {
-                if ((Options & 0x1) != 0)
+                if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                 {
                     deviceConnection = BSP.OpenLocalDeviceConnection(Callback);
                 }
