@@ -929,12 +929,12 @@ namespace MELMENEX.pp.ImExport
 				IApplication App = Channel.Application;
 
 				IProduct  pdMaster = device.Product;
-				string str = project.Manufacturer.ToString("D2");
+				string manfacID = project.Manufacturer.ToString("D2");
 				string DevType = string.Format("${0}", pdMaster.EIBCode);
 				// The filter's Name must equal the order number followed by a space and the
 				// device's text item. For example, order "A1" and text "Panel" give "A1 Panel".
 				string ProdName = string.Format("{0} {1}", devFilter.orderID, device.TextItem);
-				if (str == devFilter.manfacID && App.Name == devFilter.applName && device.ProductTypeName == devFilter.ProductTypeName && ProdName == devFilter.deviceName && DevType == devFilter.devType && pdMaster.OrderNo == devFilter.orderID)
+				if (manfacID == devFilter.manfacID && App.Name == devFilter.applName && device.ProductTypeName == devFilter.ProductTypeName && ProdName == devFilter.deviceName && DevType == devFilter.devType && pdMaster.OrderNo == devFilter.orderID)
 				{
 					bPanelFound = true;
 
@@ -978,14 +978,14 @@ namespace MELMENEX.pp.ImExport
 				string.Format("{0}.{1}.{2}", device.PhysAddr >> 12,(device.PhysAddr>>8) & 0x0f,device.PhysAddr & 0xff));
 			XmlExportFile.WriteAttributeString("Ref", device.InstallationPlace);
 			XmlExportFile.WriteAttributeString("Media", MediaPN);
-			string str = "";
+			string sysID = "";
 			// SysID takes the address of the first domain only; with no domains it is empty.
 			foreach (IDomain domain in project.Domains)
 			{
-				str = string.Format("{0}", domain.DomainAddress);
+				sysID = string.Format("{0}", domain.DomainAddress);
 				break;
 			}
-			XmlExportFile.WriteAttributeString("SysID", str);
+			XmlExportFile.WriteAttributeString("SysID", sysID);
 
 			WriteLogFile(string.Format("Panel with address {0}.{1}.{2} was exported", device.PhysAddr >> 12,(device.PhysAddr>>8) & 0x0f,device.PhysAddr & 0xff));
 
