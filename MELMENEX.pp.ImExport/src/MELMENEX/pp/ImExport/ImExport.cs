@@ -1547,7 +1547,6 @@ namespace MELMENEX.pp.ImExport
 				}
 
 				object objecttype = SizeTypeToObjectTypeID[type];
-				string str = objecttype.ToString();
 				ObjectType objtype = (ObjectType)objecttype;
 				foreach (ICommunicationObject commObj in application.CommunicationObjects)
 				{
