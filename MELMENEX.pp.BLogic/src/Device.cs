@@ -586,7 +586,7 @@ namespace MELMENEX.pp.BLogic
             int addr = ((IDevice)this).PhysAddr;
 
             IBusConnection BSP = BusConnection.Instance;
-            if ((BSP == null) && ((Options & 0x2) == 0))
+            if ((BSP == null) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
             {
                 throw BLogicException.Translate("C7BBCE03-6C4D-4ebb-AD91-5ADEA1124BFA", new System.ApplicationException("No bus connection"));
             }
@@ -598,7 +598,7 @@ namespace MELMENEX.pp.BLogic
             try
             {
                 int domainaddress = ((IDevice)this).Room.Domain.DomainAddress;
-                if (((Options & 0x1) == 0) && (BSP != null))
+                if (((Options & (int)DevProgOptions.dpoLocal) == 0) && (BSP != null))
                 {
                     #region set domain address
                     IDeviceConnection localDeviceConnection = null;
@@ -629,10 +629,10 @@ namespace MELMENEX.pp.BLogic
                 }
 
                 bool delayForReset = false;
-                if (((Options & 0x10) != 0) && ((Options & 0x2) == 0))
+                if (((Options & (int)DevProgOptions.dpoAddress) != 0) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
                 {
                     #region set PA
-                    if ((Options & 0x1) != 0)
+                    if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                     {
                         int oldStatus = gear.ForceStatus(3);
                         gear.SetRange(0, 0);
@@ -679,10 +679,10 @@ namespace MELMENEX.pp.BLogic
 
                     gear.SetRange(4, 5);
 
-                    if ((deviceConnection == null) && ((Options & 0x2) == 0))
+                    if ((deviceConnection == null) && ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0))
                     {
                         int oldStatus = gear.ForceStatus(3);
-                        if ((Options & 0x1) != 0)
+                        if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                         {
                             deviceConnection = BSP.OpenLocalDeviceConnection(gear);
                         }
@@ -694,23 +694,23 @@ namespace MELMENEX.pp.BLogic
                     }
 
                     // Options
-                    if ((Options & 0x300) == 0x300)
+                    if ((Options & (int)DevProgOptions.dpoApplication) == (int)DevProgOptions.dpoApplication)
                     {
                         if (((IDevice)this).LoadedImage != null)
                         {
-                            Options &= ~0x300;
-                            Options |= 0x200;
+                            Options &= ~(int)DevProgOptions.dpoApplication;
+                            Options |= (int)DevProgOptions.dpoDifferential;
                         }
                         else
                         {
-                            Options &= ~0x300;
-                            Options |= 0x100;
+                            Options &= ~(int)DevProgOptions.dpoApplication;
+                            Options |= (int)DevProgOptions.dpoComplete;
                         }
                     }
 
                     gear.SetRange(5, 100);
 
-                    if ((Options & 0x2) == 0)
+                    if ((Options & (int)DevProgOptions.dpoDumpImageOnly) == 0)
                     {
                         if (deviceManagement == null)
                         {
@@ -724,7 +724,7 @@ namespace MELMENEX.pp.BLogic
                         {
                             ((IDevice)this).RepeaterProgrammed = true;
                         }
-                        if ((Options & 0x300) != 0)
+                        if ((Options & (int)DevProgOptions.dpoApplication) != 0)
                         {
                             ((IDevice)this).ApplicationProgrammed = true;
                             ((IDevice)this).LoadedImage = ((IDevice)this).ProjectedImage;
@@ -775,7 +775,7 @@ namespace MELMENEX.pp.BLogic
 
             try
             {
-                if ((Options & 0x1) != 0)
+                if ((Options & (int)DevProgOptions.dpoLocal) != 0)
                 {
                     deviceConnection = BSP.OpenLocalDeviceConnection(Callback);
                 }
@@ -784,10 +784,10 @@ namespace MELMENEX.pp.BLogic
                     deviceConnection = BSP.OpenRemoteDeviceConnection(addr, Callback);
                 }
 
-                IDeviceManagement deviceManagent = DeviceManagement.DeviceManagement.GetDeviceManagement(deviceConnection);
-                if (deviceManagent != null)
+                IDeviceManagement deviceManagement = DeviceManagement.DeviceManagement.GetDeviceManagement(deviceConnection);
+                if (deviceManagement != null)
                 {
-                    deviceManagent.Unload(Callback);
+                    deviceManagement.Unload(Callback);
                 }
                 ((IDevice)this).RepeaterProgrammed = false;
                 ((IDevice)this).ApplicationProgrammed = false;
@@ -1064,12 +1064,12 @@ namespace MELMENEX.pp.BLogic
                         }
                     }
 
-                    IAssociation rr;
+                    IAssociation association;
                     foreach (ICommunicationObject CObj in c.Application.CommunicationObjects)
                     {
                         for (int i = CObj.Associations.Count; i > 0; i--)
                         {
-                            rr = CObj.Associations.Item(i - 1);
+                            association = CObj.Associations.Item(i - 1);
 
                             if ((CObj.Type == ObjectType.RwwStatus) || (CObj.Type == ObjectType.UIntegerVariableValueStat)
                                 || (CObj.Type == ObjectType.SIntegerVariableValueStat)
@@ -1077,17 +1077,17 @@ namespace MELMENEX.pp.BLogic
                                 || (CObj.Type == ObjectType.TextStat))
                             {
                                 // delete the associations of the subsets
-                                if ((uint)((Action)rr.Action).ObjectSize > (uint)CObj.Size)
+                                if ((uint)((Action)association.Action).ObjectSize > (uint)CObj.Size)
                                 {
-                                    CObj.Associations.Delete(rr);
+                                    CObj.Associations.Delete(association);
                                 }
                             }
                             else
                             {
                                 //delete the Associations, which do not fit
-                                if (CObj.Size != ((Action)rr.Action).ObjectSize)
+                                if (CObj.Size != ((Action)association.Action).ObjectSize)
                                 {
-                                    CObj.Associations.Delete(rr);
+                                    CObj.Associations.Delete(association);
                                 }
                             }
                         }
@@ -1235,15 +1235,15 @@ namespace MELMENEX.pp.BLogic
 
         IChannel IDevice.GetChannelWithName(string name)
         {
-            foreach (IChannel IChan in ((IDevice)this).Channels)
+            foreach (IChannel channel in ((IDevice)this).Channels)
             {
-                string str1 = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)IChan).PersChannel).TypeName;
-                string str2 = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)IChan).PersChannel).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)channel).PersChannel).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjChannel)((Channel)channel).PersChannel).TopParentTypeName;
 
-                string str3 = str1.Substring((str2.Length + 1));
-                if (str3.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IChan;
+                    return channel;
                 }
             }
 
@@ -1255,12 +1255,12 @@ namespace MELMENEX.pp.BLogic
 
         IApplication IDevice.GetApplicationFromChannel(string name, IChannel channel)
         {
-            string str1;
+            string typeName;
             for (int i = 0; i < channel.Applications.Count; i++)
             {
-                IPDApplication pdAppl = ((IChannel)channel).Applications.Item(i);
-                str1 = ((PDApplication)pdAppl).Application.TypeNameApplication;
-                if (str1.Equals(name))
+                IPDApplication pdAppl = channel.Applications.Item(i);
+                typeName = ((PDApplication)pdAppl).Application.TypeNameApplication;
+                if (typeName.Equals(name))
                 {
                     channel.SetApplication(pdAppl);
                     return channel.Application;
@@ -1276,15 +1276,15 @@ namespace MELMENEX.pp.BLogic
         ICommunicationObject IDevice.GetCommunicationObjectFromApplication(string name, IApplication app)
         {
             IChannel channel = app.Channel;
-            foreach (ICommunicationObject ICobj in app.CommunicationObjects)
+            foreach (ICommunicationObject communicationObject in app.CommunicationObjects)
             {
-                string str1 = ((Application)app).PersApplication.Application.TypeNameApplication;
-                string str2 = ((MELMENEX.pp.Persistence.CommunicationObject)((CommunicationObject)ICobj).PersComObj).TypeName;
+                string applicationTypeName = ((Application)app).PersApplication.Application.TypeNameApplication;
+                string typeName = ((MELMENEX.pp.Persistence.CommunicationObject)((CommunicationObject)communicationObject).PersComObj).TypeName;
 
-                string str3 = str2.Substring((str1.Length + 1));
-                if (str3.Equals(name))
+                string relativeName = typeName.Substring((applicationTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return ICobj;
+                    return communicationObject;
                 }
             }
 
@@ -1296,18 +1296,18 @@ namespace MELMENEX.pp.BLogic
 
         IParameter IDevice.GetParameterWithName(string name, IApplication app)
         {
-            foreach (IParameter IParamList in app.Parameters)
+            foreach (IParameter parameter in app.Parameters)
             {
-                string str2 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TopParentTypeName;
-                string str3 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TypeName;
 
-                string str1 = str3.Substring((str2.Length + 1));
-                if (str1.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IParamList;
+                    return parameter;
                 }
 
-                IParameter n = ((IDevice)this).GetParameterWithName(name, IParamList);
+                IParameter n = ((IDevice)this).GetParameterWithName(name, parameter);
                 if (n != null)
                 {
                     return n;
@@ -1324,15 +1324,15 @@ namespace MELMENEX.pp.BLogic
 
         private IParameter GetParameterWithName(string name, IParameter parameter)
         {
-            foreach (IParameter IParamList in parameter.Parameters)
+            foreach (IParameter subParameter in parameter.Parameters)
             {
-                string str1 = ((Parameter)IParamList).PersParameter.Parameter.NestedTypeName;
-                if (str1.Equals(name))
+                string nestedTypeName = ((Parameter)subParameter).PersParameter.Parameter.NestedTypeName;
+                if (nestedTypeName.Equals(name))
                 {
-                    return IParamList;
+                    return subParameter;
                 }
 
-                IParameter n = GetParameterWithName(name, IParamList);
+                IParameter n = GetParameterWithName(name, subParameter);
                 if (n != null)
                 {
                     return n;
@@ -1344,18 +1344,18 @@ namespace MELMENEX.pp.BLogic
 
         IParameter IDevice.GetParameterWithName(string name)
         {
-            foreach (IParameter IParamList in ((IDevice)this).Parameters)
+            foreach (IParameter parameter in ((IDevice)this).Parameters)
             {
-                string str2 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TopParentTypeName;
-                string str3 = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)IParamList).PersParameter).TypeName;
+                string topParentTypeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TopParentTypeName;
+                string typeName = ((MELMENEX.pp.Persistence.PrjParameter)((Parameter)parameter).PersParameter).TypeName;
 
-                string str1 = str3.Substring((str2.Length + 1));
-                if (str1.Equals(name))
+                string relativeName = typeName.Substring((topParentTypeName.Length + 1));
+                if (relativeName.Equals(name))
                 {
-                    return IParamList;
+                    return parameter;
                 }
 
-                IParameter n = ((IDevice)this).GetParameterWithName(name, IParamList);
+                IParameter n = ((IDevice)this).GetParameterWithName(name, parameter);
                 if (n != null)
                 {
                     return n;
