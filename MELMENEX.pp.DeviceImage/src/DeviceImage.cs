@@ -929,7 +929,7 @@ namespace MELMENEX.pp.DeviceImage {
                                 appl1.Application.FirstCommObjectChanged(ctxt,data,hint,Addr1,(ushort)DelObj,(ushort)FirstObj,appl1.ImageParameterOffset);
                                 appl1.ImageFirstCommunicationObject = FirstObj;
                                 for (ushort k = 0; k < data.Channels.Length; ++k) {
-                                    if (k != Addr1) {
+                                    if (k != Addr1 && data.Channels[k] != null) {
                                         uint CommObjNo = data.Channels[k].ImageFirstCommunicationObject;
                                         // Channels whose objects lay above the removed range shift
                                         // down by numObjects. A channel that starts exactly at

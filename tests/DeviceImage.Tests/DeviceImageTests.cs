@@ -200,6 +200,45 @@ public class DeviceImageTests : IDisposable
 		}
 	}
 
+	class MergingProduct : MELMENEX.pp.ProductData.Product
+	{
+		public override bool CanIdentifyCommunicationObjects(CreateImageContext ctxt, CreateImageData data, ChangeHint changeHint, ushort channel1, ushort channel2)
+		{
+			return true;
+		}
+	}
+
+	class KeptApplication : MELMENEX.pp.ProductData.Application
+	{
+		public override void CompileImage(CreateImageContext ctxt, CreateImageData data, ushort channelNumber, ChangeHint changeHint) { }
+		public override void FirstCommObjectChanged(CreateImageContext ctxt, CreateImageData data, ChangeHint changeHint, ushort channelNumber, ushort oldObjectIndex, ushort newObjectIndex, uint ParameterOffset) { }
+	}
+
+	class Obj : MELMENEX.pp.ProductData.ProdObject { }
+
+	// A relative BCU7 image built by hand whose two channels have the same one object: the second
+	// channel is pointed at the first one's object, also when a channel slot is empty.
+	[Fact]
+	public void ManualBuildMergesChannelsBesideAnEmptySlot()
+	{
+		CreateImageData.ChannelData[] channels = new CreateImageData.ChannelData[3];
+		for (uint c = 0; c < 2; c++)
+		{
+			channels[c] = new CreateImageData.ChannelData { Application = new KeptApplication(), ImageFirstCommunicationObject = c, ImageNumCommunicationObjects = 1 };
+			channels[c].CommunicationObjectData = new[] { new CreateImageData.CommunicationObjectData { ProdObject = new Obj(), Size = MELMENEX.pp.PDBEnums.ObjectSize.UINT1 } };
+		}
+		CreateImageData data = new CreateImageData { Product = new MergingProduct(), MinMaskVersion = 0x17B0, Channels = channels };
+		CreateImageContext ctxt = new CreateImageContext();
+		DeviceImage image = new DeviceImage();
+		image.PreCreateImage(ctxt, data);
+		ctxt.AllocCommObjTabEntries(2);
+
+		image.PostCreateImage(ctxt, data);
+
+		Assert.Equal(1, ctxt.AllocCommObjTabEntries(0));
+		Assert.Equal(0u, channels[1].ImageFirstCommunicationObject);
+	}
+
 	[Fact]
 	public void Bcu1DownloadWritesTheImageAndStartsTheApplication()
 	{
