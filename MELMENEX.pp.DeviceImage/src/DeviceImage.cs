@@ -1205,9 +1205,9 @@ namespace MELMENEX.pp.DeviceImage {
                         Trace.WriteLine(string.Format("Compiled Image (Base={0:X4})",CompRes.BaseAddr));
                         Trace.Indent();
                         int len = CompRes.CompiledData.Length;
-                        // Trailing bytes whose mask is zero are cut from the dump; this reads
-                        // CompiledMask without checking for null.
-                        for (; len > 0 && CompRes.CompiledMask[len - 1] == 0; --len) {
+                        // Trailing bytes whose mask is zero are cut from the dump; without a
+                        // mask every byte is shown.
+                        for (; len > 0 && CompRes.CompiledMask != null && CompRes.CompiledMask[len - 1] == 0; --len) {
                             ; // nop
                         }
                         for (int l = 0; l < len; ++l) {
