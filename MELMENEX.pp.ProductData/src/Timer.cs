@@ -83,7 +83,7 @@ namespace MELMENEX.pp.ProductData
 
         /// <summary>
         /// Steps up by step until rounding yields a value greater than the start, or the limits are
-        /// reached. timeValue may be left unrounded when a limit is hit.
+        /// reached; then the last step is undone and timeValue is rounded back.
         /// </summary>
         public void NextStep(ref ulong timeValue, out ulong deltaTimeValue, IOptionStruct options, ulong minFactor,
             ulong maxFactor, out ulong range, out ulong factor, uint step, ulong min, ulong max)
@@ -104,8 +104,15 @@ namespace MELMENEX.pp.ProductData
 			{
 				// advance timervalue about chosen step
 				timeValue = timeValue + step;
-				// end of timer reached?
-				if (timeValue >= max || timeValue <= min) return;
+				// end of timer reached? then reset last step done and abort
+				if (timeValue >= max || timeValue <= min)
+				{
+					// The last step is undone and the kept value is split again, so range and
+					// factor describe it.
+					timeValue = timeValue - step;
+					CalculateTime(ref timeValue, options, minFactor, maxFactor, out range, out factor);
+					return;
+				}
 				// make backup of current value
 				ulong currentValue = timeValue;
 
@@ -155,9 +162,10 @@ namespace MELMENEX.pp.ProductData
 				// for an integer underflow
 				if (timeValue >= max || timeValue <= min || timeValue < step)
 				{
-					// The last step is undone before returning, so timeValue ends up one step
-					// above the limit value that was reached.
+					// The last step is undone and the kept value is split again, so range and
+					// factor describe it.
 					timeValue = timeValue + step;
+					CalculateTime(ref timeValue, options, minFactor, maxFactor, out range, out factor);
 					return;
 				}
 

@@ -41,6 +41,21 @@ public class TimerTests
 		Assert.Equal(60000UL, delta);
 	}
 
+	// A step that would reach a limit is undone: the value stays, and range and factor describe it.
+	[Fact]
+	public void StepToALimitKeepsTheValueAndItsFactor()
+	{
+		ulong time = 300000, delta, range, factor;
+		new TestTimer().NextStep(ref time, out delta, Options(), 1, 255, out range, out factor, 1000, 0, 301000);
+		Assert.Equal(300000UL, time);
+		Assert.Equal(0UL, range);
+		Assert.Equal(5UL, factor);
+
+		new TestTimer().PreviousStep(ref time, out delta, Options(), 1, 255, out range, out factor, 1000, 299000, 1000000);
+		Assert.Equal(300000UL, time);
+		Assert.Equal(5UL, factor);
+	}
+
 	// A value below one step cannot step down: it stays as it is.
 	[Fact]
 	public void PreviousStepBelowOneStepKeepsTheValue()
