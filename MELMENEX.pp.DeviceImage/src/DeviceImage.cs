@@ -1054,9 +1054,7 @@ namespace MELMENEX.pp.DeviceImage {
                 Trace.Indent();
                 for (int t = 0; t < data.Channels.Length; ++t) {
                     CreateImageData.ChannelData channelData = data.Channels[t];
-					if (CreateImageAddressMap) {
-						// FullName is read before the null check below, so this line assumes the
-						// channel is not null whenever the address map is on.
+					if (CreateImageAddressMap && channelData != null) {
 						channelName = channelData.FullName;
 						// Only the part after the first "+" is kept as the channel name.
 						if (channelName.IndexOf("+") >= 0) {
