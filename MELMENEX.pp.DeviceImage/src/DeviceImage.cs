@@ -929,7 +929,7 @@ namespace MELMENEX.pp.DeviceImage {
                                 appl1.Application.FirstCommObjectChanged(ctxt,data,hint,Addr1,(ushort)DelObj,(ushort)FirstObj,appl1.ImageParameterOffset);
                                 appl1.ImageFirstCommunicationObject = FirstObj;
                                 for (ushort k = 0; k < data.Channels.Length; ++k) {
-                                    if (k != Addr1) {
+                                    if (k != Addr1 && data.Channels[k] != null) {
                                         uint CommObjNo = data.Channels[k].ImageFirstCommunicationObject;
                                         // Channels whose objects lay above the removed range shift
                                         // down by numObjects. A channel that starts exactly at
@@ -1054,9 +1054,7 @@ namespace MELMENEX.pp.DeviceImage {
                 Trace.Indent();
                 for (int t = 0; t < data.Channels.Length; ++t) {
                     CreateImageData.ChannelData channelData = data.Channels[t];
-					if (CreateImageAddressMap) {
-						// FullName is read before the null check below, so this line assumes the
-						// channel is not null whenever the address map is on.
+					if (CreateImageAddressMap && channelData != null) {
 						channelName = channelData.FullName;
 						// Only the part after the first "+" is kept as the channel name.
 						if (channelName.IndexOf("+") >= 0) {
@@ -1205,9 +1203,9 @@ namespace MELMENEX.pp.DeviceImage {
                         Trace.WriteLine(string.Format("Compiled Image (Base={0:X4})",CompRes.BaseAddr));
                         Trace.Indent();
                         int len = CompRes.CompiledData.Length;
-                        // Trailing bytes whose mask is zero are cut from the dump; this reads
-                        // CompiledMask without checking for null.
-                        for (; len > 0 && CompRes.CompiledMask[len - 1] == 0; --len) {
+                        // Trailing bytes whose mask is zero are cut from the dump; without a
+                        // mask every byte is shown.
+                        for (; len > 0 && CompRes.CompiledMask != null && CompRes.CompiledMask[len - 1] == 0; --len) {
                             ; // nop
                         }
                         for (int l = 0; l < len; ++l) {
