@@ -53,6 +53,7 @@ namespace KnxIpDevice
 
         public IPEndPoint EndPoint { get; private set; }
 
+        /// <summary>Sets a property's elements (index 1..n); a read of an element that is null gets no answer.</summary>
         public void SetProperty(int iot, int pid, params byte[][] elements)
         {
             lock (_properties) _properties[iot << 8 | pid] = new List<byte[]>(elements);
@@ -194,7 +195,11 @@ namespace KnxIpDevice
                 else if (cemi[0] == 0xFC)
                 {
                     if (noe == 0 || six + noe - 1 > elements.Count) { Refuse(c, reply, 0x09); return; }
-                    for (int i = 0; i < noe; i++) reply.AddRange(elements[six - 1 + i]);
+                    for (int i = 0; i < noe; i++)
+                    {
+                        if (elements[six - 1 + i] == null) return;          // an element set to null is not answered
+                        reply.AddRange(elements[six - 1 + i]);
+                    }
                 }
                 else
                 {

@@ -118,6 +118,23 @@ public class JobTests : IClassFixture<KnxIpDeviceFixture>
 	}
 
 	[Fact]
+	public void AdditionalAddressesAreListedPastOneWhoseReadIsNotAnswered()
+	{
+		using (KnxIpDevice.KnxIpDevice device = new KnxIpDevice.KnxIpDevice(IPAddress.Loopback, 0))
+		{
+			device.SetProperty(0x000B, (int)CytezaPropertyId.PID_ADDITIONAL_INDIVIDUAL_ADDRESSES, null, new byte[] { 0x11, 0xFE });
+			CDeviceManagement dm = new CDeviceManagement(IPAddress.Loopback, new CIpv4Hpai(IPAddress.Loopback, device.EndPoint.Port));
+			dm.Open();
+			IndivAddr[] ias;
+			try { ias = dm.GetAdditionalIndividualAddresses(); }
+			finally { dm.Close(); }
+			Assert.Equal(2, ias.Length);
+			Assert.Null(ias[0]);
+			Assert.Equal(0x11FE, ias[1].Address);
+		}
+	}
+
+	[Fact]
 	public void DeviceManagementConnectionByInterfaceReadsAOneByteProperty()
 	{
 		f.Device.SetProperty(0x000B, (int)CytezaPropertyId.PID_TTL, new byte[] { 16 });

@@ -819,7 +819,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
             if (dpi != null) {  // request IAs
                 // Element index 0 of this property holds the number of entries, with the high byte
                 // first. When the property is not in the table or this read times out, the result
-                // is null.
+                // is null; an address whose own read times out stays null in the result.
                 byte[]              abyData =   Connection.ReadProperty((ushort) Iot, (byte) Pid, 1, 0);
                 if (abyData != null) {
                     cEmiTelegram    tlData  =   new cEmiTelegram(abyData.Length);
@@ -830,6 +830,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
                     aResult                 =   new IndivAddr[nCount];
                     for (int i=0; i < nCount; i++) {
                         byte[]      ad      =   Connection.ReadProperty((ushort) Iot, (byte) Pid, 1, i+1);
+                        if (ad == null) continue;
                         cEmiTelegram adata  =   new cEmiTelegram(ad.Length);
                         adata.Data          =   ad;
                         aResult[i]          =   new IndivAddr();
