@@ -80,6 +80,15 @@ public class BodyTests
 	}
 
 	[Fact]
+	public void EndpointsWhoseAddressesLieFarApartOrderByAddress()
+	{
+		CIpv4Hpai low = new CIpv4Hpai(IPAddress.Parse("10.0.0.1"), 3671);
+		CIpv4Hpai high = new CIpv4Hpai(IPAddress.Parse("192.168.1.1"), 3671);
+		Assert.True(low.CompareTo(high) < 0);
+		Assert.True(high.CompareTo(low) > 0);
+	}
+
+	[Fact]
 	public void Emi2FrameConvertsBackToTheSameCemiFrame()
 	{
 		cEmiTelegram tel = new cEmiTelegram(Bytes("1100BCE000000901010081"));

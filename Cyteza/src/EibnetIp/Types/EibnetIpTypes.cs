@@ -65,7 +65,7 @@ namespace Cyteza.EibnetIp.Types
             long nAddressDifference = IpFam.v4(this.m_ipaddrAddress) - IpFam.v4(hpai.IpAddress);
             if (nAddressDifference != 0L)
             {
-                return (int) nAddressDifference;
+                return Math.Sign(nAddressDifference);
             }
             return (this.m_nPortNumber - hpai.PortNumber);
         }
