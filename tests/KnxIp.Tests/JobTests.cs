@@ -118,6 +118,21 @@ public class JobTests : IClassFixture<KnxIpDeviceFixture>
 	}
 
 	[Fact]
+	public void APropertyTheDeviceRefusesReadsAsNoValue()
+	{
+		CDeviceManagement dm = new CDeviceManagement(IPAddress.Loopback, f.Hpai);
+		dm.Open();
+		byte fifo = 0xAA;
+		try
+		{
+			Assert.Null(dm.ReadEibnetIpProperty(CytezaPropertyId.PID_PRIORITY_FIFO_ENABLED).Data);
+			dm.Connection.ReadProperty(ref fifo, (byte)CytezaPropertyId.PID_PRIORITY_FIFO_ENABLED, 1, 1);
+		}
+		finally { dm.Close(); }
+		Assert.Equal(0xAA, fifo);
+	}
+
+	[Fact]
 	public void AdditionalAddressesAreListedPastOneWhoseReadIsNotAnswered()
 	{
 		using (KnxIpDevice.KnxIpDevice device = new KnxIpDevice.KnxIpDevice(IPAddress.Loopback, 0))

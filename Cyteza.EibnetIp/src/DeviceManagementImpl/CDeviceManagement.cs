@@ -340,7 +340,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 																	byPropertyId, 
 																	nNumberOfElements, 
 																	nStartIndex));
-				return Tl.PropertyData;
+				// A refusal (number of elements 0) carries an error code, not a value.
+				return Tl.NoE == 0 ? null : Tl.PropertyData;
 			}
 			catch (Exception e) {
 				Debug.WriteLine("CDeviceManagementConnection::ReadPropertyData failed: " + e.ToString());
@@ -376,7 +377,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
         public	byte[] ReadPropertyValues(ushort usObjectId, byte byPropertyId, int nNumberOfElements, int nStartIndex) {
             byte[] abyData      = ReadProperty(usObjectId, byPropertyId, nNumberOfElements, nStartIndex);
             if (abyData != null) {
-                if (abyData.Length < 7) {
+                // A refusal (number of elements 0) carries an error code, not a value.
+                if (abyData.Length < 7 || (abyData[5] >> 4) == 0) {
                     return null;
                 }
                 // The value starts after the seven fixed bytes of an M_PropRead.con (no additional
@@ -860,8 +862,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			// A property missing from the table returns a PropertyData with null Info and null
 			// Data, and nothing is sent to the device.
 			if (dpi != null) {
-				// Always reads one element at start index 1. On timeout Data stays null, so the
-				// typed getters return 0 or null.
+				// Always reads one element at start index 1. On timeout or a refusal Data stays
+				// null, so the typed getters return 0 or null.
 				byte[] abyData				=	Connection.ReadPropertyValues(Convert.ToUInt16(InterfaceObjType), 
 																			Convert.ToByte(PropId), 
 																			1,
