@@ -340,7 +340,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 																	byPropertyId, 
 																	nNumberOfElements, 
 																	nStartIndex));
-				return Tl.PropertyData;
+				// A refusal (number of elements 0) carries an error code, not a value.
+				return Tl.NoE == 0 ? null : Tl.PropertyData;
 			}
 			catch (Exception e) {
 				Debug.WriteLine("CDeviceManagementConnection::ReadPropertyData failed: " + e.ToString());
@@ -376,7 +377,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
         public	byte[] ReadPropertyValues(ushort usObjectId, byte byPropertyId, int nNumberOfElements, int nStartIndex) {
             byte[] abyData      = ReadProperty(usObjectId, byPropertyId, nNumberOfElements, nStartIndex);
             if (abyData != null) {
-                if (abyData.Length < 7) {
+                // A refusal (number of elements 0) carries an error code, not a value.
+                if (abyData.Length < 7 || (abyData[5] >> 4) == 0) {
                     return null;
                 }
                 // The value starts after the seven fixed bytes of an M_PropRead.con (no additional
@@ -819,7 +821,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
             if (dpi != null) {  // request IAs
                 // Element index 0 of this property holds the number of entries, with the high byte
                 // first. When the property is not in the table or this read times out, the result
-                // is null.
+                // is null; an address whose own read times out stays null in the result.
                 byte[]              abyData =   Connection.ReadProperty((ushort) Iot, (byte) Pid, 1, 0);
                 if (abyData != null) {
                     cEmiTelegram    tlData  =   new cEmiTelegram(abyData.Length);
@@ -830,6 +832,7 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
                     aResult                 =   new IndivAddr[nCount];
                     for (int i=0; i < nCount; i++) {
                         byte[]      ad      =   Connection.ReadProperty((ushort) Iot, (byte) Pid, 1, i+1);
+                        if (ad == null) continue;
                         cEmiTelegram adata  =   new cEmiTelegram(ad.Length);
                         adata.Data          =   ad;
                         aResult[i]          =   new IndivAddr();
@@ -859,8 +862,8 @@ namespace Cyteza.EibnetIp.DeviceManagementImpl
 			// A property missing from the table returns a PropertyData with null Info and null
 			// Data, and nothing is sent to the device.
 			if (dpi != null) {
-				// Always reads one element at start index 1. On timeout Data stays null, so the
-				// typed getters return 0 or null.
+				// Always reads one element at start index 1. On timeout or a refusal Data stays
+				// null, so the typed getters return 0 or null.
 				byte[] abyData				=	Connection.ReadPropertyValues(Convert.ToUInt16(InterfaceObjType), 
 																			Convert.ToByte(PropId), 
 																			1,
