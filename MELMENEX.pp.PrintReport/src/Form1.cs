@@ -312,8 +312,8 @@ namespace MELMENEX.pp.PrintReport
 							logOnInfo = subTable.LogOnInfo;
 							logOnInfo.ConnectionInfo.DatabaseName = this.DBName;
 							logOnInfo.ConnectionInfo.ServerName = @".\PP40";
-							logOnInfo.ConnectionInfo.Password = "<DB_PASSWORD>";
-							logOnInfo.ConnectionInfo.UserID = "sa";
+							logOnInfo.ConnectionInfo.Password = System.Configuration.ConfigurationManager.AppSettings["DBPassword"];
+							logOnInfo.ConnectionInfo.UserID = System.Configuration.ConfigurationManager.AppSettings["DBUserID"];
 							subTable.ApplyLogOnInfo(logOnInfo);
 							// This keeps only the table name after the last dot and puts it under
 							// the chosen database. For example, "Old.dbo.Rooms" becomes
@@ -332,8 +332,8 @@ namespace MELMENEX.pp.PrintReport
 			{
 				mainLogOnInfo = mainTable.LogOnInfo;
 
-				mainLogOnInfo.ConnectionInfo.UserID = "sa";
-				mainLogOnInfo.ConnectionInfo.Password  = "<DB_PASSWORD>";
+				mainLogOnInfo.ConnectionInfo.UserID = System.Configuration.ConfigurationManager.AppSettings["DBUserID"];
+				mainLogOnInfo.ConnectionInfo.Password  = System.Configuration.ConfigurationManager.AppSettings["DBPassword"];
 				mainLogOnInfo.ConnectionInfo.ServerName = @".\PP40";
 				mainLogOnInfo.ConnectionInfo.DatabaseName = this.DBName;
 

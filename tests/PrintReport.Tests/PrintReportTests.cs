@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using Xunit;
 
 /// <summary>
@@ -85,6 +87,17 @@ public class PrintReportTests : IDisposable, IClassFixture<PrintReportTests.Clea
 		Assert.Contains(@"Table My Project.dbo.Rooms on server .\PP40, database My Project, user sa", text);
 		Assert.Contains(@"Table My Project.dbo.Devices on server .\PP40, database My Project, user sa", text);
 		Assert.Contains("Parameter Projekt-ID = 7", text);
+	}
+
+	// The account that the report tables log on with is the program's setting, not text of the
+	// program: its password is not found in PrintReport.exe.
+	[Fact]
+	public void TheLogOnPasswordIsASettingNotPartOfTheProgram()
+	{
+		string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintReport.exe");
+		string password = XDocument.Load(exe + ".config").Descendants("add").Single(a => (string)a.Attribute("key") == "DBPassword").Attribute("value").Value;
+		Encoding bytes = Encoding.GetEncoding(28591);	// one character per byte
+		Assert.DoesNotContain(bytes.GetString(Encoding.Unicode.GetBytes(password)), bytes.GetString(File.ReadAllBytes(exe)));
 	}
 
 	[Fact]
