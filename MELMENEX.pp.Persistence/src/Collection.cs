@@ -1031,11 +1031,9 @@ namespace MELMENEX.pp.Persistence
                     {
                         ch.SecondItemID = ((IAction)data).Function.ItemID;
                     }
-                    // The event result is inverted here, unlike the ClientCancelEvent results; a
-                    // false answer stops before the dependent rows are announced.
-                    canceled = !GetEvent().OnChangedEv(this, ch);
-
-                    if (canceled) return;
+                    // DeleteItem has deleted the rows already: no answer can cancel the delete any
+                    // more, so every dependent row is announced whatever the listeners answer.
+                    GetEvent().OnChangedEv(this, ch);
 
                     // The deleted item itself is skipped; each other row gets its own events,
                     // reusing the same ChangeDescription with the id and type name replaced.
@@ -1049,26 +1047,22 @@ namespace MELMENEX.pp.Persistence
                             {
                                 case "Domain":
                                     ch.Object.TypeName = "Domain";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.DomainEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Room":
                                     ch.Object.TypeName = "Room";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.RoomEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Controller":
                                     ch.Object.TypeName = "Controller";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.ControllerEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Device":
                                     ch.Object.TypeName = "Device";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     IDevice dev = TopObject.Factory.GetDevice(g);
                                     // A device no longer known to the factory is skipped without
                                     // raising DeviceEvent.
@@ -1078,32 +1072,27 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "PrjChannel":
                                     ch.Object.TypeName = "PrjChannel";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.ChannelEvent.OnChangedEv(this, ch);
                                     break;
                                 case "PrjParameter":
                                     ch.Object.TypeName = "PrjParameter";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.ParameterEvent.OnChangedEv(this, ch);
                                     break;
                                 case "CommunicationObject":
                                     ch.Object.TypeName = "CommunicationObject";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.ComObjEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Association":
                                     ch.Object.TypeName = "Association";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.AssociationEvent.OnChangedEv(this, ch);
                                     break;
                                 case "Action":
                                     ch.Object.TypeName = "Action";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     IAction action = TopObject.Factory.GetAction(g);
                                     if (action == null) break;
                                     ch.SecondItemID = action.Function.ItemID;
@@ -1111,17 +1100,15 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "Function":
                                     ch.Object.TypeName = "Function";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.FunctionEvent.OnChangedEv(this, ch);
                                     break;
                                 case "TimeEvent":
                                     ch.Object.TypeName = "TimeEvent";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.TimeEventEvent.OnChangedEv(this, ch);
                                     break;
-                                // Scenes are the only type announced without first asking the
+                                // Scenes are the only type announced without first telling the
                                 // client.
                                 case "Scene":
                                     ch.Object.TypeName = "Scene";
@@ -1129,20 +1116,17 @@ namespace MELMENEX.pp.Persistence
                                     break;
                                 case "SceneCommand":
                                     ch.Object.TypeName = "SceneCommand";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.SceneCommandEvent.OnChangedEv(this, ch);
                                     break;
                                 case "SpecialDayName":
                                     ch.Object.TypeName = "SpecialDayName";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.SpecialDayNameEvent.OnChangedEv(this, ch);
                                     break;
                                 case "SpecialDay":
                                     ch.Object.TypeName = "SpecialDay";
-                                    canceled = ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
-                                    if (canceled) return;
+                                    ProductFactory.ClientCancelEvent.OnChangedEv(this, ch);
                                     ProductFactory.SpecialDayEvent.OnChangedEv(this, ch);
                                     break;
                                 default:

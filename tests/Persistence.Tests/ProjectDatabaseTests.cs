@@ -6,6 +6,7 @@ using System.IO;
 using System.Threading.Tasks;
 using MELMENEX.DALDEFEN.ProductDatabase;
 using MELMENEX.pp.Persistence;
+using MELMENEX.pp.PersistenceDataTypes;
 using MELMENEX.pp.PDBEnums;
 using Stubs.SqlServer;
 using Xunit;
@@ -202,6 +203,35 @@ public class ProjectDatabaseTests : IClassFixture<ProjectDatabaseTests.Cleanup>
 		Assert.Equal(0, p.Controllers.Count);
 		Assert.Equal(1, p.Functions.Count);
 		Assert.Equal(0, p.Functions.Item(0).Actions.Count);
+	}
+
+	// A client answers cancel to the notices of a stored room's deletion: its rows are deleted all
+	// the same, so its device and its action still leave the lists in memory.
+	[Fact]
+	public void ACancelAfterTheRowsAreDeletedStillDropsTheirObjects()
+	{
+		string name;
+		IPrjDatabase db = Opened("Spaet", out name);
+		IRoom room; IAction action; IDevice device;
+		NewProject(db, out room, out action, out device);
+		IRooms rooms = room.Domain.Rooms;
+		IDevices devices = room.Devices;
+		IActions functionActions = action.Function.Actions;
+		Assert.Equal(1, functionActions.Count);
+		ChangedEventHandler cancel = (sender, change) => sender == rooms;
+		((Event)ProductFactory.ClientCancelEvent).Changed += cancel;
+		try
+		{
+			rooms.Delete(room);
+		}
+		finally
+		{
+			((Event)ProductFactory.ClientCancelEvent).Changed -= cancel;
+		}
+
+		Assert.Equal(0, Reloaded(name).Domains.Item(0).Rooms.Count);
+		Assert.Equal(0, devices.Count);
+		Assert.Equal(0, functionActions.Count);
 	}
 
 	[Fact]
