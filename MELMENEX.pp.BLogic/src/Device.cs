@@ -96,11 +96,30 @@ namespace MELMENEX.pp.BLogic
             }
         }
 
+        /// <summary>
+        /// Binds only the types a stored device holds: those of the program's own assemblies
+        /// (MELMENEX.*) and the framework types its graph uses; any other type is refused.
+        /// </summary>
+        private sealed class DeviceBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (assemblyName.StartsWith("MELMENEX.")
+                    || assemblyName.StartsWith("mscorlib,") && (typeName == "System.Collections.ArrayList" || typeName == "System.Collections.Hashtable"
+                        || typeName == "System.Guid" || typeName == "System.UnitySerializationHolder"))
+                {
+                    return null;
+                }
+                throw new SerializationException("Typ in den gespeicherten Gerätedaten nicht erlaubt: " + typeName + ", " + assemblyName);
+            }
+        }
+
         public static IDevice DeserializeDevice(object dataBlob)
         {
             try
             {
                 IFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new DeviceBinder();
 
                 MemoryStream ms = new MemoryStream(((System.Data.SqlTypes.SqlBinary)dataBlob).Value);
                 IDevice returnDevice = (IDevice)formatter.Deserialize(ms);

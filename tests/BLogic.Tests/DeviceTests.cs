@@ -1,5 +1,9 @@
 using System;
+using System.Data.SqlTypes;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using MELMENEX.pp.BLogic;
 using MELMENEX.pp.BusAccess;
 using MELMENEX.pp.PDBEnums;
@@ -241,6 +245,26 @@ public class DeviceTests
 
 		db = StandIn.Reopen(name, folder);
 		Assert.Equal(after, db.Projects.Item(0).Domains.Item(0).Rooms.Item(0).Devices.Item(0).ProjectedImage);
+		db.Close(name);
+	}
+
+	// A device as the main window keeps it (LoadOuterDevice) reads back; stored data that holds a
+	// type no device holds is refused.
+	[Fact]
+	public void StoredDeviceReadsBackAndOtherTypesAreRefused()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IDevice device = Add(room, Panel);
+		device.GetApplicationFromChannel("App_MdPlayTaster", device.Channels.Item(0));
+		room.Devices.Update(device);
+		IDevice stored = Device.DeserializeDevice(new SqlBinary((byte[])device.LoadOuterDevice()));
+		Assert.Equal(Panel, stored.ProductTypeName);
+
+		MemoryStream other = new MemoryStream();
+		new BinaryFormatter().Serialize(other, new Version(1, 2));
+		Assert.Throws<SerializationException>(() => Device.DeserializeDevice(new SqlBinary(other.ToArray())));
 		db.Close(name);
 	}
 
