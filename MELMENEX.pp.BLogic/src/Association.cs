@@ -159,7 +159,7 @@ namespace MELMENEX.pp.BLogic
 					// The object is looked up lazily, only when the persisted link names one and
 					// an action is cached. Each channel of each device in every room of the
 					// action's domain is searched, and the first channel whose list holds the
-					// persisted object wins.
+					// persisted object wins. Without a linked or found object it is null.
 					if (this.communicationObject == null && this.PersAssociation.CommunicationObject != null && this.action != null)
 					{
 						foreach(IRoom room in ((IAssociation)this).Action.Room.Domain.Rooms)
@@ -177,7 +177,8 @@ namespace MELMENEX.pp.BLogic
 							}
 						}
 					}
-					((CommunicationObject)communicationObject).PersComObj = this.PersAssociation.CommunicationObject;
+					if (this.communicationObject != null)
+						((CommunicationObject)communicationObject).PersComObj = this.PersAssociation.CommunicationObject;
 					return this.communicationObject;
 				}
                 catch (System.Exception ex)

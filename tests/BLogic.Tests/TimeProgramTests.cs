@@ -138,6 +138,24 @@ public class TimeProgramTests
 		db.Close(name);
 	}
 
+	// A link added from the group address's side has no object until one is linked to it.
+	[Fact]
+	public void LinkAddedToAnActionHasNoObjectUntilOneIsLinked()
+	{
+		NewProject("Unlinked");
+		IAction light = NewAction("Light");
+		IDevice panel = NewDevice("Pr_BCU7_6936_100C_Controlpanel_color");
+		ICommunicationObject switchObject = panel.GetApplicationFromChannel("App_MdPlayTaster", panel.Channels.Item(0)).CommunicationObjects.Item(0);
+
+		IAssociation link;
+		int i;
+		light.Associations.AddNew(out link, out i);
+		Assert.Null(link.CommunicationObject);
+		link.CommunicationObject = switchObject;
+		Assert.Same(switchObject, link.CommunicationObject);
+		db.Close(name);
+	}
+
 	[Fact]
 	public void ControllerKeepsItsClockActions()
 	{
