@@ -81,9 +81,7 @@ namespace MELMENEX.pp.BLogic
 			try
 			{
 				int purgedindex;
-				// Only the low seven bits are used, so indices wrap into 0 to 127. Example: 130
-				// reads item 2, and a negative index also maps into that range.
-				purgedindex = index & 0x7F;	
+				purgedindex = index;
 				return (IFunction) Item(purgedindex);
 			}
 			catch(Exception ex)
@@ -135,8 +133,7 @@ namespace MELMENEX.pp.BLogic
         {
             try
             {
-                // Goes through the masked Item lookup, so an index above 127 deletes the function
-                // at the wrapped position.
+                // Goes through the Item lookup, so an index outside the list deletes nothing.
                 IFunction function = ((IFunctions) this).Item(index);
                 ((IFunctions) this).Delete(function);
             }

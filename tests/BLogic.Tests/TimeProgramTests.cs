@@ -156,6 +156,17 @@ public class TimeProgramTests
 		db.Close(name);
 	}
 
+	// A function is reached by its own index only: an index past the end reads and deletes none.
+	[Fact]
+	public void FunctionIndexPastTheEndIsRefused()
+	{
+		NewProject("Functions");
+		Assert.Throws<ArgumentOutOfRangeException>(() => project.Functions.Item(128));
+		Assert.Throws<ArgumentOutOfRangeException>(() => project.Functions.Delete(128));
+		Assert.Equal(1, project.Functions.Count);
+		db.Close(name);
+	}
+
 	[Fact]
 	public void ControllerKeepsItsClockActions()
 	{
