@@ -96,12 +96,13 @@ public class SceneCommand : Data,ISceneCommand
 		{
 			try
 			{
-                // With nothing cached, assigning null marks the command as empty but leaves the
-                // stored action as it was.
+                // With nothing cached, assigning null clears the stored action and marks the
+                // command as empty.
                 if (this.action == null)
                 {
                     if (value == null)
                     {
+						PersSceneCom.Action = null;
 						this.IsNull = true;
                     }
                     else

@@ -241,6 +241,37 @@ public class TimeProgramTests
 		db.Close(name);
 	}
 
+	// In a new session a scene command's action is taken away, and stays away once saved.
+	[Fact]
+	public void SceneCommandWithoutItsActionIsSavedSo()
+	{
+		NewProject("Cleared");
+		IAction trigger = NewAction("Scene key"), lamp = NewAction("Lamp");
+		lamp.ObjectType = 1;
+		room.Actions.Update(lamp);
+		IController controller = NewController();
+		IScene scene;
+		ISceneCommand command;
+		int i;
+		controller.Scenes.AddNew(out scene, out i);
+		scene.Number = 1;
+		scene.TriggerAction = trigger;
+		controller.Scenes.Update(scene);
+		scene.SceneCommands.AddNew(out command, out i);
+		command.Action = lamp;
+		scene.SceneCommands.Update(command);
+
+		project = Reopen();
+		IScene saved = project.Controllers.Item(0).Scenes.Item(0);
+		ISceneCommand cleared = saved.SceneCommands.Item(0);
+		cleared.Action = null;
+		saved.SceneCommands.Update(cleared);
+
+		project = Reopen();
+		Assert.Null(project.Controllers.Item(0).Scenes.Item(0).SceneCommands.Item(0).Action);
+		db.Close(name);
+	}
+
 	[Fact]
 	public void SpecialDayNamesKeepTheirDays()
 	{
