@@ -190,6 +190,7 @@ namespace MELMENEX.pp.BLogic
 			{
                 try
                 {
+                    bool relinked = this.PersAssociation.CommunicationObject != ((CommunicationObject)value).PersComObj;
                     this.communicationObject = value;
                     this.PersAssociation.CommunicationObject = ((CommunicationObject)value).PersComObj;
                     if (this.PersAssociation.Action != null)
@@ -361,10 +362,10 @@ namespace MELMENEX.pp.BLogic
                             ((Persistence.Action)this.PersAssociation.Action).SetTypeFromUI = true;
                         }
 
-                        // This tests the cached action field, not PersAssociation.Action. If the
-                        // action getter has never run, the device is not marked unprogrammed and
-                        // no image is rebuilt, even though the type may have changed above.
-                        if (action != null)
+                        // With a cached action, or when the stored link moves to another object
+                        // (the action getter then resolves the stored action). A list that wraps
+                        // its stored link sets the same object again and changes nothing.
+                        if (action != null || relinked)
                         {
                             // Any change of the link leaves the device's programmed application
                             // stale, so it is flagged before the device image is rebuilt.
@@ -373,7 +374,7 @@ namespace MELMENEX.pp.BLogic
                             {
                                 communicationObject.Channel.Device.Room.Devices.Update(
                                     this.communicationObject.Channel.Device);
-                                action.Room.Actions.Update(action);
+                                ((IAssociation)this).Action.Room.Actions.Update(((IAssociation)this).Action);
                             }
                             ((Device)communicationObject.Channel.Device).CreateImage();
                         }

@@ -326,6 +326,47 @@ public class DeviceTests
 		db.Close(name);
 	}
 
+	// In a new session a link that the object's list brings is moved to the application's other
+	// switching object: the device then has to be programmed again. Listing the link leaves it as
+	// programmed.
+	[Fact]
+	public void LinkMovedToAnotherObjectAfterReopenMarksTheDeviceUnprogrammed()
+	{
+		IPrjDatabase db;
+		string folder, name;
+		IRoom room = NewRoom(out db, out folder, out name);
+		IDevice device = Add(room, Panel);
+		IApplication slider = device.GetApplicationFromChannel("App_CtrlADimmerSlider", device.Channels.Item(0));
+		IFunction lighting;
+		IAction light;
+		IAssociation association;
+		int i;
+		room.Domain.Project.Functions.AddNew(out lighting, out i);
+		room.Domain.Project.Functions.Update(lighting);
+		room.Actions.AddNew(out light, out i);
+		light.Function = lighting;
+		light.GroupAddress = 0x0901;
+		room.Actions.Update(light);
+		ICommunicationObject switching = slider.CommunicationObjects.Cast<ICommunicationObject>().First(o => o.Name == "Schalten");
+		switching.Associations.AddNew(out association, out i);
+		association.Action = light;
+		association.CommunicationObject = switching;
+		switching.Associations.Update(association);
+		device.ApplicationProgrammed = true;
+		room.Devices.UpdateAll(device);
+		db.Close(name);
+
+		db = StandIn.Reopen(name, folder);
+		IDevice again = db.Projects.Item(0).Domains.Item(0).Rooms.Item(0).Devices.Item(0);
+		ICommunicationObject[] objects = again.Channels.Item(0).Application.CommunicationObjects.Cast<ICommunicationObject>().ToArray();
+		ICommunicationObject from = objects.Single(o => o.Associations.Count == 1);
+		IAssociation link = from.Associations.Item(0);
+		Assert.True(again.ApplicationProgrammed);
+		link.CommunicationObject = objects.First(o => o != from && o.Type == from.Type);
+		Assert.False(again.ApplicationProgrammed);
+		db.Close(name);
+	}
+
 	// Refused: the physical address of another device, and a download without a bus connection.
 	[Fact]
 	public void UsedAddressAndDownloadWithoutBusAreRefused()
