@@ -138,6 +138,35 @@ public class TimeProgramTests
 		db.Close(name);
 	}
 
+	// A link added from the group address's side has no object until one is linked to it.
+	[Fact]
+	public void LinkAddedToAnActionHasNoObjectUntilOneIsLinked()
+	{
+		NewProject("Unlinked");
+		IAction light = NewAction("Light");
+		IDevice panel = NewDevice("Pr_BCU7_6936_100C_Controlpanel_color");
+		ICommunicationObject switchObject = panel.GetApplicationFromChannel("App_MdPlayTaster", panel.Channels.Item(0)).CommunicationObjects.Item(0);
+
+		IAssociation link;
+		int i;
+		light.Associations.AddNew(out link, out i);
+		Assert.Null(link.CommunicationObject);
+		link.CommunicationObject = switchObject;
+		Assert.Same(switchObject, link.CommunicationObject);
+		db.Close(name);
+	}
+
+	// A function is reached by its own index only: an index past the end reads and deletes none.
+	[Fact]
+	public void FunctionIndexPastTheEndIsRefused()
+	{
+		NewProject("Functions");
+		Assert.Throws<ArgumentOutOfRangeException>(() => project.Functions.Item(128));
+		Assert.Throws<ArgumentOutOfRangeException>(() => project.Functions.Delete(128));
+		Assert.Equal(1, project.Functions.Count);
+		db.Close(name);
+	}
+
 	[Fact]
 	public void ControllerKeepsItsClockActions()
 	{
@@ -209,6 +238,37 @@ public class TimeProgramTests
 		ISceneCommand saved = scenes.Cast<IScene>().Single(s => s.Number == 1).SceneCommands.Item(0);
 		Assert.Equal("Lamp", saved.Action.Name);
 		Assert.Equal("0", saved.Value);
+		db.Close(name);
+	}
+
+	// In a new session a scene command's action is taken away, and stays away once saved.
+	[Fact]
+	public void SceneCommandWithoutItsActionIsSavedSo()
+	{
+		NewProject("Cleared");
+		IAction trigger = NewAction("Scene key"), lamp = NewAction("Lamp");
+		lamp.ObjectType = 1;
+		room.Actions.Update(lamp);
+		IController controller = NewController();
+		IScene scene;
+		ISceneCommand command;
+		int i;
+		controller.Scenes.AddNew(out scene, out i);
+		scene.Number = 1;
+		scene.TriggerAction = trigger;
+		controller.Scenes.Update(scene);
+		scene.SceneCommands.AddNew(out command, out i);
+		command.Action = lamp;
+		scene.SceneCommands.Update(command);
+
+		project = Reopen();
+		IScene saved = project.Controllers.Item(0).Scenes.Item(0);
+		ISceneCommand cleared = saved.SceneCommands.Item(0);
+		cleared.Action = null;
+		saved.SceneCommands.Update(cleared);
+
+		project = Reopen();
+		Assert.Null(project.Controllers.Item(0).Scenes.Item(0).SceneCommands.Item(0).Action);
 		db.Close(name);
 	}
 
